@@ -1,0 +1,137 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
+{
+    public class GscAct_ACSAccessDenied : GscAction
+    {
+        private String _acsName;
+        private Nullable<Int32> _acsNo;
+        private Nullable<Int64> _account;
+        private Nullable<Int64> _bancCode;
+        private String _cardNo;
+        private Nullable<DateTimeOffset> _timeStamp;
+        private Nullable<Int32> _reason;
+
+        public GscAct_ACSAccessDenied(
+            String initACSName,
+            Nullable<Int32> initACSNo,
+            Nullable<Int64> initAccount,
+            Nullable<Int64> initBancCode,
+            String initCardNo,
+            Nullable<DateTimeOffset> initTimeStamp,
+            Nullable<Int32> initReason)
+        {
+            var shouldDispose = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_ACSAccessDenied;
+                aACSName = initACSName;
+                aACSNo = initACSNo;
+                aAccount = initAccount;
+                aBancCode = initBancCode;
+                aCardNo = initCardNo;
+                aTimeStamp = initTimeStamp;
+                aReason = initReason;
+                shouldDispose = false;
+            }
+            finally
+            {
+                if (shouldDispose)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public String aACSName
+        {
+            get
+            {
+                var aCSName = _acsName;
+                return aCSName;
+            }
+            set
+            {
+                _acsName = value;
+            }
+        }
+
+        public Nullable<Int32> aACSNo
+        {
+            get
+            {
+                var aCSNo = _acsNo;
+                return aCSNo;
+            }
+            set
+            {
+                _acsNo = value;
+            }
+        }
+
+        public Nullable<Int64> aAccount
+        {
+            get
+            {
+                var account = _account;
+                return account;
+            }
+            set
+            {
+                _account = value;
+            }
+        }
+
+        public Nullable<Int64> aBancCode
+        {
+            get
+            {
+                var bancCode = _bancCode;
+                return bancCode;
+            }
+            set
+            {
+                _bancCode = value;
+            }
+        }
+
+        public String aCardNo
+        {
+            get
+            {
+                var cardNo = _cardNo;
+                return cardNo;
+            }
+            set
+            {
+                _cardNo = value;
+            }
+        }
+
+        public Nullable<DateTimeOffset> aTimeStamp
+        {
+            get
+            {
+                var timeStamp = _timeStamp;
+                return timeStamp;
+            }
+            set
+            {
+                _timeStamp = value;
+            }
+        }
+
+        public Nullable<Int32> aReason
+        {
+            get
+            {
+                var reason = _reason;
+                return reason;
+            }
+            set
+            {
+                _reason = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
+{
+    public class GscAct_ACSAccessGranted : GscAction
+    {
+        private String _acsName;
+        private Nullable<Int32> _acsNo;
+        private Nullable<Int64> _account;
+        private Nullable<Int64> _bancCode;
+        private String _cardNo;
+        private Nullable<DateTimeOffset> _timeStamp;
+
+        public GscAct_ACSAccessGranted(
+            String initACSName,
+            Nullable<Int32> initACSNo,
+            Nullable<Int64> initAccount,
+            Nullable<Int64> initBancCode,
+            String initCardNo,
+            Nullable<DateTimeOffset> initTimeStamp)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_ACSAccessGranted;
+                aACSName = initACSName;
+                aACSNo = initACSNo;
+                aAccount = initAccount;
+                aBancCode = initBancCode;
+                aCardNo = initCardNo;
+                aTimeStamp = initTimeStamp;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public String aACSName
+        {
+            get
+            {
+                var aCSName = _acsName;
+                return aCSName;
+            }
+            set
+            {
+                _acsName = value;
+            }
+        }
+
+        public Nullable<Int32> aACSNo
+        {
+            get
+            {
+                var aCSNo = _acsNo;
+                return aCSNo;
+            }
+            set
+            {
+                _acsNo = value;
+            }
+        }
+
+        public Nullable<Int64> aAccount
+        {
+            get
+            {
+                var account = _account;
+                return account;
+            }
+            set
+            {
+                _account = value;
+            }
+        }
+
+        public Nullable<Int64> aBancCode
+        {
+            get
+            {
+                var bancCode = _bancCode;
+                return bancCode;
+            }
+            set
+            {
+                _bancCode = value;
+            }
+        }
+
+        public String aCardNo
+        {
+            get
+            {
+                var cardNo = _cardNo;
+                return cardNo;
+            }
+            set
+            {
+                _cardNo = value;
+            }
+        }
+
+        public Nullable<DateTimeOffset> aTimeStamp
+        {
+            get
+            {
+                var timeStamp = _timeStamp;
+                return timeStamp;
+            }
+            set
+            {
+                _timeStamp = value;
+            }
+        }
+    }
+}

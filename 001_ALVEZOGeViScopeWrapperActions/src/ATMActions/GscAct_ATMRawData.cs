@@ -1,0 +1,73 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
+{
+    public class GscAct_ATMRawData : GscAction
+    {
+        private String _atmName;
+        private DateTimeOffset _timeStamp;
+        private String _atmData;
+
+        public GscAct_ATMRawData(
+            String initATMName,
+            DateTimeOffset initTimeStamp,
+            String initATMData)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_ATMRawData;
+                aATMName = initATMName;
+                aTimeStamp = initTimeStamp;
+                aATMData = initATMData;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public String aATMName
+        {
+            get
+            {
+                var aTMName = _atmName;
+                return aTMName;
+            }
+            set
+            {
+                _atmName = value;
+            }
+        }
+
+        public DateTimeOffset aTimeStamp
+        {
+            get
+            {
+                var timeStamp = _timeStamp;
+                return timeStamp;
+            }
+            set
+            {
+                _timeStamp = value;
+            }
+        }
+
+        public String aATMData
+        {
+            get
+            {
+                var aTMData = _atmData;
+                return aTMData;
+            }
+            set
+            {
+                _atmData = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+
+using ALVEZO.GeViScope.Wrapper.Actions.LenelActions;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
+{
+    public class GscAct_LenelAlarmPanelEventArgs : EventArgs
+    {
+        #region Private members
+
+        private string _aMethod;
+        private string _aName;
+        private string _aHostname;
+        private int _aID;
+        private int _aPanelID;
+        private int _aControlType;
+
+        #endregion
+
+        #region ctor and initializer
+
+        public GscAct_LenelAlarmPanelEventArgs(GscAct_LenelAlarmPanel initAction)
+            : base()
+        {
+            this.aMethod = initAction.aMethod;
+            this.aName = initAction.aName;
+            this.aHostname = initAction.aHostname;
+            this.aID = initAction.aID;
+            this.aPanelID = initAction.aPanelID;
+            this.aControlType = initAction.aControlType;
+        }
+
+        private GscAct_LenelAlarmPanelEventArgs() { }
+
+        #endregion
+
+        #region Public properties
+
+        public string aMethod
+        {
+            get { return _aMethod; }
+            set { _aMethod = value; }
+        }
+
+        public string aName
+        {
+            get { return _aName; }
+            set { _aName = value; }
+        }
+
+        public string aHostname
+        {
+            get { return _aHostname; }
+            set { _aHostname = value; }
+        }
+
+        public int aID
+        {
+            get { return _aID; }
+            set { _aID = value; }
+        }
+
+        public int aPanelID
+        {
+            get { return _aPanelID; }
+            set { _aPanelID = value; }
+        }
+
+        public int aControlType
+        {
+            get { return _aControlType; }
+            set { _aControlType = value; }
+        }
+
+        #endregion
+    }
+}

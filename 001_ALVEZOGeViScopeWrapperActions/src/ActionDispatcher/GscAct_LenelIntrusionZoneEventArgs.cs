@@ -1,0 +1,57 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
+{
+	using System;
+	using ALVEZO.GeViScope.Wrapper.Actions.LenelActions;
+
+	public class GscAct_LenelIntrusionZoneEventArgs : EventArgs
+	{
+		private string _aMethod;
+		private string _aName;
+		private string _aHostname;
+		private Int32 _aID;
+		private Int32 _aPanelID;
+		private Int32 _aDeviceID;
+
+		public GscAct_LenelIntrusionZoneEventArgs(ALVEZO.GeViScope.Wrapper.Actions.LenelActions.GscAct_LenelIntrusionZone initAction) {
+			aMethod = initAction.aMethod;
+			aName = initAction.aName;
+			aHostname = initAction.aHostname;
+			aID = initAction.aID;
+			aPanelID = initAction.aPanelID;
+			aDeviceID = initAction.aDeviceID;
+		}
+
+		private GscAct_LenelIntrusionZoneEventArgs() {
+		}
+
+		public String aMethod {
+			get { return _aMethod; }
+			set { _aMethod = value; }
+		}
+
+		public String aName {
+			get { return _aName; }
+			set { _aName = value; }
+		}
+
+		public String aHostname {
+			get { return _aHostname; }
+			set { _aHostname = value; }
+		}
+
+		public Int32 aID {
+			get { return _aID; }
+			set { _aID = value; }
+		}
+
+		public Int32 aPanelID {
+			get { return _aPanelID; }
+			set { _aPanelID = value; }
+		}
+
+		public Int32 aDeviceID {
+			get { return _aDeviceID; }
+			set { _aDeviceID = value; }
+		}
+	}
+}

@@ -1,0 +1,39 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
+{
+    public class GscAct_AbortAutoBackup : GscAction
+    {
+        private GscResourceID _schedule;
+
+        public GscAct_AbortAutoBackup(
+            GscResourceID initSchedule)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_AbortAutoBackup;
+                aSchedule = initSchedule;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public GscResourceID aSchedule
+        {
+            get
+            {
+                var schedule = _schedule;
+                return schedule;
+            }
+            set
+            {
+                _schedule = value;
+            }
+        }
+    }
+}

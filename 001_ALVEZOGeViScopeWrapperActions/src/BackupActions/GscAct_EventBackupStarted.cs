@@ -1,0 +1,139 @@
+using System; 
+    
+namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
+{
+	public class GscAct_EventBackupStarted : GscAction
+	{
+
+		private System.Guid fJobID; 
+		private GscEventTypeID fEventTypeID; 
+		private long fEventID; 
+		private GscResourceID fDestination; 
+		private long fFileSizeLimit; 
+		private long fBandWidthLimit;
+		private System.DateTimeOffset fStartTime; 
+        
+		public GscAct_EventBackupStarted(System.Guid initJobID, 
+		                                 GscEventTypeID initEventTypeID, 
+		                                 long initEventID, 
+		                                 GscResourceID initDestination, 
+		                                 long initFileSizeLimit, 
+		                                 long initBandWidthLimit, 
+		                                 System.DateTimeOffset initStartTime) : base() 
+		{
+            
+			bool tOk = false;
+            
+			try 
+			{
+				this.ActionCode = GscActionCode.ac_EventBackupStarted; 
+				this.aJobID = initJobID; 
+				this.aEventTypeID = initEventTypeID; 
+				this.aEventID = initEventID; 
+				this.aDestination = initDestination; 
+				this.aFileSizeLimit = initFileSizeLimit; 
+				this.aBandWidthLimit = initBandWidthLimit; 
+				this.aStartTime = initStartTime; 
+				tOk = true;
+			} 
+			finally 
+			{
+				if (! tOk) 
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+        
+		public System.Guid aJobID 
+		{
+			get 
+			{
+				System.Guid tTemp = this.fJobID;
+				return tTemp;
+			}
+			set 
+			{
+				this.fJobID = value;
+			}
+		}
+         
+		public GscEventTypeID aEventTypeID 
+		{
+			get 
+			{
+				GscEventTypeID tTemp = this.fEventTypeID;
+				return tTemp;
+			}
+			set 
+			{
+				this.fEventTypeID = value;
+			}
+		}
+         
+		public long aEventID 
+		{
+			get 
+			{
+				long tTemp = this.fEventID;
+				return tTemp;
+			}
+			set 
+			{
+				this.fEventID = value;
+			}
+		}
+         
+		
+		public GscResourceID aDestination 
+		{
+			get 
+			{
+				GscResourceID tTemp = this.fDestination;
+				return tTemp;
+			}
+			set 
+			{
+				this.fDestination = value;
+			}
+		}
+         
+		public long aFileSizeLimit 
+		{
+			get 
+			{
+				long tTemp = this.fFileSizeLimit;
+				return tTemp;
+			}
+			set 
+			{
+				this.fFileSizeLimit = value;
+			}
+		}
+         
+		public long aBandWidthLimit 
+		{
+			get 
+			{
+				long tTemp = this.fBandWidthLimit;
+				return tTemp;
+			}
+			set 
+			{
+				this.fBandWidthLimit = value;
+			}
+		}
+		public System.DateTimeOffset aStartTime 
+		{
+			get 
+			{
+				System.DateTimeOffset tTemp = this.fStartTime;
+				return tTemp;
+			}
+			set 
+			{
+				this.fStartTime = value;
+			}
+		}
+	}
+}

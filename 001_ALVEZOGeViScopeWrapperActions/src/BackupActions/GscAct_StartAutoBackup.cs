@@ -1,0 +1,41 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
+{
+	public class GscAct_StartAutoBackup : GscAction
+	{
+
+		private GscResourceID fSchedule; 
+
+		public GscAct_StartAutoBackup(GscResourceID initSchedule) : base() 
+		{
+            
+			bool tOk = false;
+            
+			try 
+			{
+				this.ActionCode = GscActionCode.ac_StartAutoBackup; 
+				this.aSchedule = initSchedule; 
+				tOk = true;
+			} 
+			finally 
+			{
+				if (! tOk) 
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+        
+		public GscResourceID aSchedule 
+		{
+			get 
+			{
+				GscResourceID tTemp = this.fSchedule;
+				return tTemp;
+			}
+			set 
+			{
+				this.fSchedule = value;
+			}
+		}
+	}
+}

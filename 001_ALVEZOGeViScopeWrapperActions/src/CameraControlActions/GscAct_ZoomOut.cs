@@ -1,0 +1,47 @@
+using System;
+
+using ALVEZO.GeViScope.Wrapper.Actions.CommonActions;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.CameraControlActions
+{
+    /// <summary>
+    /// Augmented action for client usage only
+    /// This may be imported into derived user's action classes
+    /// </summary>
+    public class GscAct_ZoomOut  // 2.0
+    {
+        //device interface members
+
+        public GscMediaChannelID aCamera   // 2.0
+        {// universal attribute 
+            get;
+            set;
+        }
+
+        public int aSpeed   // 2.0
+        {// universal attribute 
+            get;
+            set;
+        }
+    }
+}
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
+{
+    public class GscAct_ZoomOutEventArgs : EventArgs
+    {
+        public GscAct_ZoomOutEventArgs(CameraControlActions.GscAct_ZoomOut initAction)
+        {
+            aCamera = initAction.aCamera;
+            aSpeed = initAction.aSpeed;
+        }
+
+        private GscAct_ZoomOutEventArgs()
+        {
+        }
+
+        public GscMediaChannelID aCamera { get; set; }
+
+        public int aSpeed { get; set; }
+    }
+}

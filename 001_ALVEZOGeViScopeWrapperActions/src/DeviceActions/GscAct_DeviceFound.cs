@@ -1,0 +1,73 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
+{
+    public class GscAct_DeviceFound : GscAction
+    {
+        private String _type;
+        private String _name;
+        private String _serial;
+
+        public GscAct_DeviceFound(
+            String initType,
+            String initName,
+            String initSerial)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_DeviceFound;
+                aType = initType;
+                aName = initName;
+                aSerial = initSerial;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public String aType
+        {
+            get
+            {
+                var type = _type;
+                return type;
+            }
+            set
+            {
+                _type = value;
+            }
+        }
+
+        public String aName
+        {
+            get
+            {
+                var name = _name;
+                return name;
+            }
+            set
+            {
+                _name = value;
+            }
+        }
+
+        public String aSerial
+        {
+            get
+            {
+                var serial = _serial;
+                return serial;
+            }
+            set
+            {
+                _serial = value;
+            }
+        }
+    }
+}

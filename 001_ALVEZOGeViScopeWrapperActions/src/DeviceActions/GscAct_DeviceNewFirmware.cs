@@ -1,0 +1,89 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
+{
+    public class GscAct_DeviceNewFirmware : GscAction
+    {
+        private String _type;
+        private String _name;
+        private String _serial;
+        private String _firmware;
+
+        public GscAct_DeviceNewFirmware(
+            String initType,
+            String initName,
+            String initSerial,
+            String initFirmware)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_DeviceNewFirmware;
+                aType = initType;
+                aName = initName;
+                aSerial = initSerial;
+                aFirmware = initFirmware;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public String aType
+        {
+            get
+            {
+                var type = _type;
+                return type;
+            }
+            set
+            {
+                _type = value;
+            }
+        }
+
+        public String aName
+        {
+            get
+            {
+                var name = _name;
+                return name;
+            }
+            set
+            {
+                _name = value;
+            }
+        }
+
+        public String aSerial
+        {
+            get
+            {
+                var serial = _serial;
+                return serial;
+            }
+            set
+            {
+                _serial = value;
+            }
+        }
+
+        public String aFirmware
+        {
+            get
+            {
+                var firmware = _firmware;
+                return firmware;
+            }
+            set
+            {
+                _firmware = value;
+            }
+        }
+    }
+}

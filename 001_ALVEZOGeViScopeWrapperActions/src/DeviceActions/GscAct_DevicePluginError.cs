@@ -1,0 +1,153 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
+{
+    public class GscAct_DevicePluginError : GscAction
+    {
+        private GscMediaChannelID _channel;
+        private String _type;
+        private String _subType;
+        private String _name;
+        private String _serial;
+        private GscPlcPluginError _errorClass;
+        private Nullable<Int32> _errorCode;
+        private String _description;
+
+        public GscAct_DevicePluginError(
+            GscMediaChannelID initChannel,
+            String initType,
+            String initSubType,
+            String initName,
+            String initSerial,
+            GscPlcPluginError initErrorClass,
+            Nullable<Int32> initErrorCode,
+            String initDescription)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_DevicePluginError;
+                aChannel = initChannel;
+                aType = initType;
+                aSubType = initSubType;
+                aName = initName;
+                aSerial = initSerial;
+                aErrorClass = initErrorClass;
+                aErrorCode = initErrorCode;
+                aDescription = initDescription;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public GscMediaChannelID aChannel
+        {
+            get
+            {
+                var channel = _channel;
+                return channel;
+            }
+            set
+            {
+                _channel = value;
+            }
+        }
+
+        public String aType
+        {
+            get
+            {
+                var type = _type;
+                return type;
+            }
+            set
+            {
+                _type = value;
+            }
+        }
+
+        public String aSubType
+        {
+            get
+            {
+                var subType = _subType;
+                return subType;
+            }
+            set
+            {
+                _subType = value;
+            }
+        }
+
+        public String aName
+        {
+            get
+            {
+                var name = _name;
+                return name;
+            }
+            set
+            {
+                _name = value;
+            }
+        }
+
+        public String aSerial
+        {
+            get
+            {
+                var serial = _serial;
+                return serial;
+            }
+            set
+            {
+                _serial = value;
+            }
+        }
+
+        public GscPlcPluginError aErrorClass
+        {
+            get
+            {
+                var errorClass = _errorClass;
+                return errorClass;
+            }
+            set
+            {
+                _errorClass = value;
+            }
+        }
+
+        public Nullable<Int32> aErrorCode
+        {
+            get
+            {
+                var errorCode = _errorCode;
+                return errorCode;
+            }
+            set
+            {
+                _errorCode = value;
+            }
+        }
+
+        public String aDescription
+        {
+            get
+            {
+                var description = _description;
+                return description;
+            }
+            set
+            {
+                _description = value;
+            }
+        }
+    }
+}

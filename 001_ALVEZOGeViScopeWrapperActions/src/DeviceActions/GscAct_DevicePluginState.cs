@@ -1,0 +1,153 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
+{
+    public class GscAct_DevicePluginState : GscAction
+    {
+        private GscMediaChannelID _channel;
+        private String _type;
+        private String _subType;
+        private String _name;
+        private String _serial;
+        private GscPlcPluginState _state;
+        private Nullable<Int32> _internalState;
+        private String _description;
+
+        public GscAct_DevicePluginState(
+            GscMediaChannelID initChannel,
+            String initType,
+            String initSubType,
+            String initName,
+            String initSerial,
+            GscPlcPluginState initState,
+            Nullable<Int32> initInternalState,
+            String initDescription)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_DevicePluginState;
+                aChannel = initChannel;
+                aType = initType;
+                aSubType = initSubType;
+                aName = initName;
+                aSerial = initSerial;
+                aState = initState;
+                aInternalState = initInternalState;
+                aDescription = initDescription;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public GscMediaChannelID aChannel
+        {
+            get
+            {
+                var channel = _channel;
+                return channel;
+            }
+            set
+            {
+                _channel = value;
+            }
+        }
+
+        public String aType
+        {
+            get
+            {
+                var type = _type;
+                return type;
+            }
+            set
+            {
+                _type = value;
+            }
+        }
+
+        public String aSubType
+        {
+            get
+            {
+                var subType = _subType;
+                return subType;
+            }
+            set
+            {
+                _subType = value;
+            }
+        }
+
+        public String aName
+        {
+            get
+            {
+                var name = _name;
+                return name;
+            }
+            set
+            {
+                _name = value;
+            }
+        }
+
+        public String aSerial
+        {
+            get
+            {
+                var serial = _serial;
+                return serial;
+            }
+            set
+            {
+                _serial = value;
+            }
+        }
+
+        public GscPlcPluginState aState
+        {
+            get
+            {
+                var state = _state;
+                return state;
+            }
+            set
+            {
+                _state = value;
+            }
+        }
+
+        public Nullable<Int32> aInternalState
+        {
+            get
+            {
+                var internalState = _internalState;
+                return internalState;
+            }
+            set
+            {
+                _internalState = value;
+            }
+        }
+
+        public String aDescription
+        {
+            get
+            {
+                var description = _description;
+                return description;
+            }
+            set
+            {
+                _description = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
+{
+    public class GscAct_Temperature : GscAction
+    {
+        private GscIODeviceType _sourceType;
+        private String _id;
+        private Int32 _temperature;
+
+        public GscAct_Temperature(
+            GscIODeviceType initSourceType,
+            String initID,
+            Int32 initTemperature)
+        {
+            var flag = true;
+            try
+            {
+                ActionCode = GscActionCode.ac_Temperature;
+                aSourceType = initSourceType;
+                aID = initID;
+                aTemperature = initTemperature;
+                flag = false;
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Dispose(true);
+                }
+            }
+        }
+
+        public GscIODeviceType aSourceType
+        {
+            get
+            {
+                var sourceType = _sourceType;
+                return sourceType;
+            }
+            set
+            {
+                _sourceType = value;
+            }
+        }
+
+        public String aID
+        {
+            get
+            {
+                var iD = _id;
+                return iD;
+            }
+            set
+            {
+                _id = value;
+            }
+        }
+
+        public Int32 aTemperature
+        {
+            get
+            {
+                var temperature = _temperature;
+                return temperature;
+            }
+            set
+            {
+                _temperature = value;
+            }
+        }
+    }
+}

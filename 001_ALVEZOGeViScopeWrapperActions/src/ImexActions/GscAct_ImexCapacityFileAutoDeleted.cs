@@ -1,0 +1,194 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
+  /// <summary>
+  ///  Action: IMEX: CapacityFileAutoDeleted
+  /// </summary>
+  public class GscAct_ImexCapacityFileAutoDeleted : GscAction {
+    /// <summary>
+    /// Creates a new action structure: IMEX: CapacityFileAutoDeleted
+    /// </summary>
+    public GscAct_ImexCapacityFileAutoDeleted(
+      GscABCapacityWarning initWarning,
+      GscResourceID initDestination,
+      long initTotalCapacity,
+      long initFreeCapacity,
+      long initAllocatedByImageFile,
+      int initPercentFree,
+      int initPercentAllocated,
+      int initPercentAllocatedByImageFile,
+      long initTotalFileSize,
+      int initNumberOfFiles
+      ) {
+
+      bool bFailed = true;
+      try {
+        // initializing fields
+
+        this.ActionCode = GscActionCode.ac_ImexCapacityFileAutoDeleted;
+
+        this.aWarning = initWarning;
+        this.aDestination = initDestination;
+        this.aTotalCapacity = initTotalCapacity;
+        this.aFreeCapacity = initFreeCapacity;
+        this.aAllocatedByImageFile = initAllocatedByImageFile;
+        this.aPercentFree = initPercentFree;
+        this.aPercentAllocated = initPercentAllocated;
+        this.aPercentAllocatedByImageFile = initPercentAllocatedByImageFile;
+        this.aTotalFileSize = initTotalFileSize;
+        this.aNumberOfFiles = initNumberOfFiles;
+        
+
+        // initializing fields - END
+
+        bFailed = false;  // successfully initialized
+      } finally {
+        if (bFailed)
+          this.Dispose(true);
+      }    // try-finally    
+    }  // GscAct_ImexCapacityFileAutoDeleted
+
+
+    #region structure fields
+
+    public GscABCapacityWarning aWarning {
+      get {
+        GscABCapacityWarning value = this.fWarning;
+        return value;
+      }  // get
+    
+      set {
+        fWarning = value;
+      }  // set
+    }  // GscABCapacityWarning aWarning    
+    
+
+    public GscResourceID aDestination {
+      get {
+        GscResourceID value = this.fDestination;
+        return value;
+      }  // get
+    
+      set {
+        fDestination = value;
+      }  // set
+    }  // GscResourceID aDestination    
+    
+
+    public long aTotalCapacity {
+      get {
+        long value = this.fTotalCapacity;
+        return value;
+      }  // get
+    
+      set {
+        fTotalCapacity = value;
+      }  // set
+    }  // long aTotalCapacity    
+    
+
+    public long aFreeCapacity {
+      get {
+        long value = this.fFreeCapacity;
+        return value;
+      }  // get
+    
+      set {
+        fFreeCapacity = value;
+      }  // set
+    }  // long aFreeCapacity    
+    
+
+    public long aAllocatedByImageFile {
+      get {
+        long value = this.fAllocatedByImageFile;
+        return value;
+      }  // get
+    
+      set {
+        fAllocatedByImageFile = value;
+      }  // set
+    }  // long aAllocatedByImageFile    
+    
+
+    public int aPercentFree {
+      get {
+        int value = this.fPercentFree;
+        return value;
+      }  // get
+    
+      set {
+        fPercentFree = value;
+      }  // set
+    }  // int aPercentFree    
+    
+
+    public int aPercentAllocated {
+      get {
+        int value = this.fPercentAllocated;
+        return value;
+      }  // get
+    
+      set {
+        fPercentAllocated = value;
+      }  // set
+    }  // int aPercentAllocated    
+    
+
+    public int aPercentAllocatedByImageFile {
+      get {
+        int value = this.fPercentAllocatedByImageFile;
+        return value;
+      }  // get
+    
+      set {
+        fPercentAllocatedByImageFile = value;
+      }  // set
+    }  // int aPercentAllocatedByImageFile    
+    
+
+    public long aTotalFileSize {
+      get {
+        long value = this.fTotalFileSize;
+        return value;
+      }  // get
+    
+      set {
+        fTotalFileSize = value;
+      }  // set
+    }  // long aTotalFileSize    
+    
+
+    public int aNumberOfFiles {
+      get {
+        int value = this.fNumberOfFiles;
+        return value;
+      }  // get
+    
+      set {
+        fNumberOfFiles = value;
+      }  // set
+    }  // int aNumberOfFiles    
+    
+
+    #endregion   // structure fields  
+
+
+    #region private fields
+
+    private GscABCapacityWarning fWarning;  // Field: Warning
+    private GscResourceID fDestination;  // Field: Destination
+    private long fTotalCapacity;  // Field: TotalCapacity
+    private long fFreeCapacity;  // Field: FreeCapacity
+    private long fAllocatedByImageFile;  // Field: AllocatedByImageFile
+    private int fPercentFree;  // Field: PercentFree
+    private int fPercentAllocated;  // Field: PercentAllocated
+    private int fPercentAllocatedByImageFile;  // Field: PercentAllocatedByImageFile
+    private long fTotalFileSize;  // Field: TotalFileSize
+    private int fNumberOfFiles;  // Field: NumberOfFiles
+
+    #endregion  // private fields
+
+  }    // class GscAct_ImexCapacityFileAutoDeleted
+
+}    // namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions

@@ -1,0 +1,77 @@
+#pragma warning disable 1591
+
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace ImplementationDetails
+{
+	public class ThisModule
+	{
+	}
+}
+
+internal partial class Module1
+{
+	[FixedAddressValueType]
+	internal static uint __exit_list_size_app_domain;
+
+	[FixedAddressValueType]
+	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+
+	[FixedAddressValueType]
+	internal static unsafe delegate*<void>* __onexitend_app_domain;
+
+	[DllImport("msvcr100.dll", EntryPoint = "_encode_pointer", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public static extern unsafe void* _encode_pointer(void* p0);
+
+	[DebuggerStepThrough]
+	internal static unsafe int _initatexit_m()
+	{
+		int result = 0;
+		if (Module1.CanInitializeExitList())
+		{
+			IntPtr intPtr = Marshal.AllocHGlobal(128);
+			delegate*<void>* ptr = (delegate*<void>*)Module1._encode_pointer(intPtr.ToPointer());
+			Module1.__onexitbegin_m = ptr;
+			Module1.__onexitend_m = ptr;
+			Module1.__exit_list_size = 32U;
+			result = 1;
+		}
+		return result;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe int _initatexit_app_domain()
+	{
+		if (Module1.CanInitializeExitList())
+		{
+			IntPtr intPtr = Marshal.AllocHGlobal(128);
+			Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(intPtr.ToPointer());
+			Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
+			Module1.__exit_list_size_app_domain = 32U;
+		}
+		return 1;
+	}
+
+	[DebuggerStepThrough]
+	internal static ModuleHandle GetModuleHandle()
+	{
+		return typeof(ImplementationDetails.ThisModule).Module.ModuleHandle;
+	}
+
+	[DebuggerStepThrough]
+	internal static unsafe delegate*<void*> GetMethodAddress(delegate*<void*> methodToken)
+	{
+		ModuleHandle moduleHandle = Module1.GetModuleHandle();
+		RuntimeMethodHandle runtimeMethodHandle = moduleHandle.ResolveMethodHandle((int)methodToken);
+		IntPtr functionPointer = runtimeMethodHandle.GetFunctionPointer();
+		return (delegate*<void*>)functionPointer.ToPointer();
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,172 @@
+using System.Xml.Serialization;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
+{
+	/// <summary>
+	/// $GscActions_Doc_LenelAlarmInput_1$
+	/// $GscActions_Doc_LenelAlarmInput_2$
+	/// $GscActions_Doc_LenelAlarmInput_3$
+	/// </summary>
+	public class GscAct_LenelAlarmInput : GscAction
+	{
+		#region Constructors
+
+		public GscAct_LenelAlarmInput ( string initMethod, string initName, string initHostname, int initID, int initPanelID, int initAlarmPanelID, int initInputID ) 
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_LenelAlarmInput;
+
+				m_method = initMethod;
+				m_name = initName;
+				m_hostname = initHostname;
+				m_iD = initID;
+				m_panelID = initPanelID;
+				m_alarmPanelID = initAlarmPanelID;
+				m_inputID = initInputID;
+			}
+			catch
+			{
+				Dispose( true );
+				throw;
+			}
+		}
+
+		#endregion
+
+		#region Properties
+
+		/// <summary>
+		/// $GscActions_Doc_LenelAlarmInput_Method_1$
+		/// $GscActions_Doc_LenelAlarmInput_Method_2$
+		/// $GscActions_Doc_LenelAlarmInput_Method_3$
+		/// </summary>
+		public string aMethod
+		{
+			get
+			{
+				return m_method;
+			}
+			set
+			{
+				m_method = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelAlarmInput_Name_1$
+		/// $GscActions_Doc_LenelAlarmInput_Name_2$
+		/// $GscActions_Doc_LenelAlarmInput_Name_3$
+		/// </summary>
+		public string aName
+		{
+			get
+			{
+				return m_name;
+			}
+			set
+			{
+				m_name = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelAlarmInput_Hostname_1$
+		/// $GscActions_Doc_LenelAlarmInput_Hostname_2$
+		/// $GscActions_Doc_LenelAlarmInput_Hostname_3$
+		/// </summary>
+		public string aHostname
+		{
+			get
+			{
+				return m_hostname;
+			}
+			set
+			{
+				m_hostname = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelAlarmInput_ID_1$
+		/// $GscActions_Doc_LenelAlarmInput_ID_2$
+		/// $GscActions_Doc_LenelAlarmInput_ID_3$
+		/// </summary>
+		public int aID
+		{
+			get
+			{
+				return m_iD;
+			}
+			set
+			{
+				m_iD = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelAlarmInput_PanelID_1$
+		/// $GscActions_Doc_LenelAlarmInput_PanelID_2$
+		/// $GscActions_Doc_LenelAlarmInput_PanelID_3$
+		/// </summary>
+		public int aPanelID
+		{
+			get
+			{
+				return m_panelID;
+			}
+			set
+			{
+				m_panelID = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelAlarmInput_AlarmPanelID_1$
+		/// $GscActions_Doc_LenelAlarmInput_AlarmPanelID_2$
+		/// $GscActions_Doc_LenelAlarmInput_AlarmPanelID_3$
+		/// </summary>
+		public int aAlarmPanelID
+		{
+			get
+			{
+				return m_alarmPanelID;
+			}
+			set
+			{
+				m_alarmPanelID = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelAlarmInput_InputID_1$
+		/// $GscActions_Doc_LenelAlarmInput_InputID_2$
+		/// $GscActions_Doc_LenelAlarmInput_InputID_3$
+		/// </summary>
+		public int aInputID
+		{
+			get
+			{
+				return m_inputID;
+			}
+			set
+			{
+				m_inputID = value;
+			}
+		}
+
+		#endregion
+
+		#region Field declarations
+
+		private string m_method;
+		private string m_name;
+		private string m_hostname;
+		private int m_iD;
+		private int m_panelID;
+		private int m_alarmPanelID;
+		private int m_inputID;
+
+		#endregion
+	}
+} // namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions

@@ -1,0 +1,191 @@
+using System.Xml.Serialization;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
+{
+	/// <summary>
+	/// $GscActions_Doc_LenelIntrusionDoorResponse_1$
+	/// $GscActions_Doc_LenelIntrusionDoorResponse_2$
+	/// $GscActions_Doc_LenelIntrusionDoorResponse_3$
+	/// </summary>
+	public class GscAct_LenelIntrusionDoorResponse : GscAction
+	{
+		#region Constructors
+
+		public GscAct_LenelIntrusionDoorResponse ( string initMethod, string initName, string initHostname, int initID, int initPanelID, int initDeviceID, int initMode, long initStatus ) 
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_LenelIntrusionDoorResponse;
+
+				m_method = initMethod;
+				m_name = initName;
+				m_hostname = initHostname;
+				m_iD = initID;
+				m_panelID = initPanelID;
+				m_deviceID = initDeviceID;
+				m_mode = initMode;
+				m_status = initStatus;
+			}
+			catch
+			{
+				Dispose( true );
+				throw;
+			}
+		}
+
+		#endregion
+
+		#region Properties
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Method_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Method_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Method_3$
+		/// </summary>
+		public string aMethod
+		{
+			get
+			{
+				return m_method;
+			}
+			set
+			{
+				m_method = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Name_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Name_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Name_3$
+		/// </summary>
+		public string aName
+		{
+			get
+			{
+				return m_name;
+			}
+			set
+			{
+				m_name = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Hostname_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Hostname_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Hostname_3$
+		/// </summary>
+		public string aHostname
+		{
+			get
+			{
+				return m_hostname;
+			}
+			set
+			{
+				m_hostname = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_ID_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_ID_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_ID_3$
+		/// </summary>
+		public int aID
+		{
+			get
+			{
+				return m_iD;
+			}
+			set
+			{
+				m_iD = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_PanelID_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_PanelID_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_PanelID_3$
+		/// </summary>
+		public int aPanelID
+		{
+			get
+			{
+				return m_panelID;
+			}
+			set
+			{
+				m_panelID = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_DeviceID_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_DeviceID_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_DeviceID_3$
+		/// </summary>
+		public int aDeviceID
+		{
+			get
+			{
+				return m_deviceID;
+			}
+			set
+			{
+				m_deviceID = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Mode_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Mode_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Mode_3$
+		/// </summary>
+		public int aMode
+		{
+			get
+			{
+				return m_mode;
+			}
+			set
+			{
+				m_mode = value;
+			}
+		}
+
+		/// <summary>
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Status_1$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Status_2$
+		/// $GscActions_Doc_LenelIntrusionDoorResponse_Status_3$
+		/// </summary>
+		public long aStatus
+		{
+			get
+			{
+				return m_status;
+			}
+			set
+			{
+				m_status = value;
+			}
+		}
+
+		#endregion
+
+		#region Field declarations
+
+		private string m_method;
+		private string m_name;
+		private string m_hostname;
+		private int m_iD;
+		private int m_panelID;
+		private int m_deviceID;
+		private int m_mode;
+		private long m_status;
+
+		#endregion
+	}
+} // namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions

@@ -1,0 +1,84 @@
+using ALVEZO.GeViScope.Wrapper;
+using ALVEZO.GeViScope.GscPLC;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
+{
+    public class GscAct_LenelReaderOutput1 : GscAction
+    {
+        // **********************************
+        // ** Private members
+        // **********************************
+        #region Private Members
+
+	// private parameter storage
+        private string _aMethod;
+        private string _aName;
+        private string _aHostname;        
+        private int _aReaderID;
+        private int _aPanelID;
+
+        #endregion
+
+        #region Constructors
+
+	// constructor		
+	public GscAct_LenelReaderOutput1(string initMethod, string initName, string initHostname, int initReaderID, int initPanelID) : base()
+	{   
+
+	    // initiate exception safe construction
+		bool constructionFailed = true;
+	    try
+		{
+		    // Tell MotionExplorer and other action handling clients to really display this action 
+		    this.ActionCode = GscActionCode.ac_LenelReaderOutput1;
+
+		    // Initialize parameter members
+		    aMethod = initMethod;
+		    aName = initName;
+		    aHostname = initHostname;
+		    aReaderID = initReaderID;
+		    aPanelID = initPanelID;
+
+		    // sign success!
+		    constructionFailed = false;
+		}
+	    finally
+		{
+		    // any exception triggers automatic object release
+		    if (constructionFailed)
+			this.Dispose(true);
+		}
+	}
+		
+	#endregion      
+    
+        public string aMethod
+        {
+            get { return _aMethod; }
+            set { _aMethod = value; }
+        }
+        public string aName
+        {
+            get { return _aName; }
+            set { _aName = value; }
+        }
+                
+        public string aHostname
+        {
+            get { return _aHostname; }
+            set { _aHostname = value; }
+        }      
+              
+        public int aReaderID
+        {
+            get { return _aReaderID; }
+            set { _aReaderID = value; }
+        }
+              
+        public int aPanelID
+        {
+            get { return _aPanelID; }
+            set { _aPanelID = value; }
+        }       
+    }
+}

@@ -1,0 +1,254 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
+  /// <summary>
+  ///  Action: LENEL: VideoEvent
+  /// </summary>
+  public class GscAct_LenelVideoEvent : GscAction {
+    /// <summary>
+    /// Creates a new action structure: LENEL: VideoEvent
+    /// </summary>
+    public GscAct_LenelVideoEvent(
+      GscLenelEventID? initID,
+      string initPanel,
+      string initDevice,
+      int? initSecondaryDevice,
+      int? initChannel,
+      GscLenelEventType? initType,
+      int? initSubType,
+      string initDescription,
+      int? initSerialNumber,
+      DateTimeOffset? initTimeStamp,
+      DateTimeOffset? initStartTime,
+      DateTimeOffset? initEndTime,
+      string initCommServerHostName,
+      string initEventText
+      ) {
+
+      bool bFailed = true;
+      try {
+        // initializing fields
+
+        this.ActionCode = GscActionCode.ac_LenelVideoEvent;
+
+        this.aID = initID;
+        this.aPanel = initPanel;
+        this.aDevice = initDevice;
+        this.aSecondaryDevice = initSecondaryDevice;
+        this.aChannel = initChannel;
+        this.aType = initType;
+        this.aSubType = initSubType;
+        this.aDescription = initDescription;
+        this.aSerialNumber = initSerialNumber;
+        this.aTimeStamp = initTimeStamp;
+        this.aStartTime = initStartTime;
+        this.aEndTime = initEndTime;
+        this.aCommServerHostName = initCommServerHostName;
+        this.aEventText = initEventText;
+        
+
+        // initializing fields - END
+
+        bFailed = false;  // successfully initialized
+      } finally {
+        if (bFailed)
+          this.Dispose(true);
+      }    // try-finally    
+    }  // GscAct_LenelVideoEvent
+
+
+    #region structure fields
+
+    public GscLenelEventID? aID {
+      get {
+        GscLenelEventID? value = this.fID;
+        return value;
+      }  // get
+    
+      set {
+        fID = value;
+      }  // set
+    }  // GscLenelEventID? aID    
+    
+
+    public string aPanel {
+      get {
+        string value = this.fPanel;
+        return value;
+      }  // get
+    
+      set {
+        fPanel = value;
+      }  // set
+    }  // string aPanel    
+    
+
+    public string aDevice {
+      get {
+        string value = this.fDevice;
+        return value;
+      }  // get
+    
+      set {
+        fDevice = value;
+      }  // set
+    }  // string aDevice    
+    
+
+    public int? aSecondaryDevice {
+      get {
+        int? value = this.fSecondaryDevice;
+        return value;
+      }  // get
+    
+      set {
+        fSecondaryDevice = value;
+      }  // set
+    }  // int? aSecondaryDevice    
+    
+
+    public int? aChannel {
+      get {
+        int? value = this.fChannel;
+        return value;
+      }  // get
+    
+      set {
+        fChannel = value;
+      }  // set
+    }  // int? aChannel    
+    
+
+    public GscLenelEventType? aType {
+      get {
+        GscLenelEventType? value = this.fType;
+        return value;
+      }  // get
+    
+      set {
+        fType = value;
+      }  // set
+    }  // GscLenelEventType? aType    
+    
+
+    public int? aSubType {
+      get {
+        int? value = this.fSubType;
+        return value;
+      }  // get
+    
+      set {
+        fSubType = value;
+      }  // set
+    }  // int? aSubType    
+    
+
+    public string aDescription {
+      get {
+        string value = this.fDescription;
+        return value;
+      }  // get
+    
+      set {
+        fDescription = value;
+      }  // set
+    }  // string aDescription    
+    
+
+    public int? aSerialNumber {
+      get {
+        int? value = this.fSerialNumber;
+        return value;
+      }  // get
+    
+      set {
+        fSerialNumber = value;
+      }  // set
+    }  // int? aSerialNumber    
+    
+
+    public DateTimeOffset? aTimeStamp {
+      get {
+        DateTimeOffset? value = this.fTimeStamp;
+        return value;
+      }  // get
+    
+      set {
+        fTimeStamp = value;
+      }  // set
+    }  // DateTimeOffset? aTimeStamp    
+    
+
+    public DateTimeOffset? aStartTime {
+      get {
+        DateTimeOffset? value = this.fStartTime;
+        return value;
+      }  // get
+    
+      set {
+        fStartTime = value;
+      }  // set
+    }  // DateTimeOffset? aStartTime    
+    
+
+    public DateTimeOffset? aEndTime {
+      get {
+        DateTimeOffset? value = this.fEndTime;
+        return value;
+      }  // get
+    
+      set {
+        fEndTime = value;
+      }  // set
+    }  // DateTimeOffset? aEndTime    
+    
+
+    public string aCommServerHostName {
+      get {
+        string value = this.fCommServerHostName;
+        return value;
+      }  // get
+    
+      set {
+        fCommServerHostName = value;
+      }  // set
+    }  // string aCommServerHostName    
+    
+
+    public string aEventText {
+      get {
+        string value = this.fEventText;
+        return value;
+      }  // get
+    
+      set {
+        fEventText = value;
+      }  // set
+    }  // string aEventText    
+    
+
+    #endregion   // structure fields  
+
+
+    #region private fields
+
+    private GscLenelEventID? fID;  // Field: ID
+    private string fPanel;  // Field: Panel
+    private string fDevice;  // Field: Device
+    private int? fSecondaryDevice;  // Field: SecondaryDevice
+    private int? fChannel;  // Field: Channel
+    private GscLenelEventType? fType;  // Field: Type
+    private int? fSubType;  // Field: SubType
+    private string fDescription;  // Field: Description
+    private int? fSerialNumber;  // Field: SerialNumber
+    private DateTimeOffset? fTimeStamp;  // Field: TimeStamp
+    private DateTimeOffset? fStartTime;  // Field: StartTime
+    private DateTimeOffset? fEndTime;  // Field: EndTime
+    private string fCommServerHostName;  // Field: CommServerHostName
+    private string fEventText;  // Field: EventText
+
+    #endregion  // private fields
+
+  }    // class GscAct_LenelVideoEvent
+
+}    // namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions

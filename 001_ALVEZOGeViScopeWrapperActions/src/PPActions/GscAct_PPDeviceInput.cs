@@ -1,0 +1,104 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
+  /// <summary>
+  ///  Action: PP: DeviceInput
+  /// </summary>
+  public class GscAct_PPDeviceInput : GscAction {
+    /// <summary>
+    /// Creates a new action structure: PP: DeviceInput
+    /// </summary>
+    public GscAct_PPDeviceInput(
+      string initInterfaceID,
+      int initDeviceAddress,
+      int initInput,
+      GscPPAlarmState initState
+      ) {
+
+      bool bFailed = true;
+      try {
+        // initializing fields
+
+        this.ActionCode = GscActionCode.ac_PPDeviceInput;
+
+        this.aInterfaceID = initInterfaceID;
+        this.aDeviceAddress = initDeviceAddress;
+        this.aInput = initInput;
+        this.aState = initState;
+        
+
+        // initializing fields - END
+
+        bFailed = false;  // successfully initialized
+      } finally {
+        if (bFailed)
+          this.Dispose(true);
+      }    // try-finally    
+    }  // GscAct_PPDeviceInput
+
+
+    #region structure fields
+
+    public string aInterfaceID {
+      get {
+        string value = this.fInterfaceID;
+        return value;
+      }  // get
+    
+      set {
+        fInterfaceID = value;
+      }  // set
+    }  // string aInterfaceID    
+    
+
+    public int aDeviceAddress {
+      get {
+        int value = this.fDeviceAddress;
+        return value;
+      }  // get
+    
+      set {
+        fDeviceAddress = value;
+      }  // set
+    }  // int aDeviceAddress    
+    
+
+    public int aInput {
+      get {
+        int value = this.fInput;
+        return value;
+      }  // get
+    
+      set {
+        fInput = value;
+      }  // set
+    }  // int aInput    
+    
+
+    public GscPPAlarmState aState {
+      get {
+        GscPPAlarmState value = this.fState;
+        return value;
+      }  // get
+    
+      set {
+        fState = value;
+      }  // set
+    }  // GscPPAlarmState aState    
+    
+
+    #endregion   // structure fields  
+
+
+    #region private fields
+
+    private string fInterfaceID;  // Field: InterfaceID
+    private int fDeviceAddress;  // Field: DeviceAddress
+    private int fInput;  // Field: Input
+    private GscPPAlarmState fState;  // Field: State
+
+    #endregion  // private fields
+
+  }    // class GscAct_PPDeviceInput
+
+}    // namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions

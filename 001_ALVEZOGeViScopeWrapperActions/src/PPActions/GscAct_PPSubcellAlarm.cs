@@ -1,0 +1,119 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
+  /// <summary>
+  ///  Action: PP: SubcellAlarm
+  /// </summary>
+  public class GscAct_PPSubcellAlarm : GscAction {
+    /// <summary>
+    /// Creates a new action structure: PP: SubcellAlarm
+    /// </summary>
+    public GscAct_PPSubcellAlarm(
+      string initInterfaceID,
+      int initDeviceAddress,
+      GscPPCableKind initCable,
+      int initSubcell,
+      GscPPAlarmState initState
+      ) {
+
+      bool bFailed = true;
+      try {
+        // initializing fields
+
+        this.ActionCode = GscActionCode.ac_PPSubcellAlarm;
+
+        this.aInterfaceID = initInterfaceID;
+        this.aDeviceAddress = initDeviceAddress;
+        this.aCable = initCable;
+        this.aSubcell = initSubcell;
+        this.aState = initState;
+        
+
+        // initializing fields - END
+
+        bFailed = false;  // successfully initialized
+      } finally {
+        if (bFailed)
+          this.Dispose(true);
+      }    // try-finally    
+    }  // GscAct_PPSubcellAlarm
+
+
+    #region structure fields
+
+    public string aInterfaceID {
+      get {
+        string value = this.fInterfaceID;
+        return value;
+      }  // get
+    
+      set {
+        fInterfaceID = value;
+      }  // set
+    }  // string aInterfaceID    
+    
+
+    public int aDeviceAddress {
+      get {
+        int value = this.fDeviceAddress;
+        return value;
+      }  // get
+    
+      set {
+        fDeviceAddress = value;
+      }  // set
+    }  // int aDeviceAddress    
+    
+
+    public GscPPCableKind aCable {
+      get {
+        GscPPCableKind value = this.fCable;
+        return value;
+      }  // get
+    
+      set {
+        fCable = value;
+      }  // set
+    }  // GscPPCableKind aCable    
+    
+
+    public int aSubcell {
+      get {
+        int value = this.fSubcell;
+        return value;
+      }  // get
+    
+      set {
+        fSubcell = value;
+      }  // set
+    }  // int aSubcell    
+    
+
+    public GscPPAlarmState aState {
+      get {
+        GscPPAlarmState value = this.fState;
+        return value;
+      }  // get
+    
+      set {
+        fState = value;
+      }  // set
+    }  // GscPPAlarmState aState    
+    
+
+    #endregion   // structure fields  
+
+
+    #region private fields
+
+    private string fInterfaceID;  // Field: InterfaceID
+    private int fDeviceAddress;  // Field: DeviceAddress
+    private GscPPCableKind fCable;  // Field: Cable
+    private int fSubcell;  // Field: Subcell
+    private GscPPAlarmState fState;  // Field: State
+
+    #endregion  // private fields
+
+  }    // class GscAct_PPSubcellAlarm
+
+}    // namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions

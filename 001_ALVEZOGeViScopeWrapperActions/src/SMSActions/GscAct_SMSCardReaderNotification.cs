@@ -1,0 +1,164 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
+  /// <summary>
+  ///  Action: SMS: CardReaderNotification
+  /// </summary>
+  public class GscAct_SMSCardReaderNotification : GscAction {
+    /// <summary>
+    /// Creates a new action structure: SMS: CardReaderNotification
+    /// </summary>
+    public GscAct_SMSCardReaderNotification(
+      GscSMSAccessResult initAccessResult,
+      GscSMSCardReaderError? initErrorCode,
+      long initCardNumber,
+      string initDeviceName,
+      int initDeviceID,
+      DateTimeOffset initTime,
+      string initServerHost,
+      int initActionID
+      ) {
+
+      bool bFailed = true;
+      try {
+        // initializing fields
+
+        this.ActionCode = GscActionCode.ac_SMSCardReaderNotification;
+
+        this.aAccessResult = initAccessResult;
+        this.aErrorCode = initErrorCode;
+        this.aCardNumber = initCardNumber;
+        this.aDeviceName = initDeviceName;
+        this.aDeviceID = initDeviceID;
+        this.aTime = initTime;
+        this.aServerHost = initServerHost;
+        this.aActionID = initActionID;
+        
+
+        // initializing fields - END
+
+        bFailed = false;  // successfully initialized
+      } finally {
+        if (bFailed)
+          this.Dispose(true);
+      }    // try-finally    
+    }  // GscAct_SMSCardReaderNotification
+
+
+    #region structure fields
+
+    public GscSMSAccessResult aAccessResult {
+      get {
+        GscSMSAccessResult value = this.fAccessResult;
+        return value;
+      }  // get
+    
+      set {
+        fAccessResult = value;
+      }  // set
+    }  // GscSMSAccessResult aAccessResult    
+    
+
+    public GscSMSCardReaderError? aErrorCode {
+      get {
+        GscSMSCardReaderError? value = this.fErrorCode;
+        return value;
+      }  // get
+    
+      set {
+        fErrorCode = value;
+      }  // set
+    }  // GscSMSCardReaderError? aErrorCode    
+    
+
+    public long aCardNumber {
+      get {
+        long value = this.fCardNumber;
+        return value;
+      }  // get
+    
+      set {
+        fCardNumber = value;
+      }  // set
+    }  // long aCardNumber    
+    
+
+    public string aDeviceName {
+      get {
+        string value = this.fDeviceName;
+        return value;
+      }  // get
+    
+      set {
+        fDeviceName = value;
+      }  // set
+    }  // string aDeviceName    
+    
+
+    public int aDeviceID {
+      get {
+        int value = this.fDeviceID;
+        return value;
+      }  // get
+    
+      set {
+        fDeviceID = value;
+      }  // set
+    }  // int aDeviceID    
+    
+
+    public DateTimeOffset aTime {
+      get {
+        DateTimeOffset value = this.fTime;
+        return value;
+      }  // get
+    
+      set {
+        fTime = value;
+      }  // set
+    }  // DateTimeOffset aTime    
+    
+
+    public string aServerHost {
+      get {
+        string value = this.fServerHost;
+        return value;
+      }  // get
+    
+      set {
+        fServerHost = value;
+      }  // set
+    }  // string aServerHost    
+    
+
+    public int aActionID {
+      get {
+        int value = this.fActionID;
+        return value;
+      }  // get
+    
+      set {
+        fActionID = value;
+      }  // set
+    }  // int aActionID    
+    
+
+    #endregion   // structure fields  
+
+
+    #region private fields
+
+    private GscSMSAccessResult fAccessResult;  // Field: AccessResult
+    private GscSMSCardReaderError? fErrorCode;  // Field: ErrorCode
+    private long fCardNumber;  // Field: CardNumber
+    private string fDeviceName;  // Field: DeviceName
+    private int fDeviceID;  // Field: DeviceID
+    private DateTimeOffset fTime;  // Field: Time
+    private string fServerHost;  // Field: ServerHost
+    private int fActionID;  // Field: ActionID
+
+    #endregion  // private fields
+
+  }    // class GscAct_SMSCardReaderNotification
+
+}    // namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions

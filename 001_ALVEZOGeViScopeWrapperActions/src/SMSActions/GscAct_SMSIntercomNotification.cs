@@ -1,0 +1,164 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
+  /// <summary>
+  ///  Action: SMS: IntercomNotification
+  /// </summary>
+  public class GscAct_SMSIntercomNotification : GscAction {
+    /// <summary>
+    /// Creates a new action structure: SMS: IntercomNotification
+    /// </summary>
+    public GscAct_SMSIntercomNotification(
+      GscSMSInterComInformation initInformation,
+      string initCaller,
+      string initCallee,
+      string initDeviceName,
+      int initDeviceID,
+      DateTimeOffset initTime,
+      string initServerHost,
+      int initActionID
+      ) {
+
+      bool bFailed = true;
+      try {
+        // initializing fields
+
+        this.ActionCode = GscActionCode.ac_SMSIntercomNotification;
+
+        this.aInformation = initInformation;
+        this.aCaller = initCaller;
+        this.aCallee = initCallee;
+        this.aDeviceName = initDeviceName;
+        this.aDeviceID = initDeviceID;
+        this.aTime = initTime;
+        this.aServerHost = initServerHost;
+        this.aActionID = initActionID;
+        
+
+        // initializing fields - END
+
+        bFailed = false;  // successfully initialized
+      } finally {
+        if (bFailed)
+          this.Dispose(true);
+      }    // try-finally    
+    }  // GscAct_SMSIntercomNotification
+
+
+    #region structure fields
+
+    public GscSMSInterComInformation aInformation {
+      get {
+        GscSMSInterComInformation value = this.fInformation;
+        return value;
+      }  // get
+    
+      set {
+        fInformation = value;
+      }  // set
+    }  // GscSMSInterComInformation aInformation    
+    
+
+    public string aCaller {
+      get {
+        string value = this.fCaller;
+        return value;
+      }  // get
+    
+      set {
+        fCaller = value;
+      }  // set
+    }  // string aCaller    
+    
+
+    public string aCallee {
+      get {
+        string value = this.fCallee;
+        return value;
+      }  // get
+    
+      set {
+        fCallee = value;
+      }  // set
+    }  // string aCallee    
+    
+
+    public string aDeviceName {
+      get {
+        string value = this.fDeviceName;
+        return value;
+      }  // get
+    
+      set {
+        fDeviceName = value;
+      }  // set
+    }  // string aDeviceName    
+    
+
+    public int aDeviceID {
+      get {
+        int value = this.fDeviceID;
+        return value;
+      }  // get
+    
+      set {
+        fDeviceID = value;
+      }  // set
+    }  // int aDeviceID    
+    
+
+    public DateTimeOffset aTime {
+      get {
+        DateTimeOffset value = this.fTime;
+        return value;
+      }  // get
+    
+      set {
+        fTime = value;
+      }  // set
+    }  // DateTimeOffset aTime    
+    
+
+    public string aServerHost {
+      get {
+        string value = this.fServerHost;
+        return value;
+      }  // get
+    
+      set {
+        fServerHost = value;
+      }  // set
+    }  // string aServerHost    
+    
+
+    public int aActionID {
+      get {
+        int value = this.fActionID;
+        return value;
+      }  // get
+    
+      set {
+        fActionID = value;
+      }  // set
+    }  // int aActionID    
+    
+
+    #endregion   // structure fields  
+
+
+    #region private fields
+
+    private GscSMSInterComInformation fInformation;  // Field: Information
+    private string fCaller;  // Field: Caller
+    private string fCallee;  // Field: Callee
+    private string fDeviceName;  // Field: DeviceName
+    private int fDeviceID;  // Field: DeviceID
+    private DateTimeOffset fTime;  // Field: Time
+    private string fServerHost;  // Field: ServerHost
+    private int fActionID;  // Field: ActionID
+
+    #endregion  // private fields
+
+  }    // class GscAct_SMSIntercomNotification
+
+}    // namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions

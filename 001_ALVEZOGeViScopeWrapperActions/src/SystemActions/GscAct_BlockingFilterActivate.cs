@@ -1,0 +1,35 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_BlockingFilterActivate : GscAction
+	{
+		private string filter;
+
+		public GscAct_BlockingFilterActivate(string initFilter)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_BlockingFilterActivate;
+				aFilter = initFilter;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public string aFilter
+		{
+			get
+			{
+				string result = filter;
+				return result;
+			}
+			set
+			{
+				filter = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_BlockingFilterDeactivate : GscAction
+	{
+		private string filter;
+
+		public GscAct_BlockingFilterDeactivate(string initFilter)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_BlockingFilterDeactivate;
+				aFilter = initFilter;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public string aFilter
+		{
+			get
+			{
+				string result = filter;
+				return result;
+			}
+			set
+			{
+				filter = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,50 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_CustomAction : GscAction
+	{
+		private long intValue;
+
+		private string stringValue;
+
+		public GscAct_CustomAction(long initInt, string initString)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_CustomAction;
+				aInt = initInt;
+				aString = initString;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+		public long aInt
+		{
+			get
+			{
+				long result = intValue;
+				return result;
+			}
+			set
+			{
+				intValue = value;
+			}
+		}
+
+		public string aString
+		{
+			get
+			{
+				string result = stringValue;
+				return result;
+			}
+			set
+			{
+				stringValue = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_DatabaseStarted : GscAction
+	{
+		private GscPlcDatabaseStatus status;
+
+		private long totalSize;
+
+		public GscAct_DatabaseStarted(GscPlcDatabaseStatus initStatus, long initTotalSize)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_DatabaseStarted;
+				aStatus = initStatus;
+				aTotalSize = initTotalSize;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public GscPlcDatabaseStatus aStatus
+		{
+			get
+			{
+				GscPlcDatabaseStatus result = status;
+				return result;
+			}
+			set
+			{
+				status = value;
+			}
+		}
+
+		public long aTotalSize
+		{
+			get
+			{
+				long result = totalSize;
+				return result;
+			}
+			set
+			{
+				totalSize = value;
+			}
+		}
+	}
+}

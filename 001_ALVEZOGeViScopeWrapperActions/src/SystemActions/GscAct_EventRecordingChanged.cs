@@ -1,0 +1,51 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_EventRecordingChanged : GscAction
+	{
+		private long eventID;
+
+		private GscEventTypeID typeID;
+
+		public GscAct_EventRecordingChanged(long initEventID, GscEventTypeID initTypeID)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_EventRecordingChanged;
+				aEventID = initEventID;
+				aTypeID = initTypeID;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public long aEventID
+		{
+			get
+			{
+				long result = eventID;
+				return result;
+			}
+			set
+			{
+				eventID = value;
+			}
+		}
+
+		public GscEventTypeID aTypeID
+		{
+			get
+			{
+				GscEventTypeID result = typeID;
+				return result;
+			}
+			set
+			{
+				typeID = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,67 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_GEMOSalarm : GscAction
+	{
+		private long gemosKey;
+
+		private int gemosInt;
+
+		private string gemosStr;
+
+		public GscAct_GEMOSalarm(long initGEMOSkey, int initGEMOSint, string initGEMOSstr)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_GEMOSalarm;
+				aGEMOSkey = initGEMOSkey;
+				aGEMOSint = initGEMOSint;
+				aGEMOSstr = initGEMOSstr;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public long aGEMOSkey
+		{
+			get
+			{
+				long result = gemosKey;
+				return result;
+			}
+			set
+			{
+				gemosKey = value;
+			}
+		}
+
+		public int aGEMOSint
+		{
+			get
+			{
+				int result = gemosInt;
+				return result;
+			}
+			set
+			{
+				gemosInt = value;
+			}
+		}
+
+		public string aGEMOSstr
+		{
+			get
+			{
+				string result = gemosStr;
+				return result;
+			}
+			set
+			{
+				gemosStr = value;
+			}
+		}
+	}
+}

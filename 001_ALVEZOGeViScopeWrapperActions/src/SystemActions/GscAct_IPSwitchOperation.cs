@@ -1,0 +1,67 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_IPSwitchOperation : GscAction
+	{
+		private GscIPSwitchOps operation;
+
+		private string port;
+
+		private int? param;
+
+		public GscAct_IPSwitchOperation(GscIPSwitchOps initOperation, string initPort, int? initParam)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_IPSwitchOperation;
+				aOperation = initOperation;
+				aPort = initPort;
+				aParam = initParam;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public GscIPSwitchOps aOperation
+		{
+			get
+			{
+				GscIPSwitchOps result = operation;
+				return result;
+			}
+			set
+			{
+				operation = value;
+			}
+		}
+
+		public string aPort
+		{
+			get
+			{
+				string result = port;
+				return result;
+			}
+			set
+			{
+				port = value;
+			}
+		}
+
+		public int? aParam
+		{
+			get
+			{
+				int? result = param;
+				return result;
+			}
+			set
+			{
+				param = value;
+			}
+		}
+	}
+}

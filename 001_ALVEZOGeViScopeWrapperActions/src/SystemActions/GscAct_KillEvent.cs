@@ -1,0 +1,35 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_KillEvent : GscAction
+	{
+		private GscEventTypeID typeID;
+
+		public GscAct_KillEvent(GscEventTypeID initTypeID)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_KillEvent;
+				aTypeID = initTypeID;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public GscEventTypeID aTypeID
+		{
+			get
+			{
+				GscEventTypeID result = typeID;
+				return result;
+			}
+			set
+			{
+				typeID = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_KillEventByID : GscAction
+	{
+		private long eventID;
+
+		public GscAct_KillEventByID(long initEventID)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_KillEventByID;
+				aEventID = initEventID;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public long aEventID
+		{
+			get
+			{
+				long result = eventID;
+				return result;
+			}
+			set
+			{
+				eventID = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_SMRPViewerConnected : GscAction
+	{
+		private string server;
+
+		private GscMediaChannelID channel;
+
+		public GscAct_SMRPViewerConnected(string initServer, GscMediaChannelID initChannel)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_SMRPViewerConnected;
+				aServer = initServer;
+				aChannel = initChannel;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public string aServer
+		{
+			get
+			{
+				string result = server;
+				return result;
+			}
+			set
+			{
+				server = value;
+			}
+		}
+
+		public GscMediaChannelID aChannel
+		{
+			get
+			{
+				GscMediaChannelID result = channel;
+				return result;
+			}
+			set
+			{
+				channel = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_SetClock : GscAction
+	{
+		private DateTimeOffset date;
+
+		public GscAct_SetClock(DateTimeOffset initDate)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_SetClock;
+				aDate = initDate;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public DateTimeOffset aDate
+		{
+			get
+			{
+				DateTimeOffset result = date;
+				return result;
+			}
+			set
+			{
+				date = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,102 @@
+using System;
+
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_SetupUploadProgress : GscAction
+	{
+		private string user1;
+
+		private string user2;
+
+		private string host;
+
+		private int progress;
+
+		private DateTimeOffset date;
+
+		public GscAct_SetupUploadProgress(string initUser1, string initUser2, string initHost, int initProgress, DateTimeOffset initDate)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_SetupUploadProgress;
+				aUser1 = initUser1;
+				aUser2 = initUser2;
+				aHost = initHost;
+				aProgress = initProgress;
+				aDate = initDate;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public string aUser1
+		{
+			get
+			{
+				string result = user1;
+				return result;
+			}
+			set
+			{
+				user1 = value;
+			}
+		}
+
+		public string aUser2
+		{
+			get
+			{
+				string result = user2;
+				return result;
+			}
+			set
+			{
+				user2 = value;
+			}
+		}
+
+		public string aHost
+		{
+			get
+			{
+				string result = host;
+				return result;
+			}
+			set
+			{
+				host = value;
+			}
+		}
+
+		public int aProgress
+		{
+			get
+			{
+				int result = progress;
+				return result;
+			}
+			set
+			{
+				progress = value;
+			}
+		}
+
+		public DateTimeOffset aDate
+		{
+			get
+			{
+				DateTimeOffset result = date;
+				return result;
+			}
+			set
+			{
+				date = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
+{
+	public class GscAct_StartEventEx : GscAction
+	{
+		private GscEventTypeID typeID;
+
+		private long? foreignKey;
+
+		public GscAct_StartEventEx(GscEventTypeID initTypeID, long? initForeignKey)
+		{
+			try
+			{
+				ActionCode = GscActionCode.ac_StartEvent;
+				aTypeID = initTypeID;
+				aForeignKey = initForeignKey;
+			}
+			catch
+			{
+				Dispose(true);
+				throw;
+			}
+		}
+
+
+		public GscEventTypeID aTypeID
+		{
+			get
+			{
+				GscEventTypeID result = typeID;
+				return result;
+			}
+			set
+			{
+				typeID = value;
+			}
+		}
+
+		public long? aForeignKey
+		{
+			get
+			{
+				var result = foreignKey;
+				return result;
+			}
+			set
+			{
+				foreignKey = value;
+			}
+		}
+	}
+}

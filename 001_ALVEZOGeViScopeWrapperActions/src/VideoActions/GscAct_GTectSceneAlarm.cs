@@ -1,0 +1,47 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_GTectSceneAlarm : GscAction
+	{
+		private GscMediaChannelID channel;
+		private GscGTectSceneAlarmReason alarmReason;
+		
+		public GscAct_GTectSceneAlarm(GscMediaChannelID initChannel, GscGTectSceneAlarmReason initAlarmReason)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_GTectSceneAlarm;
+				this.aChannel = initChannel;
+				this.aAlarmReason = initAlarmReason;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+		
+		public GscGTectSceneAlarmReason aAlarmReason {
+			get {
+				GscGTectSceneAlarmReason result = this.alarmReason;
+				return result;
+			}
+			set {
+				this.alarmReason = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,96 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using System;
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_GTectVMXAlarm : GscAction
+	{
+		private GscMediaChannelID channel;
+		private Nullable<int> sterileZoneNumber;
+		private Nullable<int> virtualFenceNumber;
+		private Nullable<int> alarmGroup;
+		private Nullable<int> trackID;
+		private GscRect alarmArea;
+		
+		public GscAct_GTectVMXAlarm(GscMediaChannelID initChannel, Nullable<int> initSterileZoneNumber, Nullable<int> initVirtualFenceNumber, Nullable<int> initAlarmGroup, Nullable<int> initTrackID, GscRect initAlarmArea)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_GTectVMXAlarm;
+				this.aChannel = initChannel;
+				this.aSterileZoneNumber = initSterileZoneNumber;
+				this.aVirtualFenceNumber = initVirtualFenceNumber;
+				this.aAlarmGroup = initAlarmGroup;
+				this.aTrackID = initTrackID;
+				this.aAlarmArea = initAlarmArea;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+		
+		public Nullable<int> aSterileZoneNumber {
+			get {
+				Nullable<int> result = this.sterileZoneNumber;
+				return result;
+			}
+			set {
+				this.sterileZoneNumber = value;
+			}
+		}
+		
+		public Nullable<int> aVirtualFenceNumber {
+			get {
+				Nullable<int> result = this.virtualFenceNumber;
+				return result;
+			}
+			set {
+				this.virtualFenceNumber = value;
+			}
+		}
+		
+		public Nullable<int> aAlarmGroup {
+			get {
+				Nullable<int> result = this.alarmGroup;
+				return result;
+			}
+			set {
+				this.alarmGroup = value;
+			}
+		}
+		
+		public Nullable<int> aTrackID {
+			get {
+				Nullable<int> result = this.trackID;
+				return result;
+			}
+			set {
+				this.trackID = value;
+			}
+		}
+		
+		public GscRect aAlarmArea {
+			get {
+				GscRect result = this.alarmArea;
+				return result;
+			}
+			set {
+				this.alarmArea = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_GTectVMXAlarmFinished : GscAction
+	{
+		private GscMediaChannelID channel;
+		
+		public GscAct_GTectVMXAlarmFinished(GscMediaChannelID initChannel)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_GTectVMXAlarmFinished;
+				this.aChannel = initChannel;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,71 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_IPCameraRawCommand : GscAction
+	{
+		private string url;
+		private string user;
+		private string password;
+		private string post;
+		
+		public GscAct_IPCameraRawCommand(string initURL, string initUser, string initPassword, string initPOST)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_IPCameraRawCommand;
+				this.aURL = initURL;
+				this.aUser = initUser;
+				this.aPassword = initPassword;
+				this.aPOST = initPOST;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public string aURL {
+			get {
+				string result = this.url;
+				return result;
+			}
+			set {
+				this.url = value;
+			}
+		}
+		
+		public string aUser {
+			get {
+				string result = this.user;
+				return result;
+			}
+			set {
+				this.user = value;
+			}
+		}
+		
+		public string aPassword {
+			get {
+				string result = this.password;
+				return result;
+			}
+			set {
+				this.password = value;
+			}
+		}
+		
+		public string aPOST {
+			get {
+				string result = this.post;
+				return result;
+			}
+			set {
+				this.post = value;
+			}
+		}
+	}
+}

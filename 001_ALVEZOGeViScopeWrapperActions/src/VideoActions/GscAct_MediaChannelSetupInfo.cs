@@ -1,0 +1,60 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using System;
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_MediaChannelSetupInfo : GscAction
+	{
+		private GscMediaChannelID channel;
+		private DateTimeOffset timeStamp;
+		private string parameter;
+		
+		public GscAct_MediaChannelSetupInfo(GscMediaChannelID initChannel, DateTimeOffset initTimeStamp, string initParameter)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_MediaChannelSetupInfo;
+				this.aChannel = initChannel;
+				this.aTimeStamp = initTimeStamp;
+				this.aParameter = initParameter;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+		
+		public DateTimeOffset aTimeStamp {
+			get {
+				DateTimeOffset result = this.timeStamp;
+				return result;
+			}
+			set {
+				this.timeStamp = value;
+			}
+		}
+		
+		public string aParameter {
+			get {
+				string result = this.parameter;
+				return result;
+			}
+			set {
+				this.parameter = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,96 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using System;
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_ObtrackChannelCounter : GscAction
+	{
+		private GscMediaChannelID channel;
+		private GscPlcObtrackCounterType counterType;
+		private long counterValue;
+		private int objectDirection;
+		private DateTimeOffset timeStamp;
+		private Nullable<DateTimeOffset> resetTimeStamp;
+		
+		public GscAct_ObtrackChannelCounter(GscMediaChannelID initChannel, GscPlcObtrackCounterType initCounterType, long initCounterValue, int initObjectDirection, DateTimeOffset initTimeStamp, Nullable<DateTimeOffset> initResetTimeStamp)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_ObtrackChannelCounter;
+				this.aChannel = initChannel;
+				this.aCounterType = initCounterType;
+				this.aCounterValue = initCounterValue;
+				this.aObjectDirection = initObjectDirection;
+				this.aTimeStamp = initTimeStamp;
+				this.aResetTimeStamp = initResetTimeStamp;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+		
+		public GscPlcObtrackCounterType aCounterType {
+			get {
+				GscPlcObtrackCounterType result = this.counterType;
+				return result;
+			}
+			set {
+				this.counterType = value;
+			}
+		}
+		
+		public long aCounterValue {
+			get {
+				long result = this.counterValue;
+				return result;
+			}
+			set {
+				this.counterValue = value;
+			}
+		}
+		
+		public int aObjectDirection {
+			get {
+				int result = this.objectDirection;
+				return result;
+			}
+			set {
+				this.objectDirection = value;
+			}
+		}
+		
+		public DateTimeOffset aTimeStamp {
+			get {
+				DateTimeOffset result = this.timeStamp;
+				return result;
+			}
+			set {
+				this.timeStamp = value;
+			}
+		}
+		
+		public Nullable<DateTimeOffset> aResetTimeStamp {
+			get {
+				Nullable<DateTimeOffset> result = this.resetTimeStamp;
+				return result;
+			}
+			set {
+				this.resetTimeStamp = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,84 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using System;
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_ObtrackChannelCounterThreshold : GscAction
+	{
+		private GscMediaChannelID channel;
+		private GscPlcObtrackCounterType counterType;
+		private long counterValue;
+		private GscPlcObtrackExceedingDirection exceedingDirection;
+		private DateTimeOffset timeStamp;
+		
+		public GscAct_ObtrackChannelCounterThreshold(GscMediaChannelID initChannel, GscPlcObtrackCounterType initCounterType, long initCounterValue, GscPlcObtrackExceedingDirection initExceedingDirection, DateTimeOffset initTimeStamp)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_ObtrackChannelCounterThreshold;
+				this.aChannel = initChannel;
+				this.aCounterType = initCounterType;
+				this.aCounterValue = initCounterValue;
+				this.aExceedingDirection = initExceedingDirection;
+				this.aTimeStamp = initTimeStamp;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+		
+		public GscPlcObtrackCounterType aCounterType {
+			get {
+				GscPlcObtrackCounterType result = this.counterType;
+				return result;
+			}
+			set {
+				this.counterType = value;
+			}
+		}
+		
+		public long aCounterValue {
+			get {
+				long result = this.counterValue;
+				return result;
+			}
+			set {
+				this.counterValue = value;
+			}
+		}
+		
+		public GscPlcObtrackExceedingDirection aExceedingDirection {
+			get {
+				GscPlcObtrackExceedingDirection result = this.exceedingDirection;
+				return result;
+			}
+			set {
+				this.exceedingDirection = value;
+			}
+		}
+		
+		public DateTimeOffset aTimeStamp {
+			get {
+				DateTimeOffset result = this.timeStamp;
+				return result;
+			}
+			set {
+				this.timeStamp = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,72 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using System;
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_ObtrackChannelSetCounter : GscAction
+	{
+		private GscMediaChannelID channel;
+		private GscPlcObtrackCounterType counterType;
+		private long counterValue;
+		private DateTimeOffset timeStamp;
+		
+		public GscAct_ObtrackChannelSetCounter(GscMediaChannelID initChannel, GscPlcObtrackCounterType initCounterType, long initCounterValue, DateTimeOffset initTimeStamp)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_ObtrackChannelSetCounter;
+				this.aChannel = initChannel;
+				this.aCounterType = initCounterType;
+				this.aCounterValue = initCounterValue;
+				this.aTimeStamp = initTimeStamp;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+		
+		public GscPlcObtrackCounterType aCounterType {
+			get {
+				GscPlcObtrackCounterType result = this.counterType;
+				return result;
+			}
+			set {
+				this.counterType = value;
+			}
+		}
+		
+		public long aCounterValue {
+			get {
+				long result = this.counterValue;
+				return result;
+			}
+			set {
+				this.counterValue = value;
+			}
+		}
+		
+		public DateTimeOffset aTimeStamp {
+			get {
+				DateTimeOffset result = this.timeStamp;
+				return result;
+			}
+			set {
+				this.timeStamp = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,72 @@
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+	using System;
+	using ALVEZO.GeViScope.Wrapper.Actions;
+	
+	public class GscAct_ObtrackFrameRawData : GscAction
+	{
+		private DateTimeOffset timeStamp;
+		private GscMediaChannelID channel;
+		private int brightness;
+		private int contrast;
+		
+		public GscAct_ObtrackFrameRawData(DateTimeOffset initTimeStamp, GscMediaChannelID initChannel, int initBrightness, int initContrast)
+		{
+			bool noExcept = false;
+			try {
+				base.ActionCode = GscActionCode.ac_ObtrackFrameRawData;
+				this.aTimeStamp = initTimeStamp;
+				this.aChannel = initChannel;
+				this.aBrightness = initBrightness;
+				this.aContrast = initContrast;
+				
+				noExcept = true;
+			}
+			finally {
+				if (!noExcept) {
+					base.Dispose(true);
+				}
+			}
+		}
+		
+		public DateTimeOffset aTimeStamp {
+			get {
+				DateTimeOffset result = this.timeStamp;
+				return result;
+			}
+			set {
+				this.timeStamp = value;
+			}
+		}
+		
+		public GscMediaChannelID aChannel {
+			get {
+				GscMediaChannelID result = this.channel;
+				return result;
+			}
+			set {
+				this.channel = value;
+			}
+		}
+		
+		public int aBrightness {
+			get {
+				int result = this.brightness;
+				return result;
+			}
+			set {
+				this.brightness = value;
+			}
+		}
+		
+		public int aContrast {
+			get {
+				int result = this.contrast;
+				return result;
+			}
+			set {
+				this.contrast = value;
+			}
+		}
+	}
+}

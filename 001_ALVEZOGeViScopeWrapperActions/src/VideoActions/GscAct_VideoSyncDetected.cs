@@ -1,0 +1,38 @@
+using System;
+
+using ALVEZO.GeViScope.Wrapper.Actions.CommonActions;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
+{
+    /// <summary>
+    /// Augmented action for client usage only
+    /// This may be imported into derived user's action classes
+    /// </summary>
+    public class GscAct_VideoSyncDetected  // 2.0
+    {
+        //device interface members
+
+        public GscMediaChannelID aChannel   // 2.0
+        {// universal attribute 
+            get;
+            set;
+        }
+    }
+}
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
+{
+    public class GscAct_VideoSyncDetectedEventArgs : EventArgs
+    {
+        public GscAct_VideoSyncDetectedEventArgs(VideoActions.GscAct_VideoSyncDetected initAction)
+        {
+            aChannel = initAction.aChannel;
+        }
+
+        private GscAct_VideoSyncDetectedEventArgs()
+        {
+        }
+
+        public GscMediaChannelID aChannel { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+    
+namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
+{
+	public class GscAct_VCAlarmQueueRemove : GscAction
+	{
+		private GscMediaChannelID fViewer; 
+		private GscPlcViewerAlarmQueueSelection fSelectionMode; 
+        
+		public GscAct_VCAlarmQueueRemove(GscMediaChannelID initViewer, GscPlcViewerAlarmQueueSelection initSelectionMode) : base() 
+		{
+            
+			bool tOk = false;
+            
+			try 
+			{
+				this.ActionCode = GscActionCode.ac_VCAlarmQueueRemove; 
+				this.aViewer = initViewer; 
+				this.aSelectionMode = initSelectionMode; 
+				tOk = true;} finally {if (! tOk) {base.Dispose(true);}}}
+		public GscMediaChannelID aViewer 
+		{
+			get 
+			{
+				GscMediaChannelID tTemp = this.fViewer;
+				return tTemp;
+			}
+			set 
+			{
+				this.fViewer = value;
+			}
+		}
+         
+		public GscPlcViewerAlarmQueueSelection aSelectionMode 
+		{
+			get 
+			{
+				GscPlcViewerAlarmQueueSelection tTemp = this.fSelectionMode;
+				return tTemp;
+			}
+			set 
+			{
+				this.fSelectionMode = value;
+			}
+		}
+	}
+}

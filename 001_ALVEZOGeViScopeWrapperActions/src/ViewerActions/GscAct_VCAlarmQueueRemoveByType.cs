@@ -1,0 +1,73 @@
+    
+namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
+{
+	public class GscAct_VCAlarmQueueRemoveByType : GscAction
+	{
+		private GscMediaChannelID fViewer;
+		private GscEventTypeID fTypeID; 
+		private GscPlcViewerAlarmQueueSelection fSelectionMode; 
+        
+		public GscAct_VCAlarmQueueRemoveByType(GscMediaChannelID initViewer, 
+		                                       GscEventTypeID initTypeID, 
+		                                       GscPlcViewerAlarmQueueSelection initSelectionMode) : base() 
+		{
+            
+			bool tOk = false;
+            
+			try 
+			{
+				this.ActionCode = GscActionCode.ac_VCAlarmQueueRemoveByType; 
+				this.aViewer = initViewer; 
+				this.aTypeID = initTypeID; 
+				this.aSelectionMode = initSelectionMode; 
+				tOk = true;
+			} 
+			finally 
+			{
+				if (! tOk) 
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+        
+		public GscMediaChannelID aViewer 
+		{
+			get 
+			{
+				GscMediaChannelID tTemp = this.fViewer;
+				return tTemp;
+			}
+			set 
+			{
+				this.fViewer = value;
+			}
+		}
+         
+		public GscEventTypeID aTypeID 
+		{
+			get 
+			{
+				GscEventTypeID tTemp = this.fTypeID;
+				return tTemp;
+			}
+			set 
+			{
+				this.fTypeID = value;
+			}
+		}
+         
+		public GscPlcViewerAlarmQueueSelection aSelectionMode 
+		{
+			get 
+			{
+				GscPlcViewerAlarmQueueSelection tTemp = this.fSelectionMode;
+				return tTemp;
+			}
+			set 
+			{
+				this.fSelectionMode = value;
+			}
+		}
+	}
+}

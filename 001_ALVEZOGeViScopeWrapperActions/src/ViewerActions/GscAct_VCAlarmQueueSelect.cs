@@ -1,0 +1,56 @@
+    
+namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
+{
+	public class GscAct_VCAlarmQueueSelect : GscAction
+	{
+		private GscMediaChannelID fViewer; 
+		private GscPlcViewerAlarmQueueSelection fSelectionMode; 
+        
+		public GscAct_VCAlarmQueueSelect(GscMediaChannelID initViewer, GscPlcViewerAlarmQueueSelection initSelectionMode) : base() 
+		{
+            
+			bool tOk = false;
+            
+			try 
+			{
+				this.ActionCode = GscActionCode.ac_VCAlarmQueueSelect; 
+				this.aViewer = initViewer; 
+				this.aSelectionMode = initSelectionMode; 
+				tOk = true;
+			} 
+			finally 
+			{
+				if (! tOk) 
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+        
+		public GscMediaChannelID aViewer 
+		{
+			get 
+			{
+				GscMediaChannelID tTemp = this.fViewer;
+				return tTemp;
+			}
+			set 
+			{
+				this.fViewer = value;
+			}
+		}
+         
+		public GscPlcViewerAlarmQueueSelection aSelectionMode 
+		{
+			get 
+			{
+				GscPlcViewerAlarmQueueSelection tTemp = this.fSelectionMode;
+				return tTemp;
+			}
+			set 
+			{
+				this.fSelectionMode = value;
+			}
+		}
+	}
+}

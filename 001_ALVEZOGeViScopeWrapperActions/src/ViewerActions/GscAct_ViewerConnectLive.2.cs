@@ -1,0 +1,47 @@
+using System;
+
+using ALVEZO.GeViScope.Wrapper.Actions.CommonActions;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
+{
+    /// <summary>
+    /// Augmented action for client usage only
+    /// This may be imported into derived user's action classes
+    /// </summary>
+    public class GscAct_ViewerConnectLive  // 2.0
+    {
+        //device interface members
+
+        public GscMediaChannelID aViewer   // 2.0
+        {// universal attribute 
+            get;
+            set;
+        }
+
+        public GscMediaChannelID aChannel   // 2.0
+        {// universal attribute 
+            get;
+            set;
+        }
+    }
+}
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
+{
+    public class GscAct_ViewerConnectLiveEventArgs : EventArgs
+    {
+        public GscAct_ViewerConnectLiveEventArgs(ViewerActions.GscAct_ViewerConnectLive initAction)
+        {
+            aViewer = initAction.aViewer;
+            aChannel = initAction.aChannel;
+        }
+
+        private GscAct_ViewerConnectLiveEventArgs()
+        {
+        }
+
+        public GscMediaChannelID aViewer { get; set; }
+
+        public GscMediaChannelID aChannel { get; set; }
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+
+namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
+{
+    /// Play from a given time
+    public class GscAct_ViewerPlayFromTime : GscAction
+    {
+        public GscAct_ViewerPlayFromTime(GscMediaChannelID initViewer,GscMediaChannelID initChannel,GscPlcViewerPlayMode initPlayMode,DateTimeOffset initTime)
+        {
+            try
+            {
+                ActionCode = GscActionCode.ac_ViewerPlayFromTime;
+                /// Name of the Geminiviewer
+                aViewer = initViewer;
+                /// Name of imagesource (GscVidNormSource)
+                aChannel = initChannel;
+                /// Mode after connection has been estblished kind zoom (rate)
+                aPlayMode = initPlayMode;
+                /// Point in time
+                aTime = initTime;
+            }
+            catch
+            {
+                Dispose(true);
+                throw;
+            }
+        }
+
+        #region N_SMethods
+
+        #region SA_viewer
+
+        private GscMediaChannelID _aViewer;
+
+        /// Name of the Geminiviewer
+        public GscMediaChannelID aViewer
+        {
+            get
+            {
+                return _aViewer;
+            }
+            set
+            {
+                _aViewer = value;
+            }
+        } /// SA_viewer
+
+        #endregion SA_viewer
+
+        #region SA_channel
+
+        private GscMediaChannelID _aChannel;
+
+        /// Name of imagesource (GscVidNormSource)
+        public GscMediaChannelID aChannel
+        {
+            get
+            {
+                return _aChannel;
+            }
+            set
+            {
+                _aChannel = value;
+            }
+        } /// SA_channel
+
+        #endregion SA_channel
+
+        #region SA_play_mode
+
+        private GscPlcViewerPlayMode _aPlayMode;
+
+        /// Mode after connection has been estblished kind zoom (rate)
+        public GscPlcViewerPlayMode aPlayMode
+        {
+            get
+            {
+                return _aPlayMode;
+            }
+            set
+            {
+                _aPlayMode = value;
+            }
+        } /// SA_play_mode
+
+        #endregion SA_play_mode
+
+        #region SA_time
+
+        private DateTimeOffset _aTime;
+
+        /// Point in time
+        public DateTimeOffset aTime
+        {
+            get
+            {
+                return _aTime;
+            }
+            set
+            {
+                _aTime = value;
+            }
+        } /// SA_time
+
+        #endregion SA_time
+
+        #endregion N_SMethods
+    }
+} /// namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
