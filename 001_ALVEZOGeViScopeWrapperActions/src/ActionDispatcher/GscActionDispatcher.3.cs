@@ -10,7 +10,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// <summary>
 		/// Event for the 'ac_ViewerMaximize' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerMaximizeEventHandler OnViewerMaximize
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerMaximizeEventHandler OnViewerMaximize
 		{
 			// Combines value into the backing delegate. Subscribing the same handler twice makes
 			// it run twice for each raise. Adding null leaves the list unchanged.
@@ -25,12 +25,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerMaximize(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerMaximizeEventArgs e) { this._OnViewerMaximize(sender, e); }
+		public void raise_OnViewerMaximize(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerMaximizeEventArgs e) { this._OnViewerMaximize(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerPlayFromTime' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerPlayFromTimeEventHandler OnViewerPlayFromTime
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerPlayFromTimeEventHandler OnViewerPlayFromTime
 		{
 			add { this._OnViewerPlayFromTime += value; }
 			remove { this._OnViewerPlayFromTime -= value; }
@@ -41,12 +41,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerPlayFromTime(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerPlayFromTimeEventArgs e) { this._OnViewerPlayFromTime(sender, e); }
+		public void raise_OnViewerPlayFromTime(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerPlayFromTimeEventArgs e) { this._OnViewerPlayFromTime(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerPlayModeChanged' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerPlayModeChangedEventHandler OnViewerPlayModeChanged
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerPlayModeChangedEventHandler OnViewerPlayModeChanged
 		{
 			add { this._OnViewerPlayModeChanged += value; }
 			remove { this._OnViewerPlayModeChanged -= value; }
@@ -57,12 +57,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerPlayModeChanged(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerPlayModeChangedEventArgs e) { this._OnViewerPlayModeChanged(sender, e); }
+		public void raise_OnViewerPlayModeChanged(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerPlayModeChangedEventArgs e) { this._OnViewerPlayModeChanged(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerPrintPicture' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerPrintPictureEventHandler OnViewerPrintPicture
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerPrintPictureEventHandler OnViewerPrintPicture
 		{
 			add { this._OnViewerPrintPicture += value; }
 			remove { this._OnViewerPrintPicture -= value; }
@@ -73,12 +73,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerPrintPicture(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerPrintPictureEventArgs e) { this._OnViewerPrintPicture(sender, e); }
+		public void raise_OnViewerPrintPicture(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerPrintPictureEventArgs e) { this._OnViewerPrintPicture(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerSelect' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSelectEventHandler OnViewerSelect
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSelectEventHandler OnViewerSelect
 		{
 			add { this._OnViewerSelect += value; }
 			remove { this._OnViewerSelect -= value; }
@@ -89,12 +89,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerSelect(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSelectEventArgs e) { this._OnViewerSelect(sender, e); }
+		public void raise_OnViewerSelect(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSelectEventArgs e) { this._OnViewerSelect(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerSelectionChanged' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSelectionChangedEventHandler OnViewerSelectionChanged
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSelectionChangedEventHandler OnViewerSelectionChanged
 		{
 			add { this._OnViewerSelectionChanged += value; }
 			remove { this._OnViewerSelectionChanged -= value; }
@@ -105,12 +105,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerSelectionChanged(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSelectionChangedEventArgs e) { this._OnViewerSelectionChanged(sender, e); }
+		public void raise_OnViewerSelectionChanged(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSelectionChangedEventArgs e) { this._OnViewerSelectionChanged(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerSetPlayMode' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSetPlayModeEventHandler OnViewerSetPlayMode
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSetPlayModeEventHandler OnViewerSetPlayMode
 		{
 			add { this._OnViewerSetPlayMode += value; }
 			remove { this._OnViewerSetPlayMode -= value; }
@@ -121,12 +121,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerSetPlayMode(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSetPlayModeEventArgs e) { this._OnViewerSetPlayMode(sender, e); }
+		public void raise_OnViewerSetPlayMode(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSetPlayModeEventArgs e) { this._OnViewerSetPlayMode(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerShowAlarmByInstance' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerShowAlarmByInstanceEventHandler OnViewerShowAlarmByInstance
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerShowAlarmByInstanceEventHandler OnViewerShowAlarmByInstance
 		{
 			add { this._OnViewerShowAlarmByInstance += value; }
 			remove { this._OnViewerShowAlarmByInstance -= value; }
@@ -137,12 +137,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerShowAlarmByInstance(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerShowAlarmByInstanceEventArgs e) { this._OnViewerShowAlarmByInstance(sender, e); }
+		public void raise_OnViewerShowAlarmByInstance(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerShowAlarmByInstanceEventArgs e) { this._OnViewerShowAlarmByInstance(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerShowAlarmByKey' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerShowAlarmByKeyEventHandler OnViewerShowAlarmByKey
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerShowAlarmByKeyEventHandler OnViewerShowAlarmByKey
 		{
 			add { this._OnViewerShowAlarmByKey += value; }
 			remove { this._OnViewerShowAlarmByKey -= value; }
@@ -153,12 +153,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerShowAlarmByKey(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerShowAlarmByKeyEventArgs e) { this._OnViewerShowAlarmByKey(sender, e); }
+		public void raise_OnViewerShowAlarmByKey(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerShowAlarmByKeyEventArgs e) { this._OnViewerShowAlarmByKey(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerShowAlarmByType' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerShowAlarmByTypeEventHandler OnViewerShowAlarmByType
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerShowAlarmByTypeEventHandler OnViewerShowAlarmByType
 		{
 			add { this._OnViewerShowAlarmByType += value; }
 			remove { this._OnViewerShowAlarmByType -= value; }
@@ -169,12 +169,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerShowAlarmByType(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerShowAlarmByTypeEventArgs e) { this._OnViewerShowAlarmByType(sender, e); }
+		public void raise_OnViewerShowAlarmByType(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerShowAlarmByTypeEventArgs e) { this._OnViewerShowAlarmByType(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerSyncAudioAndVideo' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSyncAudioAndVideoEventHandler OnViewerSyncAudioAndVideo
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSyncAudioAndVideoEventHandler OnViewerSyncAudioAndVideo
 		{
 			add { this._OnViewerSyncAudioAndVideo += value; }
 			remove { this._OnViewerSyncAudioAndVideo -= value; }
@@ -185,12 +185,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerSyncAudioAndVideo(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerSyncAudioAndVideoEventArgs e) { this._OnViewerSyncAudioAndVideo(sender, e); }
+		public void raise_OnViewerSyncAudioAndVideo(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerSyncAudioAndVideoEventArgs e) { this._OnViewerSyncAudioAndVideo(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ViewerTextOutput' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerTextOutputEventHandler OnViewerTextOutput
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerTextOutputEventHandler OnViewerTextOutput
 		{
 			add { this._OnViewerTextOutput += value; }
 			remove { this._OnViewerTextOutput -= value; }
@@ -201,12 +201,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnViewerTextOutput(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ViewerTextOutputEventArgs e) { this._OnViewerTextOutput(sender, e); }
+		public void raise_OnViewerTextOutput(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ViewerTextOutputEventArgs e) { this._OnViewerTextOutput(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_WatchdogActivate' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_WatchdogActivateEventHandler OnWatchdogActivate
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_WatchdogActivateEventHandler OnWatchdogActivate
 		{
 			add { this._OnWatchdogActivate += value; }
 			remove { this._OnWatchdogActivate -= value; }
@@ -217,12 +217,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnWatchdogActivate(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_WatchdogActivateEventArgs e) { this._OnWatchdogActivate(sender, e); }
+		public void raise_OnWatchdogActivate(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_WatchdogActivateEventArgs e) { this._OnWatchdogActivate(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_WatchdogDeactivate' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_WatchdogDeactivateEventHandler OnWatchdogDeactivate
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_WatchdogDeactivateEventHandler OnWatchdogDeactivate
 		{
 			add { this._OnWatchdogDeactivate += value; }
 			remove { this._OnWatchdogDeactivate -= value; }
@@ -233,12 +233,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnWatchdogDeactivate(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_WatchdogDeactivateEventArgs e) { this._OnWatchdogDeactivate(sender, e); }
+		public void raise_OnWatchdogDeactivate(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_WatchdogDeactivateEventArgs e) { this._OnWatchdogDeactivate(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_WatchdogTrigger' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_WatchdogTriggerEventHandler OnWatchdogTrigger
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_WatchdogTriggerEventHandler OnWatchdogTrigger
 		{
 			add { this._OnWatchdogTrigger += value; }
 			remove { this._OnWatchdogTrigger -= value; }
@@ -249,12 +249,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnWatchdogTrigger(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_WatchdogTriggerEventArgs e) { this._OnWatchdogTrigger(sender, e); }
+		public void raise_OnWatchdogTrigger(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_WatchdogTriggerEventArgs e) { this._OnWatchdogTrigger(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ZoomIn' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ZoomInEventHandler OnZoomIn
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ZoomInEventHandler OnZoomIn
 		{
 			add { this._OnZoomIn += value; }
 			remove { this._OnZoomIn -= value; }
@@ -265,12 +265,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnZoomIn(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ZoomInEventArgs e) { this._OnZoomIn(sender, e); }
+		public void raise_OnZoomIn(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ZoomInEventArgs e) { this._OnZoomIn(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ZoomOut' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ZoomOutEventHandler OnZoomOut
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ZoomOutEventHandler OnZoomOut
 		{
 			add { this._OnZoomOut += value; }
 			remove { this._OnZoomOut -= value; }
@@ -281,12 +281,12 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnZoomOut(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ZoomOutEventArgs e) { this._OnZoomOut(sender, e); }
+		public void raise_OnZoomOut(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ZoomOutEventArgs e) { this._OnZoomOut(sender, e); }
 		
 		/// <summary>
 		/// Event for the 'ac_ZoomStop' action.
 		/// </summary>
-		public event global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ZoomStopEventHandler OnZoomStop
+		public event global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ZoomStopEventHandler OnZoomStop
 		{
 			add { this._OnZoomStop += value; }
 			remove { this._OnZoomStop -= value; }
@@ -297,7 +297,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 		/// </summary>
 		/// <param name="sender">sender object</param>
 		/// <param name="e">event arguments</param>
-		public void raise_OnZoomStop(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.GscAct_ZoomStopEventArgs e) { this._OnZoomStop(sender, e); }
+		public void raise_OnZoomStop(object sender, global::ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher.GscAct_ZoomStopEventArgs e) { this._OnZoomStop(sender, e); }
 		
 		/// <summary>
 		/// Clean up
@@ -333,6 +333,9 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 	}
 }
 
+// Left out of the build (see README): the Microsoft.VisualC attributes below do not exist on .NET,
+// and Module1.agk/agr take other pointer types. Nothing uses NativeCellA/B.
+#if NATIVE_CELLS
 namespace std
 {
 	/// <summary>
@@ -361,4 +364,5 @@ namespace std
 		public static unsafe void CopyFrom(global::std.NativeCellB* _Left, global::std.NativeCellB* _Right) { Module1.agr(_Left, _Right); }
 	}
 }
+#endif
 #pragma warning restore 1591

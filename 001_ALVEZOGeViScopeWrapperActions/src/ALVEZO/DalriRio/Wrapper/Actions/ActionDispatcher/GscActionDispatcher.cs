@@ -1,32 +1,30 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using ALVEZO.DalriRio.Wrapper;
+using ALVEZO.GeViScope.Wrapper;
 
-using ALVEZO.DalriRio.Wrapper.Actions.SystemActions;
-using ALVEZO.DalriRio.Wrapper.Actions.DeviceActions;
-using ALVEZO.DalriRio.Wrapper.Actions.AudioActions;
-using ALVEZO.DalriRio.Wrapper.Actions.DigitalContactsActions;
-using ALVEZO.DalriRio.Wrapper.Actions.VideoActions;
-using ALVEZO.DalriRio.Wrapper.Actions.CameraControlActions;
-using ALVEZO.DalriRio.Wrapper.Actions.BackupActions;
-using ALVEZO.DalriRio.Wrapper.Actions.ViewerNotificationActions;
-using ALVEZO.DalriRio.Wrapper.Actions.ViewerActions;
-using ALVEZO.DalriRio.Wrapper.Actions.ATMActions;
-using ALVEZO.DalriRio.Wrapper.Actions.POSActions;
-using ALVEZO.DalriRio.Wrapper.Actions.RemoteExportActions;
-using ALVEZO.DalriRio.Wrapper.Actions.LPSActions;
-using ALVEZO.DalriRio.Wrapper.Actions.LogisticActions;
-using ALVEZO.DalriRio.Wrapper.Actions.CashManagementActions;
-using ALVEZO.DalriRio.Wrapper.Actions.SkiDataActions;
-using ALVEZO.DalriRio.Wrapper.Actions.LenelActions;
-using ALVEZO.DalriRio.Wrapper.Actions.VcaActions;
-using ALVEZO.DalriRio.Wrapper.Actions.ImexActions;
-using ALVEZO.DalriRio.Wrapper.Actions.ObtrackActions;
-using ALVEZO.DalriRio.Wrapper.Actions.PPActions;
-using ALVEZO.DalriRio.Wrapper.Actions.SMSActions;
+using ALVEZO.GeViScope.Wrapper.Actions.SystemActions;
+using ALVEZO.GeViScope.Wrapper.Actions.DeviceActions;
+using ALVEZO.GeViScope.Wrapper.Actions.AudioActions;
+using ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions;
+using ALVEZO.GeViScope.Wrapper.Actions.VideoActions;
+using ALVEZO.GeViScope.Wrapper.Actions.CameraControlActions;
+using ALVEZO.GeViScope.Wrapper.Actions.BackupActions;
+using ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions;
+using ALVEZO.GeViScope.Wrapper.Actions.ViewerActions;
+using ALVEZO.GeViScope.Wrapper.Actions.ATMActions;
+using ALVEZO.GeViScope.Wrapper.Actions.POSActions;
+using ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions;
+using ALVEZO.GeViScope.Wrapper.Actions.LPSActions;
+using ALVEZO.GeViScope.Wrapper.Actions.LogisticActions;
+using ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions;
+using ALVEZO.GeViScope.Wrapper.Actions.SkiDataActions;
+using ALVEZO.GeViScope.Wrapper.Actions.LenelActions;
+using ALVEZO.GeViScope.Wrapper.Actions.ImexActions;
+using ALVEZO.GeViScope.Wrapper.Actions.PPActions;
+using ALVEZO.GeViScope.Wrapper.Actions.SMSActions;
 
-namespace ALVEZO.DalriRio.Wrapper.Actions.ActionDispatcher
+namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 {
     /// <summary>
     /// Dispatcher to control incoming actions
