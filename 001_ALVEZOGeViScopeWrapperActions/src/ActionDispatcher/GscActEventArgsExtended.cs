@@ -6,19 +6,8 @@ using ALVEZO.GeViScope.Wrapper.Actions.BackupActions;
 using ALVEZO.GeViScope.Wrapper.Actions.CameraControlActions;
 using ALVEZO.GeViScope.Wrapper.Actions.DeviceActions;
 using ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions;
-using ALVEZO.GeViScope.Wrapper.Actions.ExtendedActions;
-using ALVEZO.GeViScope.Wrapper.Actions.LicensingActions;
-using ALVEZO.GeViScope.Wrapper.Actions.PtzActions;
-using ALVEZO.GeViScope.Wrapper.Actions.PtzActions.EyeActions;
-using ALVEZO.GeViScope.Wrapper.Actions.SceneTransmitterActions;
-using ALVEZO.GeViScope.Wrapper.Actions.SecurityActions;
-using ALVEZO.GeViScope.Wrapper.Actions.SensorActions;
 using ALVEZO.GeViScope.Wrapper.Actions.SystemActions;
-using ALVEZO.GeViScope.Wrapper.Actions.SystemActions.GscCSharpTestActions;
-using ALVEZO.GeViScope.Wrapper.Actions.SystemActions.StartupActions;
 using ALVEZO.GeViScope.Wrapper.Actions.VideoActions;
-using ALVEZO.GeViScope.Wrapper.Actions.VideoOutputActions;
-using ALVEZO.GeViScope.Wrapper.Common;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 {

@@ -1,15 +1,9 @@
 using System;
 using ALVEZO.GeViScope.Wrapper.Actions;
-using ALVEZO.GeViScope.Wrapper.Actions.BcShowMessageInGcoreConsole;
 using ALVEZO.GeViScope.Wrapper.Actions.CameraControlActions;
-using ALVEZO.GeViScope.Wrapper.Actions.DgOutputActions;
-using ALVEZO.GeViScope.Wrapper.Actions.DigOutActions;
 using ALVEZO.GeViScope.Wrapper.Actions.LenelActions;
-using ALVEZO.GeViScope.Wrapper.Actions.Legacy7;
 using ALVEZO.GeViScope.Wrapper.Actions.LogisticActions;
 using ALVEZO.GeViScope.Wrapper.Actions.LPSActions;
-using ALVEZO.GeViScope.Wrapper.Actions.NvrActions;
-using ALVEZO.GeViScope.Wrapper.Actions.PolygonMediaActions;
 using ALVEZO.GeViScope.Wrapper.Actions.SystemActions;
 using ALVEZO.GeViScope.Wrapper.Actions.VideoActions;
 

@@ -1,7 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher {
 using System;
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.Wrapper.Types;
 using ALVEZO.GeViScope.Wrapper.Actions;
 using ALVEZO.GeViScope.Wrapper.Actions.CameraControlActions;
 using ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions;
