@@ -838,7 +838,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
         {
             if (m_NativeActionHandle != null)
             {
-                 Module1.aax((void*)m_NativeActionHandle);
+                 Module1.CloseActionHandle((void*)m_NativeActionHandle);
                 m_NativeActionHandle = null;
             }
             if (_NativeBinBuffer != IntPtr.Zero)
@@ -859,7 +859,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                 try
                 {
                     ey* cppBuffer = (ey*)buffer.ToPointer();
-                    bufferSize = Module1.aql(cppBuffer, (CGscMessage*)(nativeAction));
+                    bufferSize = Module1.aql(cppBuffer, (CGscMessage*)(nativeAction), bufferSize);
                     int num;
                     if (bufferSize > 0u)
                     {
@@ -874,7 +874,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                 }
                 finally
                 {
-                    Module1.aax((void*)nativeAction);
+                    Module1.CloseActionHandle((void*)nativeAction);
                 }
             }
             return false;
@@ -883,7 +883,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
         public static unsafe GscAction Decode(IntPtr buffer, uint bufferSize)
         {
            
-            CGscAction* nativeAction = Module1.aav(buffer.ToPointer(), bufferSize, 0);
+            CGscAction* nativeAction = Module1.CreateActionFromBinBuffer(buffer.ToPointer(), bufferSize, null);
             if (nativeAction != null)
             {
                 GscAction result;
@@ -893,7 +893,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                 }
                 finally
                 {
-                    Module1.aax((void*)nativeAction);
+                    Module1.CloseActionHandle((void*)nativeAction);
                 }
                 return result;
             }

@@ -16,7 +16,6 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 	using global::System.Text;
 	using global::System.Threading;
 	using global::System.Xml;
-	using global::Microsoft.VisualC;
 
 	public class GscPlcActionEventDataRecord : IDisposable
 	{

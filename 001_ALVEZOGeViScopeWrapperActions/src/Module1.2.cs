@@ -5,7 +5,7 @@ unsafe internal partial class Module1
 {
     internal static std.eo* ack(std.eo* e)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -21,7 +21,7 @@ unsafe internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool acl(std.eo* e, std.eo* _Right)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e) || !Module1.wg((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -37,7 +37,7 @@ unsafe internal partial class Module1
 
     internal static std.ex* acn(std.ex* e)
     {
-        Module1.wd((std._Iterator_base_aux*)e);
+        Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
         return e;
     }
 
@@ -49,7 +49,7 @@ unsafe internal partial class Module1
 
     internal static void acp(std.ep* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last)
     {
-        Module1.adb(_First, _Last, (std.er*)((byte*)e + 8));
+        Module1.adb(_First, _Last, (std.er*)((byte*)e + 8), default);
     }
 
     internal static void act(std.er* e, ActionEventDescriptionDescriptor* _Ptr, uint __unnamed001)
@@ -70,14 +70,14 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        Module1.we((std._Iterator_base_aux*)e, _Pvector);
+        Module1.IteratorBaseAuxAdopt((std._Iterator_base_aux*)e, _Pvector);
         *(int*)((byte*)e + 4) = (int)_Ptr;
         return e;
     }
 
     internal static int acw(std.eo* e, std.eo* _Right)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e) || !Module1.wg((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -100,7 +100,7 @@ unsafe internal partial class Module1
 
     internal static std.eo* acz(std.eo* e, int _Off)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -242,7 +242,7 @@ unsafe internal partial class Module1
 
     internal static GscPLC.TPlcVideoResultData* aeb(GscPLC.TPlcVideoResultData* e)
     {
-        Module1.xy((GscPLC.TPlcRect*)e, 0, 0, 0, 0);
+        Module1.RectConstruct((GscPLC.TPlcRect*)e, 0, 0, 0, 0);
         return e;
     }
 
@@ -658,7 +658,7 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        Module1.we((std._Iterator_base_aux*)e, _Pvector);
+        Module1.IteratorBaseAuxAdopt((std._Iterator_base_aux*)e, _Pvector);
         *(int*)((byte*)e + 4) = (int)_Ptr;
         return e;
     }
@@ -670,7 +670,7 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        Module1.we((std._Iterator_base_aux*)e, _Pvector);
+        Module1.IteratorBaseAuxAdopt((std._Iterator_base_aux*)e, _Pvector);
         *(int*)((byte*)e + 4) = (int)_Ptr;
         return e;
     }
@@ -683,7 +683,7 @@ unsafe internal partial class Module1
 
     internal static int aie(std.fj* e, std.fj* _Right)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e) || !Module1.wg((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -706,7 +706,7 @@ unsafe internal partial class Module1
 
     internal static int aii(std.fk* e, std.fk* _Right)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e) || !Module1.wg((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -735,13 +735,13 @@ unsafe internal partial class Module1
 
     internal static std.ie* aim(std.ie* e)
     {
-        Module1.wd((std._Iterator_base_aux*)e);
+        Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
         return e;
     }
 
     internal static std.ig* ain(std.ig* e)
     {
-        Module1.wd((std._Iterator_base_aux*)e);
+        Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
         return e;
     }
 
@@ -814,7 +814,7 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        Module1.we((std._Iterator_base_aux*)e, _Pvector);
+        Module1.IteratorBaseAuxAdopt((std._Iterator_base_aux*)e, _Pvector);
         *(int*)((byte*)e + 4) = (int)_Ptr;
         return e;
     }
@@ -822,7 +822,7 @@ unsafe internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ajc(std.fj* e, std.fj* _Right)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e) || !Module1.wg((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -844,7 +844,7 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        Module1.we((std._Iterator_base_aux*)e, _Pvector);
+        Module1.IteratorBaseAuxAdopt((std._Iterator_base_aux*)e, _Pvector);
         *(int*)((byte*)e + 4) = (int)_Ptr;
         return e;
     }
@@ -852,7 +852,7 @@ unsafe internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ajf(std.fk* e, std.fk* _Right)
     {
-        if (!Module1.wh((std._Iterator_base_aux*)e) || !Module1.wg((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
+        if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
             Module1._invalid_parameter_noinfo();
         }

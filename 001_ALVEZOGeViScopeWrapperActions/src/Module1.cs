@@ -110,7 +110,7 @@ internal static partial class Module1
     internal static unsafe void DateTimeAssign(GLib.TGLibDateTime* dateTime, GLib.TGLibDateTimeMode DateTimeMode, long Milliseconds, short ATZBias)
     {
         long value;
-        if (DateTimeMode == GLib.TGLibDateTimeMode.Local)
+        if (DateTimeMode == GLib.TGLibDateTimeMode.UTC)
         {
             value = Milliseconds;
         }
@@ -426,7 +426,7 @@ internal static partial class Module1
 
     internal static unsafe void ResultVectorDestroy(std.bz* vector, GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last)
     {
-        zs(_First, _Last, (std.cf*)((byte*)vector + 8));
+        DestroyRange(_First, _Last, (std.cf*)((byte*)vector + 8), default);
     }
 
     internal static unsafe void ResultAllocatorDeallocate(std.cf* allocator, GscPLC.TPlcVideoResultData* _Ptr, uint count)

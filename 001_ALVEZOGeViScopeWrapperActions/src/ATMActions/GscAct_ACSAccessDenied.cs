@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
 {
-    public class GscAct_ACSAccessDenied : GscAction
+    public partial class GscAct_ACSAccessDenied : GscAction
     {
         private String _acsName;
         private Nullable<Int32> _acsNo;

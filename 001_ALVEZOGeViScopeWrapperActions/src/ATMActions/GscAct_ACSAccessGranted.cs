@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
 {
-    public class GscAct_ACSAccessGranted : GscAction
+    public partial class GscAct_ACSAccessGranted : GscAction
     {
         private String _acsName;
         private Nullable<Int32> _acsNo;

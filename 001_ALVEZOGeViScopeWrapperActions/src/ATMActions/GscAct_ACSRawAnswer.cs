@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
 {
-    public class GscAct_ACSRawAnswer : GscAction
+    public partial class GscAct_ACSRawAnswer : GscAction
     {
         private String _acsName;
         private DateTimeOffset _timeStamp;

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
 {
-    public class GscAct_ACSRawData : GscAction
+    public partial class GscAct_ACSRawData : GscAction
     {
         private String _acsName;
         private DateTimeOffset _timeStamp;

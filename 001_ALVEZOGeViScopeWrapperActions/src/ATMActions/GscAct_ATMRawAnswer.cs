@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
 {
-    public class GscAct_ATMRawAnswer : GscAction
+    public partial class GscAct_ATMRawAnswer : GscAction
     {
         private String _atmName;
         private DateTimeOffset _timeStamp;

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
 {
-    public class GscAct_ATMRawData : GscAction
+    public partial class GscAct_ATMRawData : GscAction
     {
         private String _atmName;
         private DateTimeOffset _timeStamp;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
 {
-    public class GscAct_ATMTransaction : GscAction
+    public partial class GscAct_ATMTransaction : GscAction
     {
         private String _atmName;
         private Boolean _newTransaction;

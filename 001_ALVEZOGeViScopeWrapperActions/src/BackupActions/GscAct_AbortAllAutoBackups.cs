@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
-    public class GscAct_AbortAllAutoBackups : GscAction
+    public partial class GscAct_AbortAllAutoBackups : GscAction
     {
         public GscAct_AbortAllAutoBackups()
         {

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
-    public class GscAct_AbortAutoBackup : GscAction
+    public partial class GscAct_AbortAutoBackup : GscAction
     {
         private GscResourceID _schedule;
 

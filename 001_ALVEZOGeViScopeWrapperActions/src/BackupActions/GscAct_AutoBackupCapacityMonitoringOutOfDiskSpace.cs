@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
-    public class GscAct_AutoBackupCapacityMonitoringOutOfDiskSpace : GscAction
+    public partial class GscAct_AutoBackupCapacityMonitoringOutOfDiskSpace : GscAction
     {
         private GscABCapacityWarning _warning;
         private GscResourceID _destination;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ALVEZO.GeViScope.Wrapper.Function;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
@@ -10,7 +9,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 	/// transferred successfully.</para>
 	///</summary>
 
-	public class GscAct_AutoBackupFileDone : GscAction 
+	public partial class GscAct_AutoBackupFileDone : GscAction 
 			{
 			private GscResourceID __aSchedule;
 			private Nullable<DateTimeOffset> __aStartTime;

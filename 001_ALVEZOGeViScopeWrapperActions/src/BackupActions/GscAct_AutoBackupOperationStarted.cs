@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ALVEZO.GeViScope.Wrapper.Function;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
@@ -9,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 	/// <para>This action is emitted by the automatic backup service when the backup operation has started.</para>
 	///</summary>
 
-	public class GscAct_AutoBackupOperationStarted : GscAction 
+	public partial class GscAct_AutoBackupOperationStarted : GscAction 
 			{
 			private GscResourceID __aSchedule;
 			private Nullable<DateTimeOffset> __aStartTime;

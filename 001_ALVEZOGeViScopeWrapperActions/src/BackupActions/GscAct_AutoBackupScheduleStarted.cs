@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ALVEZO.GeViScope.Wrapper.Function;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
@@ -10,7 +9,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 	/// autostart the scheduler at the begin of the daily scheduled period. The automatic backup service does confirm the start of the scheduler.</para>
 	///</summary>
 
-	public class GscAct_AutoBackupScheduleStarted : GscAction 
+	public partial class GscAct_AutoBackupScheduleStarted : GscAction 
 			{
 			private GscResourceID __aSchedule;
 			private Nullable<DateTimeOffset> __aStartTime;

@@ -1,5 +1,4 @@
 using System;
-using ALVEZO.GeViScope.Wrapper.Function;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
@@ -9,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 	/// to store related images is determined.</para>
 	///</summary>
 
-	public class GscAct_BackupEvent : GscAction 
+	public partial class GscAct_BackupEvent : GscAction 
 			{
 			private Int64 __aEventID;
 			private GscEventTypeID __aTypeID;

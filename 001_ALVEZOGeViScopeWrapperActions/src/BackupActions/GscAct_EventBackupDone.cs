@@ -1,5 +1,4 @@
 using System;
-using ALVEZO.GeViScope.Wrapper.Function;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
@@ -9,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 	/// or an error occurs.</para>
 	///</summary>
 
-	public class GscAct_EventBackupDone : GscAction 
+	public partial class GscAct_EventBackupDone : GscAction 
 			{
 			private Guid __aJobID;
 			private GscEventTypeID __aEventTypeID;

@@ -1,5 +1,4 @@
 using System;
-using ALVEZO.GeViScope.Wrapper.Function;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
@@ -9,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 	///has been processed.</para>
 	///</summary>
 
-	public class GscAct_EventBackupFileDone : GscAction 
+	public partial class GscAct_EventBackupFileDone : GscAction 
 			{
 			private Guid __aJobID;
 			private GscEventTypeID __aEventTypeID;

@@ -2,7 +2,7 @@ using System;
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
-	public class GscAct_EventBackupFileProgress : GscAction
+	public partial class GscAct_EventBackupFileProgress : GscAction
 	{
 
 		private System.Guid fJobID; 

@@ -2,7 +2,7 @@ using System;
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
-	public class GscAct_EventBackupFileStarted : GscAction
+	public partial class GscAct_EventBackupFileStarted : GscAction
 	{
 
 		private System.Guid fJobID; 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 {
-	public class GscAct_StartAutoBackup : GscAction
+	public partial class GscAct_StartAutoBackup : GscAction
 	{
 
 		private GscResourceID fSchedule; 

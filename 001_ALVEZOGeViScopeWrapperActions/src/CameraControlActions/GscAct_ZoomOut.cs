@@ -1,6 +1,5 @@
 using System;
 
-using ALVEZO.GeViScope.Wrapper.Actions.CommonActions;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.CameraControlActions
 {
@@ -8,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CameraControlActions
     /// Augmented action for client usage only
     /// This may be imported into derived user's action classes
     /// </summary>
-    public class GscAct_ZoomOut  // 2.0
+    public partial class GscAct_ZoomOut : GscAction  // 2.0
     {
         //device interface members
 

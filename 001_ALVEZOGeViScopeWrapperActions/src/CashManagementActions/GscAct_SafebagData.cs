@@ -2,7 +2,7 @@ using System;
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 {
-	public class GscAct_SafebagData : GscAction
+	public partial class GscAct_SafebagData : GscAction
 	{
 		private int fWorkingPlace;
 		private System.DateTimeOffset fStartTime;

@@ -2,7 +2,7 @@ using System;
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 {
-	public class GscAct_SafebagOpen : GscAction
+	public partial class GscAct_SafebagOpen : GscAction
 	{
 
 		private int fWorkingPlace;

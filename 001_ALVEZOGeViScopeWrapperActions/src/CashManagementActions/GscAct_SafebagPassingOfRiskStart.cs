@@ -2,7 +2,7 @@ using System;
    
 namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 {
-	public class GscAct_SafebagPassingOfRiskStart : GscAction
+	public partial class GscAct_SafebagPassingOfRiskStart : GscAction
 	{
 
 		private int fWorkingPlace; 

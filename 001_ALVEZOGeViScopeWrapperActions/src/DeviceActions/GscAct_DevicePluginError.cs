@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
 {
-    public class GscAct_DevicePluginError : GscAction
+    public partial class GscAct_DevicePluginError : GscAction
     {
         private GscMediaChannelID _channel;
         private String _type;

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
 {
-    public class GscAct_DeviceReattached : GscAction
+    public partial class GscAct_DeviceReattached : GscAction
     {
         private String _type;
         private String _name;

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
 {
-    public class GscAct_SetLEDBlink : GscAction
+    public partial class GscAct_SetLEDBlink : GscAction
     {
         private GscSystemLED _led;
         private Int32 _ledTimeOnMs;

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
 {
-    public class GscAct_Temperature : GscAction
+    public partial class GscAct_Temperature : GscAction
     {
         private GscIODeviceType _sourceType;
         private String _id;

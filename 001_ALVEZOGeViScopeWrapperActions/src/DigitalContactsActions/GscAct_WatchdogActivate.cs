@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
 {
-    public class GscAct_WatchdogActivate : GscAction
+    public partial class GscAct_WatchdogActivate : GscAction
     {
         public GscAct_WatchdogActivate()
         {
@@ -36,7 +36,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
             return result;
         }
     }
-    public class GscAct_WatchdogDeactivate : GscAction
+    public partial class GscAct_WatchdogDeactivate : GscAction
     {
         public GscAct_WatchdogDeactivate()
         {
@@ -72,7 +72,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
             return result;
         }
     }
-    public class GscAct_WatchdogTrigger : GscAction
+    public partial class GscAct_WatchdogTrigger : GscAction
     {
         public GscAct_WatchdogTrigger()
         {

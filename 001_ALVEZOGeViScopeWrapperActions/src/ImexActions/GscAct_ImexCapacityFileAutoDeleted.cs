@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
   /// <summary>
   ///  Action: IMEX: CapacityFileAutoDeleted
   /// </summary>
-  public class GscAct_ImexCapacityFileAutoDeleted : GscAction {
+  public partial class GscAct_ImexCapacityFileAutoDeleted : GscAction {
     /// <summary>
     /// Creates a new action structure: IMEX: CapacityFileAutoDeleted
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
   /// <summary>
   ///  Action: IMEX: CapacityOutOfDiskSpace
   /// </summary>
-  public class GscAct_ImexCapacityOutOfDiskSpace : GscAction {
+  public partial class GscAct_ImexCapacityOutOfDiskSpace : GscAction {
     /// <summary>
     /// Creates a new action structure: IMEX: CapacityOutOfDiskSpace
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
   /// <summary>
   ///  Action: IMEX: CapacityWarning
   /// </summary>
-  public class GscAct_ImexCapacityWarning : GscAction {
+  public partial class GscAct_ImexCapacityWarning : GscAction {
     /// <summary>
     /// Creates a new action structure: IMEX: CapacityWarning
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
   /// <summary>
   ///  Action: IMEX: ExportEventImage
   /// </summary>
-  public class GscAct_ImexExportEventImage : GscAction {
+  public partial class GscAct_ImexExportEventImage : GscAction {
     /// <summary>
     /// Creates a new action structure: IMEX: ExportEventImage
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
   /// <summary>
   ///  Action: IMEX: ExportImageFromDB
   /// </summary>
-  public class GscAct_ImexExportImageFromDB : GscAction {
+  public partial class GscAct_ImexExportImageFromDB : GscAction {
     /// <summary>
     /// Creates a new action structure: IMEX: ExportImageFromDB
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
   /// <summary>
   ///  Action: IMEX: ExportImageFromLiveStream
   /// </summary>
-  public class GscAct_ImexExportImageFromLiveStream : GscAction {
+  public partial class GscAct_ImexExportImageFromLiveStream : GscAction {
     /// <summary>
     /// Creates a new action structure: IMEX: ExportImageFromLiveStream
     /// </summary>

@@ -1,11 +1,10 @@
 using System;
 
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.Wrapper.Integration.ValueObjects;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.LPSActions
 {
-    public class GscAct_LPSPositionData : GscAction
+    public partial class GscAct_LPSPositionData : GscAction
     {
         //Members
         private int _aTagID;
@@ -219,7 +218,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LPSActions
         }
     }
 
-    public class GscAct_LPSQueryPosition : GscAction
+    public partial class GscAct_LPSQueryPosition : GscAction
     {
         //Members
         private int _aTagID;

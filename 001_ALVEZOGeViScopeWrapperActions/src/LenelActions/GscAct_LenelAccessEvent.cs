@@ -8,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelAccessEvent_2$
 	/// $GscActions_Doc_LenelAccessEvent_3$
 	/// </summary>
-	public class GscAct_LenelAccessEvent : GscAction
+	public partial class GscAct_LenelAccessEvent : GscAction
 	{
 		#region Constructors
 

@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelAlarmInput_2$
 	/// $GscActions_Doc_LenelAlarmInput_3$
 	/// </summary>
-	public class GscAct_LenelAlarmInput : GscAction
+	public partial class GscAct_LenelAlarmInput : GscAction
 	{
 		#region Constructors
 

@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelAlarmInputResponse_2$
 	/// $GscActions_Doc_LenelAlarmInputResponse_3$
 	/// </summary>
-	public class GscAct_LenelAlarmInputResponse : GscAction
+	public partial class GscAct_LenelAlarmInputResponse : GscAction
 	{
 		#region Constructors
 

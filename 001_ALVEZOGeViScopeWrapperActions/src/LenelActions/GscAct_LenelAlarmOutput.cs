@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelAlarmOutput_2$
 	/// $GscActions_Doc_LenelAlarmOutput_3$
 	/// </summary>
-	public class GscAct_LenelAlarmOutput : GscAction
+	public partial class GscAct_LenelAlarmOutput : GscAction
 	{
 		#region Constructors
 

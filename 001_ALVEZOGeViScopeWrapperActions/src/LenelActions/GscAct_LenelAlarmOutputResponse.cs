@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelAlarmOutputResponse_2$
 	/// $GscActions_Doc_LenelAlarmOutputResponse_3$
 	/// </summary>
-	public class GscAct_LenelAlarmOutputResponse : GscAction
+	public partial class GscAct_LenelAlarmOutputResponse : GscAction
 	{
 		#region Constructors
 

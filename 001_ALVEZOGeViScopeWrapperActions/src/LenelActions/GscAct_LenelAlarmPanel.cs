@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelAlarmPanel_2$
 	/// $GscActions_Doc_LenelAlarmPanel_3$
 	/// </summary>
-	public class GscAct_LenelAlarmPanel : GscAction
+	public partial class GscAct_LenelAlarmPanel : GscAction
 	{
 		#region Constructors
 

@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelAlarmPanelResponse_2$
 	/// $GscActions_Doc_LenelAlarmPanelResponse_3$
 	/// </summary>
-	public class GscAct_LenelAlarmPanelResponse : GscAction
+	public partial class GscAct_LenelAlarmPanelResponse : GscAction
 	{
 		#region Constructors
 

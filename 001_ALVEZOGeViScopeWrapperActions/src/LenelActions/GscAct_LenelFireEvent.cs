@@ -8,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelFireEvent_2$
 	/// $GscActions_Doc_LenelFireEvent_3$
 	/// </summary>
-	public class GscAct_LenelFireEvent : GscAction
+	public partial class GscAct_LenelFireEvent : GscAction
 	{
 		#region Constructors
 

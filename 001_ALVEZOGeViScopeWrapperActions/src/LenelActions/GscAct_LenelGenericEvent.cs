@@ -8,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelGenericEvent_2$
 	/// $GscActions_Doc_LenelGenericEvent_3$
 	/// </summary>
-	public class GscAct_LenelGenericEvent : GscAction
+	public partial class GscAct_LenelGenericEvent : GscAction
 	{
 		#region Constructors
 

@@ -8,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelIntercomEvent_2$
 	/// $GscActions_Doc_LenelIntercomEvent_3$
 	/// </summary>
-	public class GscAct_LenelIntercomEvent : GscAction
+	public partial class GscAct_LenelIntercomEvent : GscAction
 	{
 		#region Constructors
 

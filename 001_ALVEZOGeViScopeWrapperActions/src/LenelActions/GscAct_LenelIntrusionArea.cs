@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelIntrusionArea_2$
 	/// $GscActions_Doc_LenelIntrusionArea_3$
 	/// </summary>
-	public class GscAct_LenelIntrusionArea : GscAction
+	public partial class GscAct_LenelIntrusionArea : GscAction
 	{
 		#region Constructors
 

@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelIntrusionAreaResponse_2$
 	/// $GscActions_Doc_LenelIntrusionAreaResponse_3$
 	/// </summary>
-	public class GscAct_LenelIntrusionAreaResponse : GscAction
+	public partial class GscAct_LenelIntrusionAreaResponse : GscAction
 	{
 		#region Constructors
 

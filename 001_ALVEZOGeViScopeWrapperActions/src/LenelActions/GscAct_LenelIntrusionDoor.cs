@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelIntrusionDoor_2$
 	/// $GscActions_Doc_LenelIntrusionDoor_3$
 	/// </summary>
-	public class GscAct_LenelIntrusionDoor : GscAction
+	public partial class GscAct_LenelIntrusionDoor : GscAction
 	{
 		#region Constructors
 

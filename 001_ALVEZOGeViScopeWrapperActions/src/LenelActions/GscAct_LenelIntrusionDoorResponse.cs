@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 	/// $GscActions_Doc_LenelIntrusionDoorResponse_2$
 	/// $GscActions_Doc_LenelIntrusionDoorResponse_3$
 	/// </summary>
-	public class GscAct_LenelIntrusionDoorResponse : GscAction
+	public partial class GscAct_LenelIntrusionDoorResponse : GscAction
 	{
 		#region Constructors
 

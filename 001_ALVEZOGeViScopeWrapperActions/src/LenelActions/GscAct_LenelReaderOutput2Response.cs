@@ -1,9 +1,8 @@
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.GscPLC;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 {
-    public class GscAct_LenelReaderOutput2Response : GscAction
+    public partial class GscAct_LenelReaderOutput2Response : GscAction
     {
         // **********************************
         // ** Private members

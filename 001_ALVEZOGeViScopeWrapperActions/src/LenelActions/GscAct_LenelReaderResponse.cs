@@ -1,9 +1,8 @@
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.GscPLC;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 {
-    public class GscAct_LenelReaderResponse : GscAction
+    public partial class GscAct_LenelReaderResponse : GscAction
     {
         // **********************************
         // ** Private members

@@ -1,9 +1,9 @@
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.GscPLC;
+using GscPLC;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 {
-    public class GscAct_LenelRefreshNames : GscAction
+    public partial class GscAct_LenelRefreshNames : GscAction
     {
         #region Constructors
 
@@ -37,7 +37,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 		    {
         	GscAct_LenelRefreshNames newAction = null;
 		
-		if (GscModule.GscAct_DecodeLenelRefreshNames(nativeAction))
+		if (Module1.GscAct_DecodeLenelRefreshNames(nativeAction))
 		    
 		    {
 			newAction = new GscAct_LenelRefreshNames();

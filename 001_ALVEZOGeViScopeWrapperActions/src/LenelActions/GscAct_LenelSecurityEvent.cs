@@ -1,11 +1,10 @@
 using System;
 
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.GscPLC;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions
 {
-    public class GscAct_LenelSecurityEvent : GscAction
+    public partial class GscAct_LenelSecurityEvent : GscAction
     {
         // **********************************
         // ** Private members

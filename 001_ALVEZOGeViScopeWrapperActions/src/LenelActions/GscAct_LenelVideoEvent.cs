@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
   /// <summary>
   ///  Action: LENEL: VideoEvent
   /// </summary>
-  public class GscAct_LenelVideoEvent : GscAction {
+  public partial class GscAct_LenelVideoEvent : GscAction {
     /// <summary>
     /// Creates a new action structure: LENEL: VideoEvent
     /// </summary>

@@ -1,11 +1,10 @@
 using System;
 
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.Wrapper.Integration.ValueObjects;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
 {
-    public class GscAct_GSCSVehicleAccessDenied : GscAction
+    public partial class GscAct_GSCSVehicleAccessDenied : GscAction
     {
         //Members
         private int _aSequenceID;
@@ -159,7 +158,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
         }
     }
 
-    public class GscAct_GSCSVehicleAccessExpired : GscAction
+    public partial class GscAct_GSCSVehicleAccessExpired : GscAction
     {
         //Members
         private int _aSequenceID;
@@ -328,7 +327,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
         }
     }
 
-    public class GscAct_GSCSVehicleAccessGranted : GscAction
+    public partial class GscAct_GSCSVehicleAccessGranted : GscAction
     {
         //Members
         private int _aSequenceID;
@@ -482,7 +481,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
         }
     }
 
-    public class GscAct_GSCSVehicleAccessPending : GscAction
+    public partial class GscAct_GSCSVehicleAccessPending : GscAction
     {
         //Members
         private int _aSequenceID;
@@ -636,7 +635,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
         }
     }
 
-    public class GscAct_LogBarcodeData : GscAction
+    public partial class GscAct_LogBarcodeData : GscAction
     {
         //Members
         private string _aBarcode;
@@ -805,7 +804,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
         }
     }
 
-    public class GscAct_LogBarcodeDataLPS : GscAction
+    public partial class GscAct_LogBarcodeDataLPS : GscAction
     {
         //Members
         private string _aBarcode;
@@ -1098,7 +1097,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
         }
     }
 
-    public class GscAct_LogBarcodeID : GscAction
+    public partial class GscAct_LogBarcodeID : GscAction
     {
         //Members
         private string _aID;
@@ -1299,7 +1298,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LogisticActions
         }
     }
 
-    public class GscAct_LogNPRRecognition : GscAction
+    public partial class GscAct_LogNPRRecognition : GscAction
     {
         //Members
         private string _aPlateNo;

@@ -4,7 +4,7 @@ using System.Resources;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
 {
-   public class GscAct_BarcodeData : GscAction
+   public partial class GscAct_BarcodeData : GscAction
    {
       /// <param name="initReaderName">name of the barcode reader</param>
       ///
@@ -70,7 +70,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
 
    } // end of class GscAct_BarcodeData
 
-   public class GscAct_FillingPumpStatus : GscAction
+   public partial class GscAct_FillingPumpStatus : GscAction
    {
       /// <param name="initTerminalName">name of the expected terminal</param>
       ///
@@ -195,7 +195,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
    /// <summary>
    /// notification about interface data, afer interface processing ('answer')
    /// </summary>
-   public class GscAct_InterfaceRawAnswer : GscAction
+   public partial class GscAct_InterfaceRawAnswer : GscAction
    {
       /// <param name="initInterfaceName">interface identifier</param>
       ///
@@ -264,7 +264,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
    /// <summary>
    /// Notification about interface data, raw without processing
    /// </summary>
-   public class GscAct_InterfaceRawData : GscAction
+   public partial class GscAct_InterfaceRawData : GscAction
    {
       /// <param name="initInterfaceName">interface identifier</param>
       ///
@@ -330,7 +330,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
 
    } // end of class GscAct_InterfaceRawData
 
-   public class GscAct_POSData : GscAction
+   public partial class GscAct_POSData : GscAction
    {
       /// <param name="initPOSName">name of the expected terminal</param>
       ///
@@ -506,7 +506,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
 
    } // end of class GscAct_POSData
 
-   public class GscAct_POSStatus : GscAction
+   public partial class GscAct_POSStatus : GscAction
    {
       /// <param name="initPOSName">name of the expected terminal</param>
       ///
@@ -587,7 +587,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
 
    } // end of class GscAct_POSStatus
 
-   public class GscAct_TerminalArticleData : GscAction
+   public partial class GscAct_TerminalArticleData : GscAction
    {
       /// <param name="initTerminalName">name of the expected terminal</param>
       ///
@@ -724,7 +724,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.POSActions
 
    } // end of class GscAct_TerminalArticleData
 
-   public class GscAct_TerminalPaymentData : GscAction
+   public partial class GscAct_TerminalPaymentData : GscAction
    {
       /// <param name="initTerminalName">name of the expected terminal</param>
       ///

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: DeviceAlarm
   /// </summary>
-  public class GscAct_PPDeviceAlarm : GscAction {
+  public partial class GscAct_PPDeviceAlarm : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: DeviceAlarm
     /// </summary>

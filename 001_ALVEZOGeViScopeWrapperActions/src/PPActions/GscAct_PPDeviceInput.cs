@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: DeviceInput
   /// </summary>
-  public class GscAct_PPDeviceInput : GscAction {
+  public partial class GscAct_PPDeviceInput : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: DeviceInput
     /// </summary>

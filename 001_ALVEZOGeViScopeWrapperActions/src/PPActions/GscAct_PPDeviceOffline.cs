@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: DeviceOffline
   /// </summary>
-  public class GscAct_PPDeviceOffline : GscAction {
+  public partial class GscAct_PPDeviceOffline : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: DeviceOffline
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: DeviceOnline
   /// </summary>
-  public class GscAct_PPDeviceOnline : GscAction {
+  public partial class GscAct_PPDeviceOnline : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: DeviceOnline
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: InterfaceOffline
   /// </summary>
-  public class GscAct_PPInterfaceOffline : GscAction {
+  public partial class GscAct_PPInterfaceOffline : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: InterfaceOffline
     /// </summary>

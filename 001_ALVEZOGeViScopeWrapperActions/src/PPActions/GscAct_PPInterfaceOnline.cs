@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: InterfaceOnline
   /// </summary>
-  public class GscAct_PPInterfaceOnline : GscAction {
+  public partial class GscAct_PPInterfaceOnline : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: InterfaceOnline
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: QueryInterface
   /// </summary>
-  public class GscAct_PPQueryInterface : GscAction {
+  public partial class GscAct_PPQueryInterface : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: QueryInterface
     /// </summary>

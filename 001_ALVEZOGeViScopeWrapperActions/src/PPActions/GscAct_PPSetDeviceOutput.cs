@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: SetDeviceOutput
   /// </summary>
-  public class GscAct_PPSetDeviceOutput : GscAction {
+  public partial class GscAct_PPSetDeviceOutput : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: SetDeviceOutput
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: SubcellAlarm
   /// </summary>
-  public class GscAct_PPSubcellAlarm : GscAction {
+  public partial class GscAct_PPSubcellAlarm : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: SubcellAlarm
     /// </summary>

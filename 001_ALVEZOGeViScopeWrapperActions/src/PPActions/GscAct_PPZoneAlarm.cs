@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
   /// <summary>
   ///  Action: PP: ZoneAlarm
   /// </summary>
-  public class GscAct_PPZoneAlarm : GscAction {
+  public partial class GscAct_PPZoneAlarm : GscAction {
     /// <summary>
     /// Creates a new action structure: PP: ZoneAlarm
     /// </summary>

@@ -7,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions
    /// <summary>
    /// Notification about canceled remote export
    /// </summary>
-   public class GscAct_CancelExport : GscAction
+   public partial class GscAct_CancelExport : GscAction
    {
       /// <param name="initExportID">the ID number of the export that was aborted</param>
       ///
@@ -61,7 +61,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions
    /// <summary>
    /// Notification about finished remote export
    /// </summary>
-   public class GscAct_ExportFinished : GscAction
+   public partial class GscAct_ExportFinished : GscAction
    {
       /// <param name="initExportID">the ID number of the export that just ended</param>
       ///
@@ -115,7 +115,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions
    /// <summary>
    /// notification about remote export progress, between 0-100
    /// </summary>
-   public class GscAct_ExportProgress : GscAction
+   public partial class GscAct_ExportProgress : GscAction
    {
       /// <param name="initExportID">the ID number of the export that is currently performed</param>
       ///
@@ -169,7 +169,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions
    /// <summary>
    /// Initializes the remote export
    /// </summary>
-   public class GscAct_InitializeRemoteExport : GscAction
+   public partial class GscAct_InitializeRemoteExport : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL) - using 1st channel if no camera ID is Given</param>
       ///
@@ -249,7 +249,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions
    /// <summary>
    /// Notification about a marked marker
    /// </summary>
-   public class GscAct_SetExportMarker : GscAction
+   public partial class GscAct_SetExportMarker : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL)</param>
       ///
@@ -304,7 +304,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions
    /// Initializes or resets the remote export
    /// By setting the selection properties (begin,end) the export selection is changed.
    /// </summary>
-   public class GscAct_StartRemoteExport : GscAction
+   public partial class GscAct_StartRemoteExport : GscAction
    {
       /// <param name="initExportID">a unique id for this particular export</param>
       ///
@@ -433,7 +433,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.RemoteExportActions
    /// <summary>
    /// Initiates the metadata backup of Scene Store condition
    /// </summary>
-   public class GscAct_StartSceneStore : GscAction
+   public partial class GscAct_StartSceneStore : GscAction
    {
       /// <param name="initSceneStoreID">used to identify the stored scene and the related backup file of this particular export</param>
       ///

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
   /// <summary>
   ///  Action: SMS: CardReaderNotification
   /// </summary>
-  public class GscAct_SMSCardReaderNotification : GscAction {
+  public partial class GscAct_SMSCardReaderNotification : GscAction {
     /// <summary>
     /// Creates a new action structure: SMS: CardReaderNotification
     /// </summary>

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
   /// <summary>
   ///  Action: SMS: DoorEvent
   /// </summary>
-  public class GscAct_SMSDoorEvent : GscAction {
+  public partial class GscAct_SMSDoorEvent : GscAction {
     /// <summary>
     /// Creates a new action structure: SMS: DoorEvent
     /// </summary>

@@ -8,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions
 	/// <summary>
 	/// This wrapper class implements an action that is sent in case the state of the SMS modem has changed.
 	/// </summary>
-	public class GscAct_SMSIONotification : GscAction
+	public partial class GscAct_SMSIONotification : GscAction
 	{
 		/// <summary>
 		/// Ctor

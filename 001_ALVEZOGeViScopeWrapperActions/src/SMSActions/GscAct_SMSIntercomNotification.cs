@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
   /// <summary>
   ///  Action: SMS: IntercomNotification
   /// </summary>
-  public class GscAct_SMSIntercomNotification : GscAction {
+  public partial class GscAct_SMSIntercomNotification : GscAction {
     /// <summary>
     /// Creates a new action structure: SMS: IntercomNotification
     /// </summary>

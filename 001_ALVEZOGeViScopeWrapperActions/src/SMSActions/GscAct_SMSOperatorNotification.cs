@@ -8,7 +8,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions
 	/// <summary>
 	/// This wrapper class implements an action that is sent in case the state of the SMS operator has changed.
 	/// </summary>
-	public class GscAct_SMSOperatorNotification : GscAction
+	public partial class GscAct_SMSOperatorNotification : GscAction
 	{
 		/// <summary>
 		/// Ctor

@@ -9,7 +9,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions
 	/// <summary>
 	/// This wrapper class implements an action that is sent when system status information is received from SMS modem.
 	/// </summary>
-	public class GscAct_SMSSystemInformation : GscAction
+	public partial class GscAct_SMSSystemInformation : GscAction
 	{
 		/// <summary>
 		/// Ctor

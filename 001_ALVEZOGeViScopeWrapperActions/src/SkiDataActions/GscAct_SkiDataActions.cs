@@ -1,9 +1,8 @@
 using ALVEZO.GeViScope.Wrapper;
-using ALVEZO.GeViScope.Wrapper.Integration.ValueObjects;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SkiDataActions
 {
-    public class GscAct_SkidataEntry : GscAction
+    public partial class GscAct_SkidataEntry : GscAction
     {
         //Members
         private string _aInterfaceName;
@@ -97,7 +96,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SkiDataActions
         }
     }
 
-    public class GscAct_SkidataExit : GscAction
+    public partial class GscAct_SkidataExit : GscAction
     {
         //Members
         private string _aInterfaceName;
@@ -191,7 +190,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SkiDataActions
         }
     }
 
-    public class GscAct_SkidataTransaction : GscAction
+    public partial class GscAct_SkidataTransaction : GscAction
     {
         //Members
         private string _aInterfaceName;

@@ -3,7 +3,7 @@ using System.Resources;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SkiDataActions
 {
-   public class GscAct_SkidataControl : GscAction
+   public partial class GscAct_SkidataControl : GscAction
    {
       /// <param name="initInterfaceName">interface identifier</param>
       ///
@@ -54,7 +54,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SkiDataActions
 
    } // end of class GscAct_SkidataControl
 
-   public class GscAct_SkidataDeviceEvent : GscAction
+   public partial class GscAct_SkidataDeviceEvent : GscAction
    {
       /// <param name="initInterfaceName">interface identifier</param>
       ///

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_BlockingFilterActivate : GscAction
+	public partial class GscAct_BlockingFilterActivate : GscAction
 	{
 		private string filter;
 

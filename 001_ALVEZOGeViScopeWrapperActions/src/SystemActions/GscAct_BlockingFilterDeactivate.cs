@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_BlockingFilterDeactivate : GscAction
+	public partial class GscAct_BlockingFilterDeactivate : GscAction
 	{
 		private string filter;
 

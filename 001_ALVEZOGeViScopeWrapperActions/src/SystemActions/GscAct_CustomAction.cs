@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_CustomAction : GscAction
+	public partial class GscAct_CustomAction : GscAction
 	{
 		private long intValue;
 

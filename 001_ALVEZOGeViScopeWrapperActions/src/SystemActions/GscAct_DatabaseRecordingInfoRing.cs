@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_DatabaseRecordingInfoRing : GscAction
+	public partial class GscAct_DatabaseRecordingInfoRing : GscAction
 	{
 		private GscPlcDatabaseRing databaseRing;
 

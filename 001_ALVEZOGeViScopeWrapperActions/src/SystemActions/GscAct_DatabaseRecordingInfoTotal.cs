@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_DatabaseRecordingInfoTotal : GscAction
+	public partial class GscAct_DatabaseRecordingInfoTotal : GscAction
 	{
 		private bool noVideoRecording;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_DatabaseStarted : GscAction
+	public partial class GscAct_DatabaseStarted : GscAction
 	{
 		private GscPlcDatabaseStatus status;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_EventRecordingChanged : GscAction
+	public partial class GscAct_EventRecordingChanged : GscAction
 	{
 		private long eventID;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_EventStartedEx : GscAction
+	public partial class GscAct_EventStartedEx : GscAction
 	{
 		private long eventID;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_EventStopped : GscAction
+	public partial class GscAct_EventStopped : GscAction
 	{
 		private long eventID;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_FRCNotification : GscAction
+	public partial class GscAct_FRCNotification : GscAction
 	{
 		private GscPlcFRCNotification notification;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_GEMOSalarm : GscAction
+	public partial class GscAct_GEMOSalarm : GscAction
 	{
 		private long gemosKey;
 

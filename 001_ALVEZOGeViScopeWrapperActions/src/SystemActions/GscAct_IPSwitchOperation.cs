@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_IPSwitchOperation : GscAction
+	public partial class GscAct_IPSwitchOperation : GscAction
 	{
 		private GscIPSwitchOps operation;
 

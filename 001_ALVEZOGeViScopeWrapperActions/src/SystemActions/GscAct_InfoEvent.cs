@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_InfoEvent : GscAction
+	public partial class GscAct_InfoEvent : GscAction
 	{
 		private long eventID;
 

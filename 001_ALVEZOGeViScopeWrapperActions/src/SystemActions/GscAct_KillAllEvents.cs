@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_KillAllEvents : GscAction
+	public partial class GscAct_KillAllEvents : GscAction
 	{
 
 		public unsafe static GscAct_KillAllEvents FromNativeAction(GscPLC.CGscAction* nativeAction)

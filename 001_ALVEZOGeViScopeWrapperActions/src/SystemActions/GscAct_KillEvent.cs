@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_KillEvent : GscAction
+	public partial class GscAct_KillEvent : GscAction
 	{
 		private GscEventTypeID typeID;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_KillEventByID : GscAction
+	public partial class GscAct_KillEventByID : GscAction
 	{
 		private long eventID;
 

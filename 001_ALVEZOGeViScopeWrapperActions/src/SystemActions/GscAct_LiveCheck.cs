@@ -3,7 +3,7 @@ using ALVEZO.GeViScope.Wrapper.Actions;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_LiveCheck : GscAction
+	public partial class GscAct_LiveCheck : GscAction
 	{
 		private long counter;
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_RedundantPowerFailure : GscAction
+	public partial class GscAct_RedundantPowerFailure : GscAction
 	{
 
 		public unsafe static GscAct_RedundantPowerFailure FromNativeAction(GscPLC.CGscAction* nativeAction)

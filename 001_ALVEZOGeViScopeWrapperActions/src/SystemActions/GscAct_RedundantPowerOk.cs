@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_RedundantPowerOk : GscAction
+	public partial class GscAct_RedundantPowerOk : GscAction
 	{
 
 		public unsafe static GscAct_RedundantPowerOk FromNativeAction(GscPLC.CGscAction* nativeAction)

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_SMRPViewerCleared : GscAction
+	public partial class GscAct_SMRPViewerCleared : GscAction
 	{
 
 		public unsafe static GscAct_SMRPViewerCleared FromNativeAction(GscPLC.CGscAction* nativeAction)

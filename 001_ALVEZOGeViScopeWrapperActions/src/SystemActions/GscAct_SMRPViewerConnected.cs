@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_SMRPViewerConnected : GscAction
+	public partial class GscAct_SMRPViewerConnected : GscAction
 	{
 		private string server;
 

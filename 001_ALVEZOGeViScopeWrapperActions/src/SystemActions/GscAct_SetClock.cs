@@ -3,7 +3,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_SetClock : GscAction
+	public partial class GscAct_SetClock : GscAction
 	{
 		private DateTimeOffset date;
 

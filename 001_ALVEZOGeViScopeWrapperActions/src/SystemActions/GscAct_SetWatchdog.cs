@@ -2,7 +2,7 @@ using ALVEZO.GeViScope.Wrapper.Actions;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_SetWatchdog : GscAction
+	public partial class GscAct_SetWatchdog : GscAction
 	{
 		private int timeout;
 

@@ -3,7 +3,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_SetupChanged : GscAction
+	public partial class GscAct_SetupChanged : GscAction
 	{
 		private string user;
 

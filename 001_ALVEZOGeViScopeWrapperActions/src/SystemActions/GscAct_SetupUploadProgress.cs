@@ -3,7 +3,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_SetupUploadProgress : GscAction
+	public partial class GscAct_SetupUploadProgress : GscAction
 	{
 		private string user1;
 

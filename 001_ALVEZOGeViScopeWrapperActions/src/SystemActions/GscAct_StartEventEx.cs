@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-	public class GscAct_StartEventEx : GscAction
+	public partial class GscAct_StartEventEx : GscAction
 	{
 		private GscEventTypeID typeID;
 

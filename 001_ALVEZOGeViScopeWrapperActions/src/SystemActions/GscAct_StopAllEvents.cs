@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_StopAllEvents : GscAction
+    public partial class GscAct_StopAllEvents : GscAction
     {
         public GscAct_StopAllEvents()
         {
@@ -18,7 +18,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
         {
             GscAct_StopAllEvents resultAction = null;
 
-            if (GscNativeMethods.GscAct_DecodeStopAllEvents(
+            if (Module1.GscAct_DecodeStopAllEvents(
                     nativeAction))
             {
                 resultAction = new GscAct_StopAllEvents();

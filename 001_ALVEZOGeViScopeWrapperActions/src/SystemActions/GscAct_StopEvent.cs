@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_StopEvent : GscAction
+    public partial class GscAct_StopEvent : GscAction
     {
         public GscAct_StopEvent(
             GscEventTypeID initTypeID

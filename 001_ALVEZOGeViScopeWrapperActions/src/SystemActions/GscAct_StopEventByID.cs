@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_StopEventByID : GscAction
+    public partial class GscAct_StopEventByID : GscAction
     {
         public GscAct_StopEventByID(
             long initEventID

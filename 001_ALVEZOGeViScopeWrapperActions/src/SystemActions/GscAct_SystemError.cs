@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_SystemError : GscAction
+    public partial class GscAct_SystemError : GscAction
     {
         public GscAct_SystemError(
             GscPlcMessageSource initSource, 

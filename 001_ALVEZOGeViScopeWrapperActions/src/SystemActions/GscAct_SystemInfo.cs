@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_SystemInfo : GscAction
+    public partial class GscAct_SystemInfo : GscAction
     {
         public GscAct_SystemInfo(
             GscPlcMessageSource initSource, 

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_SystemSettingsChanged : GscAction
+    public partial class GscAct_SystemSettingsChanged : GscAction
     {
         public GscAct_SystemSettingsChanged(
             bool initSetupChanged, 

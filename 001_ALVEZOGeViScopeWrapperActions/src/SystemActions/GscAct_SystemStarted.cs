@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_SystemStarted : GscAction
+    public partial class GscAct_SystemStarted : GscAction
     {
         public GscAct_SystemStarted(
             System.DateTimeOffset initDate

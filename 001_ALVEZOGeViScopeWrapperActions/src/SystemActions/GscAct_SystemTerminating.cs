@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_SystemTerminating : GscAction
+    public partial class GscAct_SystemTerminating : GscAction
     {
         public GscAct_SystemTerminating(
             System.DateTimeOffset initDate, 

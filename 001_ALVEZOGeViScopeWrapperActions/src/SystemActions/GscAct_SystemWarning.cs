@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_SystemWarning : GscAction
+    public partial class GscAct_SystemWarning : GscAction
     {
         public GscAct_SystemWarning(
             GscPlcMessageSource initSource, 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_TransferBinaryBuffer : GscAction
+    public partial class GscAct_TransferBinaryBuffer : GscAction
     {
         public GscAct_TransferBinaryBuffer(
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_TransferBinaryChannelBuffer : GscAction
+    public partial class GscAct_TransferBinaryChannelBuffer : GscAction
     {
         public GscAct_TransferBinaryChannelBuffer(
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_UserLogin : GscAction
+    public partial class GscAct_UserLogin : GscAction
     {
         public GscAct_UserLogin(
             string initUser1, 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_UserLoginFailed : GscAction
+    public partial class GscAct_UserLoginFailed : GscAction
     {
         public GscAct_UserLoginFailed(
             string initUser1, 

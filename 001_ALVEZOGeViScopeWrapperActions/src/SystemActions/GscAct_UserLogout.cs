@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 {
-    public class GscAct_UserLogout : GscAction
+    public partial class GscAct_UserLogout : GscAction
     {
         public GscAct_UserLogout(
             string initUser1, 

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ActivateExternalProcess : GscAction
+    public partial class GscAct_ActivateExternalProcess : GscAction
     {
         public GscAct_ActivateExternalProcess(
             GscMediaChannelID initChannel, 

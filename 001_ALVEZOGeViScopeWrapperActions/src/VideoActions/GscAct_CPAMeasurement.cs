@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_CPAMeasurement : GscAction
+    public partial class GscAct_CPAMeasurement : GscAction
     {
         public GscAct_CPAMeasurement(
             GscMediaChannelID initChannel, 

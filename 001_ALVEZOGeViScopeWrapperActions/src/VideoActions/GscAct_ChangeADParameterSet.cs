@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChangeADParameterSet : GscAction
+    public partial class GscAct_ChangeADParameterSet : GscAction
     {
         public GscAct_ChangeADParameterSet(
             GscMediaChannelID initChannel, 

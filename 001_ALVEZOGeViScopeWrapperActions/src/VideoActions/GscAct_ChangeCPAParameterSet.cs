@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChangeCPAParameterSet : GscAction
+    public partial class GscAct_ChangeCPAParameterSet : GscAction
     {
         public GscAct_ChangeCPAParameterSet(
             GscMediaChannelID initChannel, 

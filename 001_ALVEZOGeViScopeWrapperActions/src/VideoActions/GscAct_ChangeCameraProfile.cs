@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChangeCameraProfile : GscAction
+    public partial class GscAct_ChangeCameraProfile : GscAction
     {
         public GscAct_ChangeCameraProfile(
             GscResourceID initHardwareModule, 

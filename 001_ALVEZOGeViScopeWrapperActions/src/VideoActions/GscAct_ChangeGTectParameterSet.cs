@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChangeGTectParameterSet : GscAction
+    public partial class GscAct_ChangeGTectParameterSet : GscAction
     {
         public GscAct_ChangeGTectParameterSet(
             GscMediaChannelID initChannel, 

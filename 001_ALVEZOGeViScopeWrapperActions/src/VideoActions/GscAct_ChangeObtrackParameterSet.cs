@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChangeObtrackParameterSet : GscAction
+    public partial class GscAct_ChangeObtrackParameterSet : GscAction
     {
         public GscAct_ChangeObtrackParameterSet(
             GscMediaChannelID initChannel, 

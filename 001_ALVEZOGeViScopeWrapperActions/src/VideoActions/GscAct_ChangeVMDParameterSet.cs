@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChangeVMDParameterSet : GscAction
+    public partial class GscAct_ChangeVMDParameterSet : GscAction
     {
         public GscAct_ChangeVMDParameterSet(
             GscMediaChannelID initChannel, 

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChannelError : GscAction
+    public partial class GscAct_ChannelError : GscAction
     {
         public GscAct_ChannelError(
             GscMediaChannelID initChannel, 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChannelInfo : GscAction
+    public partial class GscAct_ChannelInfo : GscAction
     {
         public GscAct_ChannelInfo(
             GscMediaChannelID initChannel, 

@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChannelLiveCheck : GscAction
+    public partial class GscAct_ChannelLiveCheck : GscAction
     {
         public GscAct_ChannelLiveCheck(
             GscMediaChannelID initChannel, 

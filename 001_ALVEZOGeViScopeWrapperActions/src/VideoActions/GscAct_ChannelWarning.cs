@@ -2,7 +2,7 @@ using System;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_ChannelWarning : GscAction
+    public partial class GscAct_ChannelWarning : GscAction
     {
         public GscAct_ChannelWarning(
             GscMediaChannelID initChannel, 

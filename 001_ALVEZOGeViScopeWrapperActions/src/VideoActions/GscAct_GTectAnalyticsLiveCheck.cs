@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
-    public class GscAct_GTectAnalyticsLiveCheck : GscAction
+    public partial class GscAct_GTectAnalyticsLiveCheck : GscAction
     {
         public GscAct_GTectAnalyticsLiveCheck()
         {
@@ -18,7 +18,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
         {
             GscAct_GTectAnalyticsLiveCheck resultAction = null;
 
-            if (GscNativeMethods.GscAct_DecodeGTectAnalyticsLiveCheck(
+            if (Module1.GscAct_DecodeGTectAnalyticsLiveCheck(
                     nativeAction))
             {
                 resultAction = new GscAct_GTectAnalyticsLiveCheck();

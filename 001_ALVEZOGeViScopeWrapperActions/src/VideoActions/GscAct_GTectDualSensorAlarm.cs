@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 	using System;
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_GTectDualSensorAlarm : GscAction
+	public partial class GscAct_GTectDualSensorAlarm : GscAction
 	{
 		private GscMediaChannelID channel;
 		private Nullable<int> sterileZoneNumber;

@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_GTectDualSensorAlarmFinished : GscAction
+	public partial class GscAct_GTectDualSensorAlarmFinished : GscAction
 	{
 		private GscMediaChannelID channel;
 		

@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_GTectSceneAlarm : GscAction
+	public partial class GscAct_GTectSceneAlarm : GscAction
 	{
 		private GscMediaChannelID channel;
 		private GscGTectSceneAlarmReason alarmReason;

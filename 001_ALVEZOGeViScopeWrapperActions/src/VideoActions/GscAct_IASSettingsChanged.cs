@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_IASSettingsChanged : GscAction
+	public partial class GscAct_IASSettingsChanged : GscAction
 	{
 		private GscMediaChannelID channel;
 		private GscVideoSensorKind sensorType;

@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_IPCamFailoverNotification : GscAction
+	public partial class GscAct_IPCamFailoverNotification : GscAction
 	{
 		private string primaryServer;
 		private string secondaryServer;

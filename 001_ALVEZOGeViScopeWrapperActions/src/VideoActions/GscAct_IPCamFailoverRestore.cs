@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_IPCamFailoverRestore : GscAction
+	public partial class GscAct_IPCamFailoverRestore : GscAction
 	{
 		private string primaryServer;
 		private string secondaryServer;

@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_IPCameraRawCommand : GscAction
+	public partial class GscAct_IPCameraRawCommand : GscAction
 	{
 		private string url;
 		private string user;

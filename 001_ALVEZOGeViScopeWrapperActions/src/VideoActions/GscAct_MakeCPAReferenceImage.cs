@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_MakeCPAReferenceImage : GscAction
+	public partial class GscAct_MakeCPAReferenceImage : GscAction
 	{
 		private GscMediaChannelID channel;
 		

@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 	using System;
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_MediaChannelSetupInfo : GscAction
+	public partial class GscAct_MediaChannelSetupInfo : GscAction
 	{
 		private GscMediaChannelID channel;
 		private DateTimeOffset timeStamp;

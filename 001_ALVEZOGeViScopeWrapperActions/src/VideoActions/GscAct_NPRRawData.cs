@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 	using System.Runtime.InteropServices;
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_NPRRawData : GscAction
+	public partial class GscAct_NPRRawData : GscAction
 	{
 		private string plateNo;
 		private string country;

@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 	using System;
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_NPRRecognition : GscAction
+	public partial class GscAct_NPRRecognition : GscAction
 	{
 		private string plateNo;
 		private string country;

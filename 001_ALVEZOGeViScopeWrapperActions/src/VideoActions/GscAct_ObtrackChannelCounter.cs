@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 	using System;
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_ObtrackChannelCounter : GscAction
+	public partial class GscAct_ObtrackChannelCounter : GscAction
 	{
 		private GscMediaChannelID channel;
 		private GscPlcObtrackCounterType counterType;

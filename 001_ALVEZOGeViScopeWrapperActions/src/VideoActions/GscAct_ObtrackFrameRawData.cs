@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 	using System;
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_ObtrackFrameRawData : GscAction
+	public partial class GscAct_ObtrackFrameRawData : GscAction
 	{
 		private DateTimeOffset timeStamp;
 		private GscMediaChannelID channel;

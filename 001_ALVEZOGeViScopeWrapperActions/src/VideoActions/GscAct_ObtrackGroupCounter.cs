@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 	using System;
 	using ALVEZO.GeViScope.Wrapper.Actions;
 	
-	public class GscAct_ObtrackGroupCounter : GscAction
+	public partial class GscAct_ObtrackGroupCounter : GscAction
 	{
 		private int groupId;
 		private GscPlcObtrackCounterType counterType;

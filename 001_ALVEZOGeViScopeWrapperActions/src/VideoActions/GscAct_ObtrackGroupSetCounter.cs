@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// An intelligent counter status change.
     /// </summary>
-    public class GscAct_ObtrackGroupSetCounter : GscAction {
+    public partial class GscAct_ObtrackGroupSetCounter : GscAction {
         private int aGroupId_val;
         private GscPlcObtrackCounterType aCounterType_val;
         private long aCounterValue_val;

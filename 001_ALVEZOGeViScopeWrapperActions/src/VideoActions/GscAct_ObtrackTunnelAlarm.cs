@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// An ObTrack tunnel alarm (Alarm area violation).
     /// </summary>
-    public class GscAct_ObtrackTunnelAlarm : GscAction {
+    public partial class GscAct_ObtrackTunnelAlarm : GscAction {
         private GscMediaChannelID aChannel_val;
         private System.DateTimeOffset aTimeStamp_val;
         private GscPlcTunnelAlarmReason aAlarmReason_val;

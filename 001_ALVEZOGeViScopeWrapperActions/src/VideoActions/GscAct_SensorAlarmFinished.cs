@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// Video alarm alarm-finished
     /// </summary>
-    public class GscAct_SensorAlarmFinished : GscAction {
+    public partial class GscAct_SensorAlarmFinished : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
 

@@ -5,7 +5,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// Video alarm inhibit alarm-finished.
     /// This action indicates that an alarm caused by the specified sensor has finished. It is always the response of an 'acSensorInhibitVideoAlarm'.
     /// </summary>
-    public class GscAct_SensorInhibitAlarmFinished : GscAction {
+    public partial class GscAct_SensorInhibitAlarmFinished : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
 

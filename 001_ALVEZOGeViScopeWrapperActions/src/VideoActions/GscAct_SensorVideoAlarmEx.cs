@@ -5,7 +5,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// New extended ('ex') Video alarm action.
     /// This action indicates that an alarm has occurred. This action is related to the AD sensor, which is responsible for triggering the alarm.
     /// </summary>
-    public class GscAct_SensorVideoAlarmEx : GscAction {
+    public partial class GscAct_SensorVideoAlarmEx : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
         private GscADArea? aADArea_val;

@@ -5,7 +5,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// Video content analysis configuration change.
     /// This action toggles GTect video analysis for the tracked camera.
     /// </summary>
-    public class GscAct_SetClientVCA : GscAction {
+    public partial class GscAct_SetClientVCA : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscGTectClientVCAType aClientVCAType_val;
         private bool aEnabled_val;

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// Set the system clock of the GSCView server
     /// </summary>
-    public class GscAct_SetSystemTime : GscAction {
+    public partial class GscAct_SetSystemTime : GscAction {
         private System.DateTimeOffset aTimeStamp_val;
 
         /// <summary>

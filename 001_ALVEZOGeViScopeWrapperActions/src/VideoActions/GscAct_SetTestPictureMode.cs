@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// Test picture mode (on/off)
     /// </summary>
-    public class GscAct_SetTestPictureMode : GscAction {
+    public partial class GscAct_SetTestPictureMode : GscAction {
         private GscMediaChannelID aChannel_val;
         private bool aMode_val;
 

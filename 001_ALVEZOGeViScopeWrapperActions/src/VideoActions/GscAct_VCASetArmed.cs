@@ -5,7 +5,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// Change the arming state of Video analysis sensor (e.g. VMD, SVision, GTect).
     /// This action will change the arming state of the video analysis modules for the specific video channel.
     /// </summary>
-    public class GscAct_VCASetArmed : GscAction {
+    public partial class GscAct_VCASetArmed : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
         private bool aArmed_val;

@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// Answer of the state of the Video analysis module (e.g. VMD, SVision, GTect) to a status request.
     /// </summary>
-    public class GscAct_VCAStatusAnswer : GscAction {
+    public partial class GscAct_VCAStatusAnswer : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
         private bool aArmed_val;

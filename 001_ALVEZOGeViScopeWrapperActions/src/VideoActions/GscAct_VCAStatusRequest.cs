@@ -4,7 +4,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// This action will request the arming state of the video analysis module for the specific video channel.
     /// This action can be identified by a user-identification.
     /// </summary>
-    public class GscAct_VCAStatusRequest : GscAction {
+    public partial class GscAct_VCAStatusRequest : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
 

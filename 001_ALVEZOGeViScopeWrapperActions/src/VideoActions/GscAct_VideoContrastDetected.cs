@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// Video contrast detected.
     /// This action is emitted when contrast check has been enabled and contrast ramp has been detected for the first time since videocheck reset.
     /// </summary>
-    public class GscAct_VideoContrastDetected : GscAction {
+    public partial class GscAct_VideoContrastDetected : GscAction {
         private GscMediaChannelID aChannel_val;
 
         /// <summary>

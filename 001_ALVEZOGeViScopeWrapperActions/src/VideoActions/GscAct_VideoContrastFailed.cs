@@ -3,7 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// Video contrast check failed.
     /// This action is emitted when contrast check has been enabled and no vertical contrast ramp has been detected in the video image.
     /// </summary>
-    public class GscAct_VideoContrastFailed : GscAction {
+    public partial class GscAct_VideoContrastFailed : GscAction {
         private GscMediaChannelID aChannel_val;
 
         /// <summary>

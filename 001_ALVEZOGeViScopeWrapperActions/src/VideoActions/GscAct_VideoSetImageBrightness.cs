@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// Set brightness of a video image.
     /// </summary>
-    public class GscAct_VideoSetImageBrightness : GscAction {
+    public partial class GscAct_VideoSetImageBrightness : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
         private int aBrightness_val;

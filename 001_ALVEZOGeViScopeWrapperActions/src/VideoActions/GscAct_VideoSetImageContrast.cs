@@ -2,7 +2,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions {
     /// <summary>
     /// Set contrast of a video image.
     /// </summary>
-    public class GscAct_VideoSetImageContrast : GscAction {
+    public partial class GscAct_VideoSetImageContrast : GscAction {
         private GscMediaChannelID aChannel_val;
         private GscVideoSensorKind aSensorType_val;
         private int aContrast_val;

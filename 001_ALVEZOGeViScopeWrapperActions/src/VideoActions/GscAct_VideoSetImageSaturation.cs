@@ -1,6 +1,5 @@
 using System;
 
-using ALVEZO.GeViScope.Wrapper.Actions.CommonActions;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 {
@@ -8,7 +7,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
     /// Augmented action for client usage only
     /// This may be imported into derived user's action classes
     /// </summary>
-    public class GscAct_VideoSetImageSaturation  // 2.0
+    public partial class GscAct_VideoSetImageSaturation : GscAction  // 2.0
     {
         //device interface members
 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueConfirm : GscAction
+	public partial class GscAct_VCAlarmQueueConfirm : GscAction
 	{
 
 		private GscMediaChannelID fViewer; 

@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueConfirmByInstance : GscAction
+	public partial class GscAct_VCAlarmQueueConfirmByInstance : GscAction
 	{
 
 		private GscMediaChannelID fViewer; 

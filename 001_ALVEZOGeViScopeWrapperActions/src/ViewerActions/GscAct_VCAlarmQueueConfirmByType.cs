@@ -1,6 +1,6 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueConfirmByType : GscAction
+	public partial class GscAct_VCAlarmQueueConfirmByType : GscAction
 	{
 
 		private GscMediaChannelID fViewer; 

@@ -1,7 +1,7 @@
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueRemove : GscAction
+	public partial class GscAct_VCAlarmQueueRemove : GscAction
 	{
 		private GscMediaChannelID fViewer; 
 		private GscPlcViewerAlarmQueueSelection fSelectionMode; 

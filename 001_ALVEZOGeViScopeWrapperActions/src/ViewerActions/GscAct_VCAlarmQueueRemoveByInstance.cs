@@ -1,7 +1,7 @@
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueRemoveByInstance : GscAction
+	public partial class GscAct_VCAlarmQueueRemoveByInstance : GscAction
 	{
 
 		private GscMediaChannelID fViewer; 

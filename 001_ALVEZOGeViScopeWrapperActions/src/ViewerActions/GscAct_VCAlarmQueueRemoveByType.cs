@@ -1,7 +1,7 @@
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueRemoveByType : GscAction
+	public partial class GscAct_VCAlarmQueueRemoveByType : GscAction
 	{
 		private GscMediaChannelID fViewer;
 		private GscEventTypeID fTypeID; 

@@ -1,7 +1,7 @@
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueSelect : GscAction
+	public partial class GscAct_VCAlarmQueueSelect : GscAction
 	{
 		private GscMediaChannelID fViewer; 
 		private GscPlcViewerAlarmQueueSelection fSelectionMode; 

@@ -1,7 +1,7 @@
     
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
-	public class GscAct_VCAlarmQueueSelectByInstance : GscAction
+	public partial class GscAct_VCAlarmQueueSelectByInstance : GscAction
 	{
 
 		private GscMediaChannelID fViewer; 

@@ -3,7 +3,7 @@ using System;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Set alarm selection
-    public class GscAct_VCAlarmQueueSelectByType : GscAction
+    public partial class GscAct_VCAlarmQueueSelectByType : GscAction
     {
         public GscAct_VCAlarmQueueSelectByType(GscMediaChannelID initViewer,GscEventTypeID initTypeID,GscPlcViewerAlarmQueueSelection initSelectionMode)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Change the map of a viewer
-    public class GscAct_VCChangeMapByName : GscAction
+    public partial class GscAct_VCChangeMapByName : GscAction
     {
         public GscAct_VCChangeMapByName(GscMediaChannelID initViewer,string initMap)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Change the scene of a viewer
-    public class GscAct_VCChangeSceneByName : GscAction
+    public partial class GscAct_VCChangeSceneByName : GscAction
     {
         public GscAct_VCChangeSceneByName(GscMediaChannelID initViewer,string initScene)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Clear a scene of a viewer
-    public class GscAct_VCClearSceneByName : GscAction
+    public partial class GscAct_VCClearSceneByName : GscAction
     {
         public GscAct_VCClearSceneByName(GscMediaChannelID initViewer,string initScene)
         {

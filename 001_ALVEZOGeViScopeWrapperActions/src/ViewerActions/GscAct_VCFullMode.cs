@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Permit/Inhibit sensitive areas within a viewer
-    public class GscAct_VCFullMode : GscAction
+    public partial class GscAct_VCFullMode : GscAction
     {
         public GscAct_VCFullMode(GscMediaChannelID initViewer,[MarshalAs(UnmanagedType.U1)] bool initFullMode,[MarshalAs(UnmanagedType.U1)] bool initSensitiveAreaEnabled)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Ajust playback volume
-    public class GscAct_VCSetAudioLevel : GscAction
+    public partial class GscAct_VCSetAudioLevel : GscAction
     {
         public GscAct_VCSetAudioLevel(GscMediaChannelID initViewer,int initAudioLevel)
         {

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Enable drawing of text onto video picture of the viewer
-    public class GscAct_VCShowViewerText : GscAction
+    public partial class GscAct_VCShowViewerText : GscAction
     {
         public GscAct_VCShowViewerText(GscMediaChannelID initViewer,[MarshalAs(UnmanagedType.U1)] bool initShowText)
         {

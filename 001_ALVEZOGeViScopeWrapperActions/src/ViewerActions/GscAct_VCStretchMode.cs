@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Stretch/keep aspect ratio of image
-    public class GscAct_VCStretchMode : GscAction
+    public partial class GscAct_VCStretchMode : GscAction
     {
         public GscAct_VCStretchMode(GscMediaChannelID initViewer,[MarshalAs(UnmanagedType.U1)] bool initStretchMode)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Display following scene
-    public class GscAct_ViewerChangeScene : GscAction
+    public partial class GscAct_ViewerChangeScene : GscAction
     {
         public GscAct_ViewerChangeScene(GscMediaChannelID initViewer)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Clear all elements within a GeViScope viewer
-    public class GscAct_ViewerClear : GscAction
+    public partial class GscAct_ViewerClear : GscAction
     {
         public GscAct_ViewerClear(GscMediaChannelID initViewer)
         {

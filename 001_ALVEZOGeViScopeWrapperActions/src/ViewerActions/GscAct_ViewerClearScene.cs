@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Clear current scene
-    public class GscAct_ViewerClearScene : GscAction
+    public partial class GscAct_ViewerClearScene : GscAction
     {
         public GscAct_ViewerClearScene(GscMediaChannelID initViewer)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Clear text output of a viewer
-    public class GscAct_ViewerClearTextOutput : GscAction
+    public partial class GscAct_ViewerClearTextOutput : GscAction
     {
         public GscAct_ViewerClearTextOutput(GscMediaChannelID initViewer)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Connect image display unit within the GEMINIviewer to image source
-    public class GscAct_ViewerConnect : GscAction
+    public partial class GscAct_ViewerConnect : GscAction
     {
         public GscAct_ViewerConnect(GscMediaChannelID initViewer,GscMediaChannelID initChannel,GscPlcViewerPlayMode initPlayMode)
         {

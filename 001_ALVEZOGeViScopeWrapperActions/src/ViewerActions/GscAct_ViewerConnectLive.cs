@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Connect image up to direct end
-    public class GscAct_ViewerConnectLive : GscAction
+    public partial class GscAct_ViewerConnectLive : GscAction
     {
         public GscAct_ViewerConnectLive(GscMediaChannelID initViewer,GscMediaChannelID initChannel)
         {

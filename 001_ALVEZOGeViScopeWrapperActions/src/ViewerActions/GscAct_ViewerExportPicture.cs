@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Export image to file
-    public class GscAct_ViewerExportPicture : GscAction
+    public partial class GscAct_ViewerExportPicture : GscAction
     {
         public GscAct_ViewerExportPicture(GscMediaChannelID initViewer,string initFilePath)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Jump time forward or backward, beginning with current playback time
-    public class GscAct_ViewerJumpByTime : GscAction
+    public partial class GscAct_ViewerJumpByTime : GscAction
     {
         public GscAct_ViewerJumpByTime(GscMediaChannelID initViewer,GscMediaChannelID initChannel,GscPlcViewerPlayMode initPlayMode,int initTimeInSec)
         {

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Maximize viewer window
-    public class GscAct_ViewerMaximize : GscAction
+    public partial class GscAct_ViewerMaximize : GscAction
     {
         public GscAct_ViewerMaximize(GscMediaChannelID initViewer,[MarshalAs(UnmanagedType.U1)] bool initMaximize)
         {

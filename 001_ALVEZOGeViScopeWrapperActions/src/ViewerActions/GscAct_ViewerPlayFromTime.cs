@@ -3,7 +3,7 @@ using System;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Play from a given time
-    public class GscAct_ViewerPlayFromTime : GscAction
+    public partial class GscAct_ViewerPlayFromTime : GscAction
     {
         public GscAct_ViewerPlayFromTime(GscMediaChannelID initViewer,GscMediaChannelID initChannel,GscPlcViewerPlayMode initPlayMode,DateTimeOffset initTime)
         {

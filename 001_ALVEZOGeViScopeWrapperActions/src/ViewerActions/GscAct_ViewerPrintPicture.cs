@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Print image of viewer
-    public class GscAct_ViewerPrintPicture : GscAction
+    public partial class GscAct_ViewerPrintPicture : GscAction
     {
         public GscAct_ViewerPrintPicture(GscMediaChannelID initViewer)
         {

@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Select viewer
-    public class GscAct_ViewerSelect : GscAction
+    public partial class GscAct_ViewerSelect : GscAction
     {
         public GscAct_ViewerSelect(GscMediaChannelID initViewer)
         {

@@ -1,7 +1,7 @@
 using System;
 
-using ALVEZO.GeViScope.Wrapper.Actions.CommonActions;
 
+#if AUGMENTED_REPEAT // this class repeats the GscAction-based one of the same name: left out of the build; its EventArgs below is built
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// <summary>
@@ -32,6 +32,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
     }
 }
 
+#endif
 namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 {
     public class GscAct_ViewerSetPlayModeEventArgs : EventArgs

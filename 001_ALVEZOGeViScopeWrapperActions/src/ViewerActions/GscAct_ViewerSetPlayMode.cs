@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Activate play mode
-    public class GscAct_ViewerSetPlayMode : GscAction
+    public partial class GscAct_ViewerSetPlayMode : GscAction
     {
         public GscAct_ViewerSetPlayMode(GscMediaChannelID initViewer,GscPlcViewerPlayMode initPlayMode,int initPlaySpeed)
         {

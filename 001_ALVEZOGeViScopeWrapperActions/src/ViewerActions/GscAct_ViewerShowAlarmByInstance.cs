@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Show by identifier alarm
-    public class GscAct_ViewerShowAlarmByInstance : GscAction
+    public partial class GscAct_ViewerShowAlarmByInstance : GscAction
     {
         public GscAct_ViewerShowAlarmByInstance(GscMediaChannelID initViewer,long initAlarmID,GscPlcViewerAlarmPlayMode initPlayMode)
         {

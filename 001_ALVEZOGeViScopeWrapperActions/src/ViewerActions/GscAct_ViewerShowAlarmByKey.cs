@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Show by key alarm
-    public class GscAct_ViewerShowAlarmByKey : GscAction
+    public partial class GscAct_ViewerShowAlarmByKey : GscAction
     {
         public GscAct_ViewerShowAlarmByKey(GscMediaChannelID initViewer,long initForeignKey,GscPlcViewerAlarmPlayMode initPlayMode)
         {

@@ -3,7 +3,7 @@ using System;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Show by type alarm
-    public class GscAct_ViewerShowAlarmByType : GscAction
+    public partial class GscAct_ViewerShowAlarmByType : GscAction
     {
         public GscAct_ViewerShowAlarmByType(GscMediaChannelID initViewer,GscEventTypeID initTypeID,long? initForeignKey,GscPlcViewerAlarmPlayMode initPlayMode)
         {

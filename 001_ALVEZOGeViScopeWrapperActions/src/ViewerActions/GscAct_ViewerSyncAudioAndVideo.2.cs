@@ -1,8 +1,8 @@
 using System;
 
 using System.Runtime.InteropServices;
-using ALVEZO.GeViScope.Wrapper.Actions.CommonActions;
 
+#if AUGMENTED_REPEAT // this class repeats the GscAction-based one of the same name: left out of the build; its EventArgs below is built
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// <summary>
@@ -29,6 +29,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
     }
 }
 
+#endif
 namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 {
     public class GscAct_ViewerSyncAudioAndVideoEventArgs : EventArgs

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Enable automatic synchronisation of video and audio playback
-    public class GscAct_ViewerSyncAudioAndVideo : GscAction
+    public partial class GscAct_ViewerSyncAudioAndVideo : GscAction
     {
         public GscAct_ViewerSyncAudioAndVideo(GscMediaChannelID initViewer,[MarshalAs(UnmanagedType.U1)] bool initEnableSync)
         {

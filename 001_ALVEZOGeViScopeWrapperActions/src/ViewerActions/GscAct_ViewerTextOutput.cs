@@ -1,7 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 {
     /// Output text
-    public class GscAct_ViewerTextOutput : GscAction
+    public partial class GscAct_ViewerTextOutput : GscAction
     {
         public GscAct_ViewerTextOutput(GscMediaChannelID initViewer,string initText)
         {

@@ -1,10 +1,9 @@
 using System;
-using ALVEZO.GeViScope.Wrapper.HelperClasses;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
 {
     /// Notifieres that a user has exported images to a file
-    public class GscAct_ImageExportNotification : GscAction
+    public partial class GscAct_ImageExportNotification : GscAction
     {
         public GscAct_ImageExportNotification(string initUser,string initDestination,GscPlcImageExportType initDestinationType,DateTimeOffset initTimeStamp,DateTimeOffset? initTimeEnd,string initChannels,string initClientHost,GscPlcClientType? initClientType,string initClientAccount)
         {

@@ -1,11 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
-using ALVEZO.GeViScope.Wrapper.HelperClasses;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
 {
     /// Notification of scene store modification
-    public class GscAct_SceneStoreModification : GscAction
+    public partial class GscAct_SceneStoreModification : GscAction
     {
         public GscAct_SceneStoreModification(GscMediaChannelID initViewer,Guid initSceneStoreID,string initSceneStoreName,DateTimeOffset initTimeStamp,GscPlcSceneStoreModificationType initModificationType,string initUser,string initClientHost,GscPlcClientType? initClientType,string initClientAccount)
         {

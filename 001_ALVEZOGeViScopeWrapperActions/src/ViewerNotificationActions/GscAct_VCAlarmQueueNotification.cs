@@ -1,10 +1,9 @@
 using System;
-using ALVEZO.GeViScope.Wrapper.HelperClasses;
 
 namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
 {
     /// Notification of alarm queue modification
-    public class GscAct_VCAlarmQueueNotification : GscAction
+    public partial class GscAct_VCAlarmQueueNotification : GscAction
     {
         public GscAct_VCAlarmQueueNotification(GscMediaChannelID initViewer,GscPlcViewerAlarmState initNotification,long initAlarmID,GscEventTypeID initTypeID,string initClientHost,GscPlcClientType? initClientType,string initClientAccount)
         {

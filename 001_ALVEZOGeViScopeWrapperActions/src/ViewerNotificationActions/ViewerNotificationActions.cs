@@ -6,7 +6,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
    /// <summary>
    /// Notification about map changed
    /// </summary>
-   public class GscAct_VCMapChanged : GscAction
+   public partial class GscAct_VCMapChanged : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL)</param>
       ///
@@ -60,7 +60,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
    /// <summary>
    /// Notification about scene changed
    /// </summary>
-   public class GscAct_VCSceneChanged : GscAction
+   public partial class GscAct_VCSceneChanged : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL)</param>
       ///
@@ -114,7 +114,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
    /// <summary>
    /// Notification about cleared viewer status
    /// </summary>
-   public class GscAct_ViewerCleared : GscAction
+   public partial class GscAct_ViewerCleared : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL)</param>
       ///
@@ -198,7 +198,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
    /// <summary>
    /// Notification about connected channel to viewer
    /// </summary>
-   public class GscAct_ViewerConnected : GscAction
+   public partial class GscAct_ViewerConnected : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL)</param>
       ///
@@ -312,7 +312,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
    /// <summary>
    /// Notification about changed play mode
    /// </summary>
-   public class GscAct_ViewerPlayModeChanged : GscAction
+   public partial class GscAct_ViewerPlayModeChanged : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL)</param>
       ///
@@ -441,7 +441,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerNotificationActions
    /// <summary>
    /// Notification about changed viewer selection
    /// </summary>
-   public class GscAct_ViewerSelectionChanged : GscAction
+   public partial class GscAct_ViewerSelectionChanged : GscAction
    {
       /// <param name="initViewer">viewer camera ID (see PLC_SETUP_VIEWER_CHANNELS or _PLC_MX_QUEUE_ALL)</param>
       ///

@@ -1,0 +1,64 @@
+// C++ runtime and STL template internals of the original build that Module1's container code calls:
+// declared only, so the class compiles. No job reaches them and the stand-in library does not
+// provide them (see README).
+using System.Runtime.InteropServices;
+using System.Security;
+
+internal static unsafe partial class Module1
+{
+    internal static int sw;
+
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void _invalid_parameter_noinfo();
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern std._Container_base_aux* wf(std._Iterator_base_aux* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void wx(GLib.GLibException* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern sbyte* aqb(std.az* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void aqd(std.am* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void aqk(std.am* p0, std.am* p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void aqn(std.az* p0, sbyte* p1, uint p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void aqp(std.am* p0, char* p1, uint p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void abk(ActionEventDescriptionDescriptor* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern ActionEventDescriptionDescriptor* adh(uint p0, int p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern ActionEventDescriptionDescriptor* adk(ActionEventDescriptionDescriptor* p0, ActionEventDescriptionDescriptor* p1, ActionEventDescriptionDescriptor* p2, std.er* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void adv(ActionEventDescriptionDescriptor* p0, ActionEventDescriptionDescriptor* p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern ActionEventDescriptionDescriptor* ady(ActionEventDescriptionDescriptor* p0, ActionEventDescriptionDescriptor* p1, ActionEventDescriptionDescriptor* p2, std.er* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void aeu();
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern int afr();
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void agj(std.he* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void agq(std.hf* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ahi();
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ahq();
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajk(std.iw* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajl(GeviScope.TDbeMediaChannelStatistics* p0, GeviScope.TDbeMediaChannelStatistics* p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajm(std.ix* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern uint ajo(std.io* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern uint ajp(std.ir* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] [return: MarshalAs(UnmanagedType.U1)] public static extern bool ajq(std.fi* p0, std.fi* p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajr(std.fj* p0, int p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajs(std.fk* p0, int p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajt(std.ey* p0, byte* p1, byte* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajx(std.az* p0, uint p1, std.az* p2, std.io* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ajz(std.am* p0, uint p1, std.am* p2, std.ir* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void aka(GscMediaImports.PluginSettingsResolution* p0, GscMediaImports.PluginSettingsResolution* p1, std.gw* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern GscMediaImports.PluginSettingsResolution* akc(uint p0, int p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ake(byte* p0, byte* p1, std.ha* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern byte* akg(uint p0, int p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void akh(std.az* p0, std.az* p1, std.io* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void akl(std.am* p0, std.am* p1, std.ir* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern std.az* akq(uint p0, int p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern std.am* akr(uint p0, int p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] [return: MarshalAs(UnmanagedType.U1)] public static extern bool DBI_SetProcessPrivilege(sbyte* p0, [MarshalAs(UnmanagedType.U1)] bool p1, void* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] [return: MarshalAs(UnmanagedType.U1)] public static extern bool DBI_SetProcessPrivilegeW(char* p0, [MarshalAs(UnmanagedType.U1)] bool p1, void* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] [return: MarshalAs(UnmanagedType.U1)] public static extern bool GLibDateTime_EasterSunday(uint p0, uint* p1, uint* p2);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void yw(std.cn* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void zd();
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void zr(GscPLC.TPlcVideoResultData* p0, uint p1, GscPLC.TPlcVideoResultData* p2, std.cf* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern GscPLC.TPlcVideoResultData* zx(uint p0, GscPLC.TPlcVideoResultData* p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern std._Aux_cont* zy(uint p0, std._Aux_cont* p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern GscPLC.TPlcVideoResultData* aab(GscPLC.TPlcVideoResultData* p0, GscPLC.TPlcVideoResultData* p1, GscPLC.TPlcVideoResultData* p2, std.cf* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void aal(GscPLC.TPlcVideoResultData* p0, GscPLC.TPlcVideoResultData* p1);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern GscPLC.TPlcVideoResultData* aan(GscPLC.TPlcVideoResultData* p0, GscPLC.TPlcVideoResultData* p1, GscPLC.TPlcVideoResultData* p2, std.cf* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void acg(std.ev* p0);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void acr();
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void ada(ActionEventDescriptionDescriptor* p0, uint p1, ActionEventDescriptionDescriptor* p2, std.er* p3);
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void afb(sbyte* p0);
+}
