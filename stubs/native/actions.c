@@ -406,21 +406,6 @@ EXPORT void GscAct_DeleteString(void* p, uint32_t flags) { if (flags & 1) free(p
    dates in Time A-B, strings in String A-B; the first media channel / event type / resource id
    gives EventDataID, further ones take Int64 slots. Values that find no slot (or have no slot
    type: Guid, rect, result set) make the data incomplete. */
-typedef struct {
-    int32_t size;
-    int32_t kind;            /* EventDataKind: the action code */
-    int64_t dataId;          /* EventDataID */
-    int64_t eventId;         /* EventID */
-    int64_t time;            /* EventDataTime (TGLibDateTime) */
-    uint32_t present;        /* bit per slot, SLOT_* */
-    int32_t i32[4];
-    int64_t i64[4];
-    double dbl[2];
-    int64_t times[2];
-    const wchar16* str[2];
-    int64_t dataSize;
-    void* data;
-} TPlcActionEventDataRecord;
 
 enum { SLOT_NONE = -1, SLOT_DATAID = 0, SLOT_EVENTID = 1, SLOT_I32 = 2, SLOT_I64 = 6, SLOT_DBL = 10, SLOT_TIME = 12, SLOT_STR = 14 };
 
