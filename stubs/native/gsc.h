@@ -43,4 +43,41 @@ typedef struct {
 bool gsc_server_is_connected(const void* server);
 bool gsc_server_channel(const void* server, int64_t channelId, const wchar16** name, int32_t* globalNo);
 
+/* --- media player (mediaplayer.c): blocks shared with folder 004's Module1 (64-bit layout; the
+   managed twins are in 004 src/Native/NativeTypes.cs). Times are TGLibDateTime values: ms since
+   1601-01-01 UTC in the low 48 bits, bias in minutes at +6 (0 here). --- */
+typedef struct {
+    int32_t StructSize, MediaType;
+    const void* Server;              /* native TGscServer* of the connected server */
+    int32_t Bandwidth;
+    const wchar16* MediaChDesc;
+    int64_t MediaChID;
+    bool DisableAudio, NoClearOnConnect, PlayLoop, Wait;
+} TMPConnectData;
+typedef struct { int64_t ChannelID, GlobalNumber; } TMediaChannelRecord;
+typedef struct {
+    int32_t StructSize, Format;
+    const wchar16* FileName;
+    int64_t SelectionBegin, SelectionEnd;
+} TBackupParams;
+typedef struct {
+    int32_t StructSize, Format, SubFormat, ImgSize;
+    int64_t FirstRecTime, LastRecTime, CurrentRecTime;
+    int32_t Status, BytesSaved, RecordsSaved, Finished;   /* Status: 0 running, 1 finished, 2 failed */
+} TBackupStatusData;
+typedef struct {
+    int32_t StructSize, MOSValue;
+    void* MediaDesc;                 /* NULL: placeholder pictures carry no media descriptor */
+    int64_t PicTime, PicID, EventID, EventTypeID, EventCount;
+    int32_t User1;
+} TPicData;
+typedef struct {
+    int32_t StructSize, PlayMode;    /* PlayMode: 0 stop (one picture), else playing */
+    int64_t MediaChID;
+    int32_t PlaySpeedFactor, LiveStreamNotification, SyncMode, ThreadJob, Error;
+    bool IsConnected, IsEmpty, IsEOD, IsBOD, IsStatic, IsZoomed, LSCaptureAvail, HasPropertyForm,
+         FilterActive, MOSactive, AudioRunning;
+} TViewerStatus;
+typedef struct { int32_t left, top, right, bottom; } tagRECT;
+
 #endif
