@@ -13,7 +13,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 
         public GscDecompressor()
         {
-            this.m_NativeGscDecompressorHandle = ImportsMediaPlayer.TGscDecompressor_Create();
+            this.m_NativeGscDecompressorHandle = Module1.CreateDecompressor();
             this.disposed = false;
         }
 
@@ -27,7 +27,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
             // löschen der gri-Objektstruktur
             if (this.m_NativeGscDecompressorHandle != null)
             {
-                ImportsMediaPlayer.TGscDecompressor_Destroy(this.m_NativeGscDecompressorHandle);
+                Module1.DestroyDecompressor(this.m_NativeGscDecompressorHandle);
                 // Clearing the handle keeps a repeated Dispose from destroying the native
                 // decompressor twice.
                 this.m_NativeGscDecompressorHandle = null;

@@ -45,7 +45,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
         /// </summary>
         public GscMPExport()
         {
-            nativeGscMPExportHandle = ImportsMediaPlayer.TGscMPExport_Create();
+            nativeGscMPExportHandle = Module1.CreateMPExport();
             disposed = false;
         }
         #endregion
@@ -65,7 +65,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
                 // The status callback is closed while the native export handle is still valid,
                 // before TGscMPExport_Destroy.
                 CloseStatusCallBack();
-                ImportsMediaPlayer.TGscMPExport_Destroy(this.nativeGscMPExportHandle);
+                Module1.DestroyExport(this.nativeGscMPExportHandle);
                 // Clearing the handle makes later Dispose calls skip the native destroy.
                 this.nativeGscMPExportHandle = null;
             }

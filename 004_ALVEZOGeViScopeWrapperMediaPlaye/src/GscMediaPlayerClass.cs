@@ -558,7 +558,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			if (m_CustomDrawCallbackWrapper != null)
 			{
 				CustomDrawCallbackWrapper* value = m_CustomDrawCallbackWrapper;
-				void* pData = ((value != null) ? Module1._CppDeleteCustomDrawCallbackWrapper(value, 1u) : ((void*)0));
+				void* pData = ((value != null) ? Module1.CustomDrawWrapperDelete(value, 1u) : ((void*)0));
 				// Nulled after deletion so a repeated call skips the delete.
 				m_CustomDrawCallbackWrapper = null;
 			}
@@ -569,7 +569,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			if (m_ErrorCallbackWrapper != null)
 			{
 				ErrorCallbackWrapper* value = m_ErrorCallbackWrapper;
-				void* pData = ((value != null) ? Module1._CppDeleteErrorCallbackWrapper(value, 1u) : ((void*)0));
+				void* pData = ((value != null) ? Module1.ErrorWrapperDelete(value, 1u) : ((void*)0));
 				// Nulled after deletion so a repeated call skips the delete.
 				m_ErrorCallbackWrapper = null;
 			}
@@ -597,7 +597,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 				// Called while the native viewer still exists, so it must stay before the destroy
 				// call.
 				CloseCustomDrawCallBack();
-				Module1._CppDestroyGscViewer(nativeGscViewerHandle);
+				Module1.DestroyViewer(nativeGscViewerHandle);
 				// Nulling the handle makes a second Dispose a no-op instead of a second destroy.
 				nativeGscViewerHandle = null;
 			}
@@ -669,7 +669,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		/// </summary>
 		public unsafe GscDecompBuffer()
 		{
-			nativeGscDecompBufferHandle = Module1._CppCreateGscDecompBuffer();
+			nativeGscDecompBufferHandle = Module1.CreateDecompBuffer();
 			disposed = false;
 			donotFreeNativeResource = false;
 		}
@@ -697,7 +697,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			// IsNativeBufferIdentical still compares against it.
 			if (nativeGscDecompBufferHandle != null && !donotFreeNativeResource)
 			{
-				Module1._CppDestroyGscDecompBuffer(nativeGscDecompBufferHandle);
+				Module1.DestroyDecompBuffer(nativeGscDecompBufferHandle);
 				nativeGscDecompBufferHandle = null;
 			}
 		}

@@ -28,7 +28,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			if (m_OffscreenViewerCallbackWrapper != null)
 			{
-				NativeMethods.OffscreenViewerCallbackWrapper_Delete(m_OffscreenViewerCallbackWrapper);
+				Module1.OffscreenWrapperDelete(m_OffscreenViewerCallbackWrapper, 1u);
 				m_OffscreenViewerCallbackWrapper = null;
 			}
 		}
@@ -37,9 +37,27 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			if (m_OffscreenViewerAcceptCallbackWrapper != null)
 			{
-				NativeMethods.OffscreenViewerAcceptCallbackWrapper_Delete(m_OffscreenViewerAcceptCallbackWrapper);
+				Module1.OffscreenAcceptWrapperDelete(m_OffscreenViewerAcceptCallbackWrapper, 1u);
 				m_OffscreenViewerAcceptCallbackWrapper = null;
 			}
+		}
+
+		private unsafe void RegisterOffscreenCallbacks()
+		{
+			m_OffscreenViewerAcceptCallbackWrapper = Module1.CallbackWrapperConstruct<OffscreenViewerAcceptCallbackWrapper>(new OffscreenViewerAcceptCallbackDelegate(OnOffscreenViewerAcceptCallback));
+			Module1.CheckError(Module1.Viewer_SetOffscreenViewerAcceptCallBack(nativeGscViewerHandle, (delegate* unmanaged[Cdecl]<void*, GeviScope.TGscDecompBuffer**, GeviScope.TPicData*, GeviScope.TViewerStatus*, void*, byte>)&Module1.OffscreenAcceptCallBackCB, m_OffscreenViewerAcceptCallbackWrapper, 0u, 0u, 0u));
+			m_OffscreenViewerCallbackWrapper = Module1.CallbackWrapperConstruct<OffscreenViewerCallbackWrapper>(new OffscreenViewerCallbackDelegate(OnOffscreenViewerCallback));
+			Module1.CheckError(Module1.Viewer_SetOffscreenViewerCallBack(nativeGscViewerHandle, (delegate* unmanaged[Cdecl]<void*, GeviScope.TGscDecompBuffer*, tagRECT*, GeviScope.TPicData*, GeviScope.TViewerStatus*, void*, byte>)&Module1.OffscreenCallBackCB, m_OffscreenViewerCallbackWrapper, 0u, 0u, 0u));
+		}
+
+		/// <summary>
+		/// The native viewer goes first, so no callback arrives after its wrapper is deleted.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			base.Dispose(disposing);
+			DestroyOffscreenViewerCallbackWrapper();
+			DestroyOffscreenViewerAcceptCallbackWrapper();
 		}
 
 		#endregion //Private Members
@@ -55,7 +73,8 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			try
 			{
 				// Initialize the GscOffscreenViewer class
-				nativeGscViewerHandle = NativeMethods.GscOffscreenViewerClass_Create(initGscDecompBuffer.GetNativeGscDecompBufferHandle());
+				nativeGscViewerHandle = Module1.CreateOffscreenViewer(initGscDecompBuffer.GetNativeGscDecompBufferHandle());
+				RegisterOffscreenCallbacks();
 			
 				// The class is succesfully created and initialized, so we 
 				// can change the status of the dispose variable.

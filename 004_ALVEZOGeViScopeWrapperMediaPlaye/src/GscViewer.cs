@@ -17,9 +17,9 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
         /// <summary>
         /// Both constructors go through here, so the native handle is created in one place.
         /// </summary>
-        private void init(IntPtr initHandle, System.Boolean initUseDirectX)
+        private unsafe void init(IntPtr initHandle, System.Boolean initUseDirectX)
         {
-            nativeGscViewerHandle = NativeMethods.GscViewerClass_Create(initHandle, initUseDirectX);
+            nativeGscViewerHandle = Module1.CreateViewer(initHandle, initUseDirectX);
         }
 
 

@@ -216,6 +216,29 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 		}
 
+		internal unsafe GscViewerViewerStatus(GeviScope.TViewerStatus* status)
+		{
+			_StructSize = status->StructSize;
+			_MediaChID = status->MediaChID;
+			_PlayMode = (GscViewerPlayMode)status->PlayMode;
+			_PlaySpeedFactor = status->PlaySpeedFactor;
+			_LiveStreamNotification = (GscLiveStreamNotificationKind)status->LiveStreamNotification;
+			_SyncMode = (GscSyncMode)status->SyncMode;
+			_ThreadJob = (GscThreadJobMode)status->ThreadJob;
+			_Error = status->Error;
+			_IsConnected = status->IsConnected != 0;
+			_IsEmpty = status->IsEmpty != 0;
+			_IsEOD = status->IsEOD != 0;
+			_IsBOD = status->IsBOD != 0;
+			_IsStatic = status->IsStatic != 0;
+			_IsZoomed = status->IsZoomed != 0;
+			_LSCaptureAvail = status->LSCaptureAvail != 0;
+			_HasPropertyForm = status->HasPropertyForm != 0;
+			_FilterActive = status->FilterActive != 0;
+			_MOSactive = status->MOSactive != 0;
+			_AudioRunning = status->AudioRunning != 0;
+		}
+
 		// properties
 		public long StructSize
 		{
@@ -428,6 +451,20 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		// constructor
 		private GscPicData () // clients are not allowed to instantiate objects of this type
 		{
+		}
+
+		/// <summary>A picture without a native media descriptor gets an empty one.</summary>
+		internal unsafe GscPicData(GeviScope.TPicData* picData)
+		{
+			_StructSize = picData->StructSize;
+			_MOSValue = picData->MOSValue;
+			_GscMediaDesc = picData->MediaDesc == IntPtr.Zero ? new GscMediaDesc() : new GscMediaDesc(picData->MediaDesc);
+			_GLibPicTime = Module1.ToDateTimeOffset(&picData->PicTime);
+			_PicID = picData->PicID;
+			_EventID = picData->EventID;
+			_EventTypeID = picData->EventTypeID;
+			_EventCount = picData->EventCount;
+			_User1 = picData->User1;
 		}
 
 		// properties
@@ -1534,6 +1571,21 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		// constructor
 		private GscBackupStatusData () // clients are not allowed to instantiate objects of this type
 		{
+		}
+
+		internal unsafe GscBackupStatusData(GeviScope.TBackupStatusData* status)
+		{
+			_StructSize = status->StructSize;
+			_Format = (GscBackupFormat)status->Format;
+			_SubFormat = (GscMPEGSubFormat)status->SubFormat;
+			_ImgSize = (GscMPEGImageSize)status->ImgSize;
+			_FirstRecTime = Module1.ToDateTimeOffset(&status->FirstRecTime);
+			_LastRecTime = Module1.ToDateTimeOffset(&status->LastRecTime);
+			_CurrentRecTime = Module1.ToDateTimeOffset(&status->CurrentRecTime);
+			_Status = (GscBackupStatus)status->Status;
+			_BytesSaved = status->BytesSaved;
+			_RecordsSaved = status->RecordsSaved;
+			_Finished = status->Finished;
 		}
 
 		// properties

@@ -1,7 +1,6 @@
 using ATL;
 using CrtDetails;
 using ALVEZO.GeViScope.Wrapper.MediaPlayer;
-using ALVEZO.GeViScope.Wrapper.Shared;
 using GeviScope;
 using GLib;
 using GscMediaImports;
@@ -1019,6 +1018,7 @@ internal partial class Module1
 	/// Calls from native code with a null instance are ignored. The error code is unsigned and is
 	/// widened through ulong, so values of 0x80000000 and above stay positive in the long.
 	/// </summary>
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
 	internal unsafe static void ErrorCallBackExCB(void* Instance, int ErrorClass, uint ErrorCode, char* ErrorMessage)
 	{
 		ErrorCallbackEventArgs errorCallbackEventArgs = null;
@@ -3869,423 +3869,423 @@ internal partial class Module1
 		return (delegate*<void*>)Module1.ThisModuleHandle().ResolveMethodHandle((int)(void*)methodToken).GetFunctionPointer().ToPointer();
 	}
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.AnsiString* AnsiStringConstruct(std.AnsiString* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.AnsiString* AnsiStringConstruct(std.AnsiString* p0, sbyte* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.AnsiString* AnsiStringConstruct(std.AnsiString* p0, std.AnsiString* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void AnsiStringDestruct(std.AnsiString* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe sbyte* AnsiStringCStr(std.AnsiString* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.WideString* WideStringConstruct(std.WideString* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.WideString* WideStringConstruct(std.WideString* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.WideString* WideStringConstruct(std.WideString* p0, std.WideString* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void WideStringDestruct(std.WideString* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.WideString* WideStringAssign(std.WideString* p0, std.WideString* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.WideString* WideStringAssign(std.WideString* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe char* WideStringCStr(std.WideString* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.SharedValue* SharedValueAssign(std.SharedValue* p0, std.SharedValue* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* @new(uint p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern int __CxxQueryExceptionSize();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int __CxxDetectRethrow(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int DuplicateHandle(void* p0, void* p1, void* p2, void** p3, uint p4, int p5, uint p6);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe uint SysStringByteLen(char* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void delete(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* __RTtypeid(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void ReleaseMemory(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void _invalid_parameter_noinfo();
 
-	[SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub"), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void RaiseGLibException(GLibException* p0, char* p1, int p2);
 
-	[SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub"), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void RaiseFunctionError(sbyte* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe char* SysAllocStringByteLen(sbyte* p0, uint p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
 
-	[SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	public static extern void RaiseLastError();
+	[SuppressUnmanagedCodeSecurity()]
+	public static void RaiseLastError() => Module1.ThrowLastError();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetOffscreenViewerCallBack(TGscViewer* p0, void* p1, void* p2, uint p3, uint p4, uint p5);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetPlayParams(TGscViewer* p0, TPlayerParams* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool DecompBuffer_CopyAndScaleYUV(TGscDecompBuffer* p0, TGscDecompBuffer* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool DecompBuffer_SetColorFormat(TGscDecompBuffer* p0, TDecompBufferFormat p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Export_SetXMLEventDataCallback(TGscMPExport* p0, void* p1, void* p2, uint p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Decompressor_DecompressImage(TGscDecompressor* p0, TGscDecompBuffer* p1, TGscMediaDesc* p2, TDecompBufferFormat p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_PlayGscMedia(TGscViewer* p0, TGscMediaDesc* p1, char* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_Refresh(TGscViewer* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Export_ExportDatabaseSilent(TGscMPExport* p0, TBackupParams* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_PlayEventImages(TGscViewer* p0, TGscAlarmPlayMode p1, long p2, long p3, int p4);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetOffscreenViewerSize(TGscViewer* p0, uint p1, uint p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_PositionAndPlayDB(TGscViewer* p0, TPlayMode p1, [MarshalAs(UnmanagedType.U1)] bool p2, char* p3, TInternalSQLStatement* p4, TInternalBookMark* p5);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetOffscreenViewerAcceptCallBack(TGscViewer* p0, void* p1, void* p2, uint p3, uint p4, uint p5);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetPlayMode(TGscViewer* p0, TPlayMode p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetErrorCallback(TGscViewer* p0, void* p1, void* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool GMP_CreateViewer(HWND__* p0, [MarshalAs(UnmanagedType.U1)] bool p1, TGscViewer** p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_Clear(TGscViewer* p0, int p1, char* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_ExportSinglePicture(TGscViewer* p0, TMPPictureExportParams* p1, char** p2, char** p3, uint p4, void* p5, void* p6);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_Destroy(TGscViewer* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetCustomDrawCallBackEx(TGscViewer* p0, void* p1, void* p2, uint p3, uint p4, uint p5);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_GetPlayParams(TGscViewer* p0, TPlayerParams* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool DecompBuffer_CopyAndScaleRGB(TGscDecompBuffer* p0, TGscDecompBuffer* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool GMP_CreateDecompBuffer(TGscDecompBuffer** p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_Disconnect(TGscViewer* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetTextParams(TGscViewer* p0, TViewTextParams* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool GMP_CreateMPExport(TGscMPExport** p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_GetPicAdjustParams(TGscViewer* p0, TPicAdjust* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SelectMaster(TGscViewer* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Decompressor_Destroy(TGscDecompressor* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Export_NewMediaInserted(TGscMPExport* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_GetTextParams(TGscViewer* p0, TViewTextParams* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Decompressor_RegisterDecompressorCallback(TGscDecompressor* p0, uint p1, IDecompressorRenderCallback* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_ShowProperties(TGscViewer* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_PlayFromTime(TGscViewer* p0, TGLibDateTime* p1, TGLibDateTimeMode p2, TPlayMode p3, [MarshalAs(UnmanagedType.U1)] bool p4);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool GMP_CreateDecompressor(TGscDecompressor** p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Export_SetStatusCallback(TGscMPExport* p0, void* p1, void* p2, uint p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool GMP_CreateOffscreenViewer(TGscDecompBuffer* p0, TGscViewer** p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Export_Destroy(TGscMPExport* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Decompressor_DeregisterDecompressorCallback(TGscDecompressor* p0, uint p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern bool GMP_SetViewerClearColor(uint p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_RenderDecompressedImage(TGscViewer* p0, TGscDecompBuffer* p1, char* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_GetStatus(TGscViewer* p0, TViewerStatus* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_ConnectDB(TGscViewer* p0, TMPConnectData* p1, TPlayMode p2, char* p3, TInternalSQLStatement* p4, TInternalBookMark* p5);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_OverrideLiveStreamFrameDistance(TGscViewer* p0, uint p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_Synchronize(TGscViewer* p0, TGscViewer* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Export_SetDatabaseInfo(TGscMPExport* p0, TMPConnectData* p1, uint p2, TMediaChannelRecord* p3, char* p4);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool DecompBuffer_Destroy(TGscDecompBuffer* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_RenderYUVImage(TGscViewer* p0, void* p1, int p2, int p3, int p4, int p5, [MarshalAs(UnmanagedType.U1)] bool p6, char* p7);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_ConnectStream(TGscViewer* p0, TMPConnectData* p1, TLiveStreamParams* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool DecompBuffer_GetYBufPointer(TGscDecompBuffer* p0, void** p1, uint* p2, uint* p3, uint* p4);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool DecompBuffer_GetBufPointer(TGscDecompBuffer* p0, void** p1, uint* p2, uint* p3, uint* p4);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Export_Abort(TGscMPExport* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetClientWindow(TGscViewer* p0, HWND__* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool DecompBuffer_SetBufferSize(TGscDecompBuffer* p0, uint p1, uint p2, TDecompBufferFormat p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_SetPicAdjustParams(TGscViewer* p0, TPicAdjust* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool Viewer_Zoom(TGscViewer* p0, tagRECT p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* GetCurrentProcess();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* AllocateArray(uint p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe sbyte* TypeInfoName(type_info* p0, __type_info_node* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.exception* ExceptionConstruct(std.exception* p0, std.exception* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.exception* ExceptionConstruct(std.exception* p0, sbyte** p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.exception* ExceptionConstruct(std.exception* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void ExceptionDestruct(std.exception* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int memmove_s(void* p0, uint p1, void* p2, uint p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool GMP_GetMediaChannelCount(void* p0, TConnectionType p1, TMediumType p2, int* p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern unsafe bool GMP_InitializeMediaPlayerDLL(HWND__* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern bool GMP_DeInitializeMediaPlayerDLL();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	[return: MarshalAs(UnmanagedType.U1)]
 	public static extern bool GMP_SetFourCCMode(TFourCCMode p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int strcpy_s(sbyte* p0, uint p1, sbyte* p2);
 
-	[SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub"), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* _getFiberPtrId();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void _amsg_exit(int p0);
 
-	[SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub"), SuppressUnmanagedCodeSecurity()]
 	public static extern void __security_init_cookie();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity()]
 	public static extern void Sleep(uint p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void ThrowModuleLoadException(string p0, Exception p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void ThrowModuleLoadException(string p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void ThrowNestedModuleLoadException();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void ThrowModuleUnloadException(Exception p0, Exception p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void RegisterModuleUninitializer(EventHandler p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void _cexit();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void terminate();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe std.locale.facet* FacetConstruct(std.locale.facet* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void LockInit(int p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void LockRelease(int p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern void abort();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* _encode_pointer(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* _decode_pointer(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity(), MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("GscNativeStub", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
 	public static extern unsafe void* _encoded_null();
 }

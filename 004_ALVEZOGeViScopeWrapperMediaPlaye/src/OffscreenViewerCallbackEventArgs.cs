@@ -90,7 +90,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			}
 		}
 
-		public ALVEZO.GeViScope.Wrapper.GscViewerViewerStatus ViewerStatus
+		public ALVEZO.GeViScope.Wrapper.MediaPlayer.GscViewerViewerStatus ViewerStatus
 		{
 			get
 			{
