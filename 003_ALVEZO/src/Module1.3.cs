@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     {
         // Both iterators must be valid and belong to the same container before their distance
         // means anything.
-        if (!abf((std._Iterator_base_aux*)iterator) || !abe((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right))
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)iterator) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right))
             _invalid_parameter_noinfo();
 
         // String elements are 28 bytes wide, so pointers 84 bytes apart give a difference of 3.
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
 
     internal static std.hw* DefaultConstIteratorConstruct(std.hw* iterator)
     {
-        abb((std._Iterator_base_aux*)iterator);
+        IteratorBaseAuxInit((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
@@ -128,7 +128,7 @@ internal unsafe partial class Module1
 
     internal static int Stride16ConstIteratorDifference(std.eg* iterator, std.eg* _Right)
     {
-        if (!abf((std._Iterator_base_aux*)iterator) || !abe((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right))
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)iterator) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right))
             _invalid_parameter_noinfo();
 
         // Shifting right by 4 divides by the 16-byte element size, so 48 bytes apart gives 2...
@@ -173,7 +173,7 @@ internal unsafe partial class Module1
 
         // The iterator is attached to its container before the pointer is stored. Later validity
         // checks depend on that link.
-        abc((std._Iterator_base_aux*)iterator, _Pvector);
+        IteratorBaseAuxSetContainer((std._Iterator_base_aux*)iterator, _Pvector);
         *(int*)((nint)iterator + 4) = (int)_Ptr;
         return iterator;
     }
@@ -186,7 +186,7 @@ internal unsafe partial class Module1
 
     internal static std.lq* StringIteratorBaseConstruct(std.lq* iterator)
     {
-        abb((std._Iterator_base_aux*)iterator);
+        IteratorBaseAuxInit((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
@@ -224,7 +224,7 @@ internal unsafe partial class Module1
 
     internal static std.kf* StringConstIteratorAdvance(std.kf* iterator, int _Off)
     {
-        if (!abf((std._Iterator_base_aux*)iterator))
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)iterator))
             _invalid_parameter_noinfo();
 
         // The target is computed and bounds-checked before the iterator moves. An out-of-range
@@ -242,7 +242,7 @@ internal unsafe partial class Module1
 
     internal static std.eg* Stride16ConstIteratorAdvance(std.eg* iterator, int _Off)
     {
-        if (!abf((std._Iterator_base_aux*)iterator))
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)iterator))
             _invalid_parameter_noinfo();
 
         // The same bounds rule applies with a 16-byte stride, so an offset of -1 moves back 16
@@ -710,14 +710,14 @@ internal unsafe partial class Module1
     /// </summary>
     internal static GeviScope.TGscPlcEventHeader* ConstructPlcEventHeader(GeviScope.TGscPlcEventHeader* header)
     {
-        aas((GLib.TGLibDateTime*)((nint)header + 24));
+        DateTimeInit((GLib.TGLibDateTime*)((nint)header + 24));
         bju(header);
         return header;
     }
 
     internal static GeviScope.TGscPlcEventDataSet* ConstructPlcEventDataSet(GeviScope.TGscPlcEventDataSet* dataSet)
     {
-        aas((GLib.TGLibDateTime*)((nint)dataSet + 24));
+        DateTimeInit((GLib.TGLibDateTime*)((nint)dataSet + 24));
         bjw(dataSet);
         return dataSet;
     }
@@ -752,12 +752,12 @@ internal unsafe partial class Module1
 
     internal static void GetPlcActionData(GeviScope.TGscPlcNotification* notification, GeviScope.TGscPlcActionData* Data)
     {
-        acm(PLC_Notification_GetActionData(notification, Data));
+        CheckDbiResult(PLC_Notification_GetActionData(notification, Data));
     }
 
     internal static void GetPlcEventData(GeviScope.TGscPlcNotification* notification, GeviScope.TGscPlcEventData* Data)
     {
-        acm(PLC_Notification_GetEventData(notification, Data));
+        CheckDbiResult(PLC_Notification_GetEventData(notification, Data));
     }
 
     internal static void* WStringScalarDeletingDestructor(std.at* stringObject, uint flags)
@@ -813,12 +813,12 @@ internal unsafe partial class Module1
 
     internal static void DestructSystemException(GLib.SystemException* exception)
     {
-        aag((GLib.GLibException*)exception);
+        GLibExceptionDestroy((GLib.GLibException*)exception);
     }
 
     internal static void DestructOutOfMemoryException(GLib.OutOfMemoryException* exception)
     {
-        aag((GLib.GLibException*)exception);
+        GLibExceptionDestroy((GLib.GLibException*)exception);
     }
 
     internal static void AssignBookmark(std.ep* Bookmark, byte* BookmarkData, uint BookmarkLength)
@@ -857,7 +857,7 @@ internal unsafe partial class Module1
     {
         // The native status is passed to acm. The month and day are written through the out
         // pointers.
-        acm(GLibDateTime_EasterSunday(Year, MonthOut, DayOut));
+        CheckDbiResult(GLibDateTime_EasterSunday(Year, MonthOut, DayOut));
     }
 
     internal static void LoadSharedInstance()

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
-using Microsoft.VisualC;
 using ALVEZO.GeViScope.Wrapper.DBI;
 using ALVEZO.GeViScope.Wrapper.Shared;
 using GeviScope;
@@ -541,49 +540,49 @@ internal partial class Module1 {
     // Allocates unmanaged ANSI memory, which must be released with StringToAnsiCharDestroy. A null
     // string stores a zero pointer, and FreeHGlobal ignores zero.
     buffer = Marshal.StringToHGlobalAnsi(s);
-    *(int*)self = (int)buffer.ToPointer();
+    *(nint*)self = (nint)buffer.ToPointer();
     return self;
   }
 
   unsafe internal static void StringToAnsiCharDestroy(StringToAnsiChar* self)
   {    IntPtr buffer; 
 
-    buffer = new IntPtr(*(int*)self);
+    buffer = new IntPtr(*(nint*)self);
     Marshal.FreeHGlobal(buffer);
   }
 
   unsafe internal static sbyte* StringToAnsiCharValue(StringToAnsiChar* self)
   {   sbyte* result; 
 
-    result = (sbyte*)*(int*)self;
+    result = (sbyte*)*(nint*)self;
     return result;
   }
 
   unsafe internal static void* ConnectProgressWrapperInstance(GscServerConnectProgressCallbackWrapper* self)
   {   void* result; 
 
-    result = (void*)*(int*)((nint)self + 4);
+    result = (void*)*(nint*)((nint)self + 8);
     return result;
   }
 
   unsafe internal static GscServerConnectProgressDelegate ConnectProgressWrapperDelegate(GscServerConnectProgressCallbackWrapper* self)
   {   GscServerConnectProgressDelegate result; 
 
-    result = ConnectProgressRootTarget((ConnectProgressDelegateRoot*)((nint)self + 8));
+    result = ConnectProgressRootTarget((ConnectProgressDelegateRoot*)((nint)self + 16));
     return result;
   }
 
   unsafe internal static void* PlcCallbackWrapperInstance(PLCCallbackWrapper* self)
   {   void* result; 
 
-    result = (void*)*(int*)((nint)self + 4);
+    result = (void*)*(nint*)((nint)self + 8);
     return result;
   }
 
   unsafe internal static PLCCallbackDelegate PlcCallbackWrapperDelegate(PLCCallbackWrapper* self)
   {   PLCCallbackDelegate result; 
 
-    result = PlcCallbackRootTarget((PlcCallbackDelegateRoot*)((nint)self + 8));
+    result = PlcCallbackRootTarget((PlcCallbackDelegateRoot*)((nint)self + 16));
     return result;
   }
 
@@ -639,7 +638,7 @@ internal partial class Module1 {
 
   unsafe internal static void ConnectProgressWrapperDestroy(GscServerConnectProgressCallbackWrapper* self)
   {
-    ConnectProgressRootFree((ConnectProgressDelegateRoot*)((nint)self + 8));
+    ConnectProgressRootFree((ConnectProgressDelegateRoot*)((nint)self + 16));
   }
 
   unsafe internal static void DBIPLCCallbackCB(void* Instance, TGscPlcNotificationType NotificationType, TGscPlcNotification* Notification)
@@ -671,7 +670,7 @@ internal partial class Module1 {
 
   unsafe internal static void PlcCallbackWrapperDestroy(PLCCallbackWrapper* self)
   {
-    PlcCallbackRootFree((PlcCallbackDelegateRoot*)((nint)self + 8));
+    PlcCallbackRootFree((PlcCallbackDelegateRoot*)((nint)self + 16));
   }
 
   unsafe internal static ByteVector* ByteVectorAssign(ByteVector* self, ByteVector* _Right)
@@ -702,7 +701,7 @@ internal partial class Module1 {
         // sets the new end.
         next = (byte*)(*(int*)((nint)_Right + 12) + (int)ByteVectorSize(self));
         CopyBytes((byte*)*(int*)((nint)_Right + 12), next, (byte*)*(int*)((nint)self + 12));
-        *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy(self, next, (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 16));
+        *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy((std.ep*)self, next, (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 16));
       }
       else
       {
@@ -715,7 +714,7 @@ internal partial class Module1 {
           ByteAllocatorDeallocate((ByteAllocator*)((nint)self + 8), (byte*)*(int*)((nint)self + 12), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12)));
         }
         if ( ByteVectorAllocate(self, ByteVectorSize(_Right)) )
-          *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy(self, (byte*)*(int*)((nint)_Right + 12), (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 12));
+          *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy((std.ep*)self, (byte*)*(int*)((nint)_Right + 12), (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 12));
       }
     }
     result = self;
@@ -820,7 +819,7 @@ internal partial class Module1 {
 
     // The begin/end byte distance is shifted right by 3 to count 8-byte elements. Example: a
     // 24-byte span is 3 items.
-    result = (uint)(*(int*)((nint)self + 16) -  *(int*)((nint)self + 12) >> 3);
+    result = (uint)(*(nint*)((nint)self + 24) -  *(nint*)((nint)self + 16) >> 3);
     return result;
   }
 
@@ -842,7 +841,7 @@ internal partial class Module1 {
     // The GCHandle keeps the delegate reachable while native code holds the stored handle value.
     // It must be released exactly once through ConnectProgressRootFree.
     handle = (IntPtr)GCHandle.Alloc((object)t);
-    *(int*)self = (int)handle.ToPointer();
+    *(nint*)self = (nint)handle.ToPointer();
     return self;
   }
 
@@ -852,10 +851,10 @@ internal partial class Module1 {
 
     // Freeing turns the stored handle into a GCHandle again. The slot is zeroed afterwards, and a
     // second free of that zero handle throws InvalidOperationException.
-    pointer = new IntPtr(*(int*)self);
+    pointer = new IntPtr(*(nint*)self);
     handle = (GCHandle)pointer;
     handle.Free();
-    *(int*)self = 0;
+    *(nint*)self = 0;
   }
 
   unsafe internal static GscServerConnectProgressDelegate ConnectProgressRootTarget(ConnectProgressDelegateRoot* self)
@@ -863,7 +862,7 @@ internal partial class Module1 {
 
     // Valid only between Init and Free; after Free the zero handle cannot be turned back into a
     // target.
-    pointer = new IntPtr(*(int*)self);
+    pointer = new IntPtr(*(nint*)self);
     result = (GscServerConnectProgressDelegate)((GCHandle)pointer).Target;
     return result;
   }
@@ -874,7 +873,7 @@ internal partial class Module1 {
     // Same lifetime rule as ConnectProgressRootInit: one Alloc here, one Free in
     // PlcCallbackRootFree.
     handle = (IntPtr)GCHandle.Alloc((object)t);
-    *(int*)self = (int)handle.ToPointer();
+    *(nint*)self = (nint)handle.ToPointer();
     return self;
   }
 
@@ -884,29 +883,29 @@ internal partial class Module1 {
 
     // Zeroing after Free makes any later Target or Free on this root throw, not touch a released
     // handle.
-    pointer = new IntPtr(*(int*)self);
+    pointer = new IntPtr(*(nint*)self);
     handle = (GCHandle)pointer;
     handle.Free();
-    *(int*)self = 0;
+    *(nint*)self = 0;
   }
 
   unsafe internal static PLCCallbackDelegate PlcCallbackRootTarget(PlcCallbackDelegateRoot* self)
   {   PLCCallbackDelegate result; IntPtr pointer; 
 
-    pointer = new IntPtr(*(int*)self);
+    pointer = new IntPtr(*(nint*)self);
     result = (PLCCallbackDelegate)((GCHandle)pointer).Target;
     return result;
   }
 
   unsafe internal static VolumeInfoVectorIterator* VolumeInfoVectorBegin(VolumeInfoVector* self, VolumeInfoVectorIterator* iterator)
   {
-    VolumeInfoVectorIteratorInit(iterator, (TGscServerVolumeInfo*)*(int*)((nint)self + 12), (_Container_base_aux*)self);
+    VolumeInfoVectorIteratorInit(iterator, (TGscServerVolumeInfo*)*(nint*)((nint)self + 16), (_Container_base_aux*)self);
     return iterator;
   }
 
   unsafe internal static VolumeInfoVectorIterator* VolumeInfoVectorEnd(VolumeInfoVector* self, VolumeInfoVectorIterator* iterator)
   {
-    VolumeInfoVectorIteratorInit(iterator, (TGscServerVolumeInfo*)*(int*)((nint)self + 16), (_Container_base_aux*)self);
+    VolumeInfoVectorIteratorInit(iterator, (TGscServerVolumeInfo*)*(nint*)((nint)self + 24), (_Container_base_aux*)self);
     return iterator;
   }
 

@@ -1274,7 +1274,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
     /// Event header: the optional times, the hint and the key are boxed ValueTypes, and null means
     /// the value is absent.
     /// </summary>
-    public class GscPlcEventHeader : IDisposable
+    public partial class GscPlcEventHeader : IDisposable
     {
         private long _StructSize;
 
@@ -1539,7 +1539,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
                 std.at* nativeStringA = _nativeEventString_A;
                 if (nativeStringA != null)
                 {
-                    Module1.bke(nativeStringA, 1u);
+                    Module1.WStringScalarDeletingDestructor(nativeStringA, 1u);
                 }
                 _nativeEventString_A = null;
             }
@@ -1548,7 +1548,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
                 std.at* nativeStringB = _nativeEventString_B;
                 if (nativeStringB != null)
                 {
-                    Module1.bke(nativeStringB, 1u);
+                    Module1.WStringScalarDeletingDestructor(nativeStringB, 1u);
                 }
                 _nativeEventString_B = null;
             }

@@ -1,8 +1,7 @@
 namespace ALVEZO.GeViScope.Wrapper.DBI
 {
-    using ALVEZO.GeViScope.Wrapper.Base;
     using ALVEZO.GeViScope.Wrapper.DBI;
-    using ALVEZO.GRAS.GeViScope.Wrapper.Exceptions;
+    using ALVEZO.GeViScope.Wrapper.Exceptions;
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.IO;
@@ -12,7 +11,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
     using System.Security.Permissions;
     using System.Xml.Serialization;
 
-    public class GscPlcEventData : IDisposable
+    public partial class GscPlcEventData : IDisposable
     {
         private long _StructSize;
         private GscPlcEventNotificationType _EventNotificationType;
@@ -178,7 +177,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         }
     }
 
-    public class GscPlcNotification : IDisposable
+    public partial class GscPlcNotification : IDisposable
     {
         private unsafe GeviScope.TGscPlcNotification* m_NativeGscPlcNotificationHandle;
         private bool disposed;
@@ -222,7 +221,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             // The handle is released at most once. Clearing it after the call makes a second
             // Dispose, or a later finalizer path, skip the release.
             if (this.m_NativeGscPlcNotificationHandle != null) {
-                GscPlcWrapper.GscDisposePlcNotificationHandle((void*)this.m_NativeGscPlcNotificationHandle);
+                GscPLCWrapper.GscDisposePlcNotificationHandle((void*)this.m_NativeGscPlcNotificationHandle);
                 this.m_NativeGscPlcNotificationHandle = null;
             }
         }
@@ -686,7 +685,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         }
     }
 
-    public class GscServerVolumeInfo
+    public partial class GscServerVolumeInfo
     {
         private long _StructSize;
         private long _DriveType;
@@ -1217,7 +1216,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         }
     }
 
-    public class GscMediaSubHdr : IDisposable
+    public partial class GscMediaSubHdr : IDisposable
     {
         private unsafe GscMediaImports.TGscMediaSubHdr* m_MediaSubHdr;
         private GscVideoHdr _VideoHdr;

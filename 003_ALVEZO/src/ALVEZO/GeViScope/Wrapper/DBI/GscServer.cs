@@ -79,7 +79,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             {
                 // The handle is released through the native module and then cleared, so a second
                 // dispose does not release it again.
-                Module1.acn(this.m_NativeGscServerHandle);
+                Module1.ServerDestroy(this.m_NativeGscServerHandle);
                 this.m_NativeGscServerHandle = null;
             }
         }
