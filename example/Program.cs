@@ -3,6 +3,7 @@
 using System;
 using System.Runtime.InteropServices;
 using ALVEZO.GeViScope.Wrapper.Actions;
+using ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher;
 using ALVEZO.GeViScope.Wrapper.Actions.SystemActions;
 
 internal static class Program
@@ -24,6 +25,12 @@ internal static class Program
             action.GetActionEventDescriptionList(out var items, out string name, out string text);
             Console.WriteLine($"description of {name}: {text}");
         }
+
+        // Dispatch: each action received goes to the dispatcher, which raises its typed event.
+        using var dispatcher = new GscActionDispatcher();
+        dispatcher.OnCustomAction += (sender, e) => Console.WriteLine($"dispatcher raised OnCustomAction: aInt={e.aInt}, aString={e.aString}");
+        if (!dispatcher.Dispatch(new GscAct_CustomAction(42, "built by the example")))
+            return 1;
         return 0;
     }
 }
