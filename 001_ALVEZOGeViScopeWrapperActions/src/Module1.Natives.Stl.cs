@@ -1,12 +1,20 @@
-// C++ runtime and STL template internals of the original build that Module1's container code calls:
-// declared only, so the class compiles. No job reaches them and the stand-in library does not
-// provide them (see README).
+// C++ runtime and STL template internals of the original build that Module1's container code and its
+// start-up and exit-list code (ImplementationDetails/GscActionsNET_2_0_Module1.cs) call: declared
+// only, so the class compiles. No job reaches them and the stand-in library does not provide them
+// (see README).
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
 internal static unsafe partial class Module1
 {
     internal static int sw;
+
+    [FixedAddressValueType] internal static uint __exit_list_size;
+    [FixedAddressValueType] internal static delegate*<void>* __onexitbegin_m;
+    [FixedAddressValueType] internal static delegate*<void>* __onexitend_m;
+
+    [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] [return: MarshalAs(UnmanagedType.U1)] public static extern bool CanInitializeExitList();
 
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern void _invalid_parameter_noinfo();
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity] public static extern std._Container_base_aux* wf(std._Iterator_base_aux* p0);

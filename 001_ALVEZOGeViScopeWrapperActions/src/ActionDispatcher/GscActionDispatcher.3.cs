@@ -333,36 +333,32 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher
 	}
 }
 
-// Left out of the build (see README): the Microsoft.VisualC attributes below do not exist on .NET,
-// and Module1.agk/agr take other pointer types. Nothing uses NativeCellA/B.
-#if NATIVE_CELLS
 namespace std
 {
 	/// <summary>
 	/// NativeCppClass marks this value type as standing for a native C++ type whose layout the
 	/// runtime does not see. Managed code reaches it only through pointers, as CopyFrom does.
 	/// </summary>
-	[global::System.Runtime.CompilerServices.NativeCppClass, global::Microsoft.VisualC.MiscellaneousBits(64), global::Microsoft.VisualC.DebugInfoInPDB]
+	[global::System.Runtime.CompilerServices.NativeCppClass]
 	internal struct NativeCellA
 	{
 		/// <summary>
 		/// Both arguments are raw pointers, so callers need an unsafe context. The method adds no
 		/// checks and hands both pointers to Module1.agk in the order given.
 		/// </summary>
-		public static unsafe void CopyFrom(global::std.NativeCellA* _Left, global::std.NativeCellA* _Right) { Module1.agk(_Left, _Right); }
+		public static unsafe void CopyFrom(global::std.NativeCellA* _Left, global::std.NativeCellA* _Right) { Module1.agk((global::std.gw*)_Left, (global::std.gw*)_Right); }
 	}
 	
 	/// <summary>
 	/// Same form as NativeCellA, with its own copy routine.
 	/// </summary>
-	[global::System.Runtime.CompilerServices.NativeCppClass, global::Microsoft.VisualC.MiscellaneousBits(64), global::Microsoft.VisualC.DebugInfoInPDB]
+	[global::System.Runtime.CompilerServices.NativeCppClass]
 	internal struct NativeCellB
 	{
 		/// <summary>
 		/// Hands both pointers to Module1.agr unchanged and in the order given.
 		/// </summary>
-		public static unsafe void CopyFrom(global::std.NativeCellB* _Left, global::std.NativeCellB* _Right) { Module1.agr(_Left, _Right); }
+		public static unsafe void CopyFrom(global::std.NativeCellB* _Left, global::std.NativeCellB* _Right) { Module1.agr((global::std.ha*)_Left, (global::std.ha*)_Right); }
 	}
 }
-#endif
 #pragma warning restore 1591

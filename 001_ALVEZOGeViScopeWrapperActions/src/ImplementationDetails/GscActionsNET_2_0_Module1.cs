@@ -25,7 +25,6 @@ internal partial class Module1
 	internal static unsafe delegate*<void>* __onexitend_app_domain;
 
 	[DllImport("msvcr100.dll", EntryPoint = "_encode_pointer", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _encode_pointer(void* p0);
 
