@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using ALVEZO.GeViScope.Wrapper.Actions;
+using ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher;
+using ALVEZO.GeViScope.Wrapper.Actions.SystemActions;
 using ALVEZO.GeViScope.Wrapper.DBI;
 using ALVEZO.GeViScope.Wrapper.Exceptions;
 using Xunit;
@@ -48,6 +51,24 @@ public class DbiTests
     }
 
     [Fact]
+    public void Plc_ActionSentOnOneServer_ArrivesWithItsValuesAtThePlcOfAnother()
+    {
+        using var first = Connected();
+        using var second = Connected();
+        using var sender = first.CreatePLC();
+        using var receiver = second.CreatePLC();
+        using var dispatcher = new GscActionDispatcher();
+        var raised = new List<(long, string)>();
+        dispatcher.OnCustomAction += (s, e) => raised.Add((e.aInt, e.aString));
+        receiver.PLCCallback += e => { using var n = e.PlcNotification; dispatcher.Dispatch(n.GetAction()); };
+        receiver.SubscribeActionsAll();
+
+        sender.SendAction(new GscAct_CustomAction(42, "über"));
+
+        Assert.Equal(new[] { (42L, "über") }, raised);
+    }
+
+    [Fact]
     public void Plc_EventStartedOnOneServer_ReachesThePlcOfAnother()
     {
         using var first = Connected();
@@ -73,17 +94,27 @@ public class DbiTests
     }
 
     [Fact]
-    public void Plc_ReceivesOnlyTheEventTypesItSubscribed()
+    public void Plc_ReceivesOnlyWhatItSubscribed()
     {
         using var server = Connected();
         using var plc = server.CreatePLC();
         var types = new List<long>();
-        plc.PLCCallback += e => types.Add(e.PlcNotification.GetEventData().EventHeader.EventTypeID);
+        var actions = new List<GscActionCode>();
+        plc.PLCCallback += e =>
+        {
+            GscAction action = e.PlcNotification.GetAction();
+            if (action != null) actions.Add(action.ActionCode);
+            else types.Add(e.PlcNotification.GetEventData().EventHeader.EventTypeID);
+        };
         plc.SubscribeEvents(2);
+        plc.SubscribeActions(GscActionCode.ac_CustomAction);
         plc.StartEvent(1, out _);
         plc.StartEvent(2, out _);
         plc.StopEvent(1, out _);
+        plc.SendAction(new GscAct_SystemStarted(DateTimeOffset.UtcNow));
+        plc.SendAction(new GscAct_CustomAction(1, "a"));
         Assert.Equal(new long[] { 2 }, types);
+        Assert.Equal(new[] { GscActionCode.ac_CustomAction }, actions);
         Assert.False(plc.StopEvent(3, out GscPlcEventCommandResult none));
         Assert.Equal(0, none.EventID);
     }

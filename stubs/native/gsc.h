@@ -18,6 +18,26 @@ void gsc_action_free(CGscAction* a);
 int32_t gsc_action_code(const CGscAction* a);
 uint32_t gsc_action_store(const CGscAction* a, void* buf, uint32_t size);
 CGscAction* gsc_action_load(const void* buf, uint32_t size);
+/* Exports for the managed parts with the same names as the original codec: GscAct_CreateFromBinBuffer
+   (the message class is not checked: only actions exist), GscAct_StoreToBinBuffer, GscAct_CloseHandle,
+   GscAct_GetActionEventData(action, record, bool* complete) with the record below (64-bit layout,
+   152 bytes; folder 001's GscPLC.TPlcActionEventDataRecord mirrors it), and
+   GscAct_GetEventDataDescription(record, callback(instance, index, name, value), instance, bool* complete). */
+typedef struct {
+    int32_t size;
+    int32_t kind;            /* EventDataKind: the action code */
+    int64_t dataId;          /* EventDataID */
+    int64_t eventId;         /* EventID */
+    int64_t time;            /* EventDataTime (TGLibDateTime) */
+    uint32_t present;        /* bit per value held: 0 dataId, 1 eventId, 2-5 i32, 6-9 i64, 10-11 dbl, 12-13 times, 14-15 str */
+    int32_t i32[4];
+    int64_t i64[4];
+    double dbl[2];
+    int64_t times[2];
+    const wchar16* str[2];
+    int64_t dataSize;
+    void* data;
+} TPlcActionEventDataRecord;
 
 /* --- provided by server.c (the stand-in server) --- */
 bool gsc_server_is_connected(const void* server);
@@ -49,5 +69,42 @@ typedef struct { int32_t Size, TaskMode; int64_t MediaChannelID, BlockCounter; T
 /* Writes a blank video picture (media header, video header, empty payload) with the given time (ms
    since 1601 UTC) and size; returns the bytes it needs (buf NULL or size too small: nothing written). */
 uint32_t gsc_media_blank_picture(void* buf, uint32_t size, int64_t timeMs, uint16_t w, uint16_t h, uint8_t quality);
+
+/* --- media player (mediaplayer.c): blocks shared with folder 004's Module1 (64-bit layout; the
+   managed twins are in 004 src/Native/NativeTypes.cs). Times are TGLibDateTime values: ms since
+   1601-01-01 UTC in the low 48 bits, bias in minutes at +6 (0 here). --- */
+typedef struct {
+    int32_t StructSize, MediaType;
+    const void* Server;              /* native TGscServer* of the connected server */
+    int32_t Bandwidth;
+    const wchar16* MediaChDesc;
+    int64_t MediaChID;
+    bool DisableAudio, NoClearOnConnect, PlayLoop, Wait;
+} TMPConnectData;
+typedef struct { int64_t ChannelID, GlobalNumber; } TMediaChannelRecord;
+typedef struct {
+    int32_t StructSize, Format;
+    const wchar16* FileName;
+    int64_t SelectionBegin, SelectionEnd;
+} TBackupParams;
+typedef struct {
+    int32_t StructSize, Format, SubFormat, ImgSize;
+    int64_t FirstRecTime, LastRecTime, CurrentRecTime;
+    int32_t Status, BytesSaved, RecordsSaved, Finished;   /* Status: 0 running, 1 finished, 2 failed */
+} TBackupStatusData;
+typedef struct {
+    int32_t StructSize, MOSValue;
+    void* MediaDesc;                 /* NULL: placeholder pictures carry no media descriptor */
+    int64_t PicTime, PicID, EventID, EventTypeID, EventCount;
+    int32_t User1;
+} TPicData;
+typedef struct {
+    int32_t StructSize, PlayMode;    /* PlayMode: 0 stop (one picture), else playing */
+    int64_t MediaChID;
+    int32_t PlaySpeedFactor, LiveStreamNotification, SyncMode, ThreadJob, Error;
+    bool IsConnected, IsEmpty, IsEOD, IsBOD, IsStatic, IsZoomed, LSCaptureAvail, HasPropertyForm,
+         FilterActive, MOSactive, AudioRunning;
+} TViewerStatus;
+typedef struct { int32_t left, top, right, bottom; } tagRECT;
 
 #endif

@@ -3,6 +3,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using ALVEZO.GeViScope.Wrapper.Actions;
     using GeviScope;
     using std;
 
@@ -49,12 +50,28 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             Module1.PlcSubscribeActionsAll(this.m_NativeGscPLCHandle);
         }
 
-        /// <summary>Subscribes to the actions with these codes (GscActionCode values).</summary>
-        public unsafe void SubscribeActions(params uint[] actionCodes)
+        public unsafe void SubscribeActions(params GscActionCode[] actionCodes)
         {
-            fixed (uint* codes = actionCodes)
+            uint[] codes = Array.ConvertAll(actionCodes, code => (uint)code);
+            fixed (uint* first = codes)
             {
-                Module1.PlcSubscribeActionsByCode(this.m_NativeGscPLCHandle, codes, (uint)actionCodes.Length);
+                Module1.PlcSubscribeActionsByCode(this.m_NativeGscPLCHandle, first, (uint)codes.Length);
+            }
+        }
+
+        /// <summary>Sends the action to the PLCs of every connected server that subscribed to it.</summary>
+        public unsafe void SendAction(GscAction action)
+        {
+            uint size = 65536;
+            IntPtr buffer = Marshal.AllocHGlobal((int)size);
+            try
+            {
+                Module1.CheckDbiResult(action.Encode(buffer, ref size));
+                Module1.PlcSendAction(this.m_NativeGscPLCHandle, size, (void*)buffer);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(buffer);
             }
         }
 
@@ -128,7 +145,15 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
 
     public partial class GscPlcNotification
     {
-        internal unsafe TGscPlcNotification* NativeHandle => this.m_NativeGscPlcNotificationHandle;
+        /// <summary>The action of an action notification; null for an event notification.</summary>
+        public unsafe GscAction GetAction()
+        {
+            TGscPlcActionData data;
+            Module1.ConstructPlcActionData(&data);
+            Module1.GetPlcActionData(this.m_NativeGscPlcNotificationHandle, &data);
+            uint size = *(uint*)((byte*)&data + 4);
+            return size == 0 ? null : GscAction.Decode((IntPtr)(*(void**)((byte*)&data + 8)), size);
+        }
 
         /// <summary>The event data of an event notification; null for an action notification.</summary>
         public unsafe GscPlcEventData GetEventData()
