@@ -6,6 +6,7 @@ using ALVEZO.GeViScope.Wrapper.Actions;
 using ALVEZO.GeViScope.Wrapper.Actions.ActionDispatcher;
 using ALVEZO.GeViScope.Wrapper.Actions.SystemActions;
 using ALVEZO.GeViScope.Wrapper.DBI;
+using ALVEZO.GeViScope.Wrapper.MediaPlayer;
 
 internal static class Program
 {
@@ -54,6 +55,37 @@ internal static class Program
         stream.DoneData(picture);
         stream.Stop();
         stream.Close();
+
+        // Media player: an offscreen viewer plays channel 2 into a decompression buffer and the first
+        // picture's data is printed; then a span of channels 1 and 3 is exported to a file.
+        var viewerData = new GscViewerConnectData { GeViScopeServer = server, MediaChID = 2 };
+        using var firstPicture = new System.Threading.ManualResetEventSlim();
+        GscPicData pic = null;
+        GscViewerViewerStatus status = null;
+        using (var buffer = new GscDecompBuffer())
+        using (var viewer = new GscOffscreenViewer(buffer))
+        {
+            viewer.OffscreenViewerAcceptCallback += (sender, e) => e.DoDecompressImage = pic == null;
+            viewer.OffscreenViewerCallback += (sender, e) => { pic = e.PicData; status = e.ViewerStatus; firstPicture.Set(); };
+            viewer.ConnectDB(viewerData, GscViewerPlayMode.pmPlayForward);
+            if (!firstPicture.Wait(5000))
+                return 1;
+        }
+        Console.WriteLine($"offscreen viewer, channel {status.MediaChID}: picture {pic.PicID} at {pic.GLibPicTime:O}, connected {status.IsConnected}");
+        string exportFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gsc-example-export.txt");
+        var backup = new GscBackupParams
+        {
+            FileName = exportFile,
+            SelectionBegin = DateTimeOffset.UtcNow.AddMinutes(-1),
+            SelectionEnd = DateTimeOffset.UtcNow,
+            MediaChannelList = new System.Collections.ArrayList { new GscMediaChannelInfo(1, "Entrance", 1), new GscMediaChannelInfo(3, "Warehouse", 3) },
+        };
+        using (var export = new GscMPExport())
+        {
+            export.StatusCallback += (sender, e) => Console.WriteLine($"export status {e.BackupStatus.Status}: {e.BackupStatus.RecordsSaved} pictures, {e.BackupStatus.BytesSaved} bytes");
+            export.ExportDatabaseSilent(viewerData, backup);
+        }
+        Console.WriteLine($"exported to {exportFile}: {System.IO.File.ReadAllLines(exportFile)[0]}");
         return 0;
     }
 }

@@ -14,7 +14,12 @@ public class MediaPlayerTests
 {
     private static readonly TimeSpan Wait = TimeSpan.FromSeconds(5);
 
-    private static GscServerBase ConnectedServer() => new GscServerBase { Handle = (IntPtr)0x1234 };
+    private static GscServer Server(bool connect = true)
+    {
+        var server = new GscServer(new GscServerConnectParams("localhost", "sysadmin", "masterkey"));
+        Assert.True(!connect || server.Connect());
+        return server;
+    }
 
     private static GscViewerConnectData ConnectData(GscServerBase server, long channel) =>
         new GscViewerConnectData { GeViScopeServer = server, MediaChID = channel };
@@ -25,7 +30,8 @@ public class MediaPlayerTests
         var drawn = new List<CustomDrawCallbackEventArgs>();
         using var viewer = new GscViewer(IntPtr.Zero);
         viewer.CustomDrawCallback += (sender, e) => { lock (drawn) drawn.Add(e); };
-        viewer.ConnectDB(ConnectData(ConnectedServer(), 2), GscViewerPlayMode.pmStop);
+        using var server = Server();
+        viewer.ConnectDB(ConnectData(server, 2), GscViewerPlayMode.pmStop);
         viewer.Refresh();
 
         CustomDrawCallbackEventArgs last;
@@ -50,7 +56,8 @@ public class MediaPlayerTests
             lock (pictures) { pictures.Add(e); if (pictures.Count == 3) threeArrived.Set(); }
         };
         DateTimeOffset before = DateTimeOffset.UtcNow.AddSeconds(-1);
-        viewer.ConnectDB(ConnectData(ConnectedServer(), 3), GscViewerPlayMode.pmPlayForward);
+        using var server = Server();
+        viewer.ConnectDB(ConnectData(server, 3), GscViewerPlayMode.pmPlayForward);
 
         Assert.True(threeArrived.Wait(Wait));
         viewer.Dispose();
@@ -76,11 +83,12 @@ public class MediaPlayerTests
             SelectionEnd = begin.AddSeconds(9),
             MediaChannelList = new ArrayList { new GscMediaChannelInfo(1, "one", 1), new GscMediaChannelInfo(3, "three", 3) },
         };
+        using (var server = Server())
         using (new GscDecompressor())
         using (var export = new GscMPExport())
         {
             export.StatusCallback += (sender, e) => status.Add(e.BackupStatus);
-            export.ExportDatabaseSilent(ConnectData(ConnectedServer(), 0), backup);
+            export.ExportDatabaseSilent(ConnectData(server, 0), backup);
         }
         string[] lines = File.ReadAllLines(file);
         File.Delete(file);
@@ -103,7 +111,8 @@ public class MediaPlayerTests
         var errors = new List<ErrorCallbackEventArgs>();
         using var viewer = new GscViewer(IntPtr.Zero);
         viewer.ErrorCallback += (sender, e) => errors.Add(e);
-        GscViewerConnectData data = ConnectData(serverConnected ? ConnectedServer() : null, channel);
+        using var server = Server(serverConnected);
+        GscViewerConnectData data = ConnectData(server, channel);
 
         var thrown = Assert.Throws<ExternalException>(() => viewer.ConnectDB(data, GscViewerPlayMode.pmLive));
         Assert.Equal(message, thrown.Message);
@@ -127,7 +136,8 @@ public class MediaPlayerTests
             accepted.Set();
         };
         viewer.OffscreenViewerCallback += (sender, e) => shown.Add(e);
-        viewer.ConnectDB(ConnectData(ConnectedServer(), 1), GscViewerPlayMode.pmStop);
+        using var server = Server();
+        viewer.ConnectDB(ConnectData(server, 1), GscViewerPlayMode.pmStop);
         Assert.True(accepted.Wait(Wait));
         viewer.Dispose();
 
@@ -152,8 +162,9 @@ public class MediaPlayerTests
             SelectionEnd = begin.AddSeconds(seconds),
             MediaChannelList = new ArrayList { new GscMediaChannelInfo(channel, "cam", channel) },
         };
+        using var server = Server();
         using var export = new GscMPExport();
-        var thrown = Assert.Throws<ExternalException>(() => export.ExportDatabaseSilent(ConnectData(ConnectedServer(), 0), backup));
+        var thrown = Assert.Throws<ExternalException>(() => export.ExportDatabaseSilent(ConnectData(server, 0), backup));
         Assert.Equal(message, thrown.Message);
         Assert.False(File.Exists(backup.FileName));
     }
