@@ -143,112 +143,112 @@ internal unsafe partial class Module1
     {
         // Every native registry call below is passed through acm, which turns the native result
         // into an error check, so a failing call never returns silently.
-        acm(Registry_Clear(Registry, RootID));
+        CheckDbiResult(Registry_Clear(Registry, RootID));
     }
     
     internal static void aus(GeviScope.TGscRegistry* Registry, GeviScope.TGscSetupReadRequest* ReadRequest, uint RequestCount)
     {
-        acm(Registry_ReadNodes(Registry, ReadRequest, RequestCount));
+        CheckDbiResult(Registry_ReadNodes(Registry, ReadRequest, RequestCount));
     }
     
     internal static void aut(GeviScope.TGscRegistry* Registry, GeviScope.TGscSetupWriteRequest* WriteRequest, uint RequestCount, [MarshalAs(UnmanagedType.U1)] bool Reload)
     {
-        acm(Registry_WriteNodes(Registry, WriteRequest, RequestCount, Reload));
+        CheckDbiResult(Registry_WriteNodes(Registry, WriteRequest, RequestCount, Reload));
     }
     
     internal static void aut(GeviScope.TGscRegistry* Registry, GeviScope.TGscWriteNodesEx* Cmd)
     {
-        acm(Registry_WriteNodesEx(Registry, Cmd));
+        CheckDbiResult(Registry_WriteNodesEx(Registry, Cmd));
     }
     
     internal static void auu(GeviScope.TGscRegistry* Registry, GeviScope.THardwareInfoType HardwareInfoType)
     {
-        acm(Registry_GetHardwareInfo(Registry, HardwareInfoType));
+        CheckDbiResult(Registry_GetHardwareInfo(Registry, HardwareInfoType));
     }
     
     internal static void auv(GeviScope.TGscRegistry* Registry, char* Filename, uint* RegistryType, [MarshalAs(UnmanagedType.U1)] bool CheckModified)
     {
-        acm(Registry_LoadFileW(Registry, Filename, RegistryType, CheckModified));
+        CheckDbiResult(Registry_LoadFileW(Registry, Filename, RegistryType, CheckModified));
     }
     
     internal static void auw(GeviScope.TGscRegistry* Registry, char* Filename, uint RegistryType)
     {
-        acm(Registry_SaveFileW(Registry, Filename, RegistryType));
+        CheckDbiResult(Registry_SaveFileW(Registry, Filename, RegistryType));
     }
     
     internal static void auz(GeviScope.TGscRegistry* Registry, sbyte* XMLString)
     {
-        acm(Registry_CreateFromGscXML(Registry, XMLString));
+        CheckDbiResult(Registry_CreateFromGscXML(Registry, XMLString));
     }
     
     internal static void axn(GeviScope.TGscRegNode* RegNode, sbyte* CurNodeName, sbyte* NewNodeName)
     {
-        acm(RegNode_RenameSubNode(RegNode, CurNodeName, NewNodeName));
+        CheckDbiResult(RegNode_RenameSubNode(RegNode, CurNodeName, NewNodeName));
     }
     
     internal static void axs(GeviScope.TGscRegNode* RegNode, sbyte* CurValueName, sbyte* NewValueName)
     {
-        acm(RegNode_RenameValue(RegNode, CurValueName, NewValueName));
+        CheckDbiResult(RegNode_RenameValue(RegNode, CurValueName, NewValueName));
     }
     
     internal static void aym(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, [MarshalAs(UnmanagedType.U1)] bool Value)
     {
-        acm(RegNode_WriteBool(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteBool(RegNode, ValueName, Value));
     }
     
     internal static void ayn(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, sbyte Value)
     {
-        acm(RegNode_WriteInt8(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteInt8(RegNode, ValueName, Value));
     }
     
     internal static void ayo(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, byte Value)
     {
-        acm(RegNode_WriteUInt8(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteUInt8(RegNode, ValueName, Value));
     }
     
     internal static void ayp(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, short Value)
     {
-        acm(RegNode_WriteInt16(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteInt16(RegNode, ValueName, Value));
     }
     
     internal static void ayq(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, int Value)
     {
-        acm(RegNode_WriteInt32(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteInt32(RegNode, ValueName, Value));
     }
     
     internal static void ayr(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, uint Value)
     {
-        acm(RegNode_WriteUInt32(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteUInt32(RegNode, ValueName, Value));
     }
     
     internal static void ays(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, long Value)
     {
-        acm(RegNode_WriteInt64(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteInt64(RegNode, ValueName, Value));
     }
     
     internal static void ayt(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, GLib.TGLibDateTime* Value)
     {
-        acm(RegNode_WriteDateTime(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteDateTime(RegNode, ValueName, Value));
     }
     
     internal static void ayu(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, float Value)
     {
-        acm(RegNode_WriteFloat(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteFloat(RegNode, ValueName, Value));
     }
     
     internal static void ayv(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, double Value)
     {
-        acm(RegNode_WriteDouble(RegNode, ValueName, Value));
+        CheckDbiResult(RegNode_WriteDouble(RegNode, ValueName, Value));
     }
     
     internal static void ayw(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, sbyte* Value, int ValueLength)
     {
-        acm(RegNode_WriteString(RegNode, ValueName, Value, ValueLength));
+        CheckDbiResult(RegNode_WriteString(RegNode, ValueName, Value, ValueLength));
     }
     
     internal static void ayx(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, char* Value, int ValueLength)
     {
-        acm(RegNode_WriteWideString(RegNode, ValueName, Value, ValueLength));
+        CheckDbiResult(RegNode_WriteWideString(RegNode, ValueName, Value, ValueLength));
     }
     
     internal static void ayy(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, std.ep* Vector, GeviScope.TGscNodeType NodeType)
@@ -256,22 +256,22 @@ internal unsafe partial class Module1
         // An empty byte vector is passed as a null data pointer with length zero, so its buffer is
         // never read.
         byte* value = afx(Vector) ? (byte*)null : afz(Vector);
-        acm(RegNode_WriteBytes(RegNode, ValueName, value, afw(Vector), NodeType));
+        CheckDbiResult(RegNode_WriteBytes(RegNode, ValueName, value, afw(Vector), NodeType));
     }
     
     internal static void ayz(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, GeviScope.TGscRegNode* LinkedNode, GeviScope.TGscLinkIntegrity LinkIntegrity)
     {
-        acm(RegNode_CreateLink(RegNode, ValueName, LinkedNode, LinkIntegrity));
+        CheckDbiResult(RegNode_CreateLink(RegNode, ValueName, LinkedNode, LinkIntegrity));
     }
     
     internal static void aza(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, long StartValue)
     {
-        acm(RegNode_CreateGenerator(RegNode, ValueName, StartValue));
+        CheckDbiResult(RegNode_CreateGenerator(RegNode, ValueName, StartValue));
     }
     
     internal static void azd(GeviScope.TGscRegNode* RegNode, sbyte* XMLString, [MarshalAs(UnmanagedType.U1)] bool CopyPasteOperation)
     {
-        acm(RegNode_CreateFromGscXML(RegNode, XMLString, CopyPasteOperation));
+        CheckDbiResult(RegNode_CreateFromGscXML(RegNode, XMLString, CopyPasteOperation));
     }
     
     internal static void aze(std.ep* Vector, byte* First, byte* Last)
@@ -552,7 +552,7 @@ internal unsafe partial class Module1
     
     internal static std.lk* baz(std.kj* _Pthis, std.lk* iterator)
     {
-        bdq(iterator, *(std.ar**)((uint)_Pthis + 16), (std._Container_base_aux*)_Pthis);
+        StringIteratorConstruct(iterator, *(std.ar**)((uint)_Pthis + 16), (std._Container_base_aux*)_Pthis);
         return iterator;
     }
     
@@ -656,7 +656,7 @@ internal unsafe partial class Module1
     {
         // The iterator must be attached to a container, and its pointer must lie before the
         // container's end at offset 16; dereferencing the end calls _invalid_parameter_noinfo.
-        if (!abf((std._Iterator_base_aux*)_Pthis))
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)_Pthis))
         {
             _invalid_parameter_noinfo();
         }
@@ -672,7 +672,7 @@ internal unsafe partial class Module1
     
     internal static std.eg* bbp(std.eg* _Pthis)
     {
-        if (!abf((std._Iterator_base_aux*)_Pthis))
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)_Pthis))
         {
             _invalid_parameter_noinfo();
         }
@@ -692,7 +692,7 @@ internal unsafe partial class Module1
     {
         // Comparing iterators from different containers, or a detached iterator, calls
         // _invalid_parameter_noinfo; equality then compares only the stored element pointers.
-        if (!abf((std._Iterator_base_aux*)_Pthis) || !abe((std._Iterator_base_aux*)_Pthis, (std._Iterator_base_aux*)_Right))
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)_Pthis) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)_Pthis, (std._Iterator_base_aux*)_Right))
         {
             _invalid_parameter_noinfo();
         }
@@ -741,8 +741,8 @@ internal unsafe partial class Module1
     {
         if (*(int*)((uint)_Pthis + 12) != 0)
         {
-            bdm(_Pthis, *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 12), *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 16));
-            bdp((std.le*)((uint)_Pthis + 8), *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 5));
+            FltmVectorDestroy(_Pthis, *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 12), *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 16));
+            FltmAllocatorDeallocate((std.le*)((uint)_Pthis + 8), *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 5));
         }
         
         *(int*)((uint)_Pthis + 12) = 0;
@@ -777,7 +777,7 @@ internal unsafe partial class Module1
     
     internal static uint bce(std.fj* _Pthis)
     {
-        var result = bdx((std.ib*)((uint)_Pthis + 8));
+        var result = GuidAllocatorMaxSize((std.ib*)((uint)_Pthis + 8));
         return result;
     }
     
@@ -818,13 +818,13 @@ internal unsafe partial class Module1
         }
         else
         {
-            if (bdy(_Pthis) < _Capacity)
+            if (SetupReadVectorMaxSize(_Pthis) < _Capacity)
             {
                 bdz();
             }
             else
             {
-                *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12) = bea((std.ko*)((uint)_Pthis + 8), _Capacity);
+                *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12) = SetupReadAllocatorAllocate((std.ko*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 8;
             }
@@ -854,13 +854,13 @@ internal unsafe partial class Module1
     
     internal static std.lk* bcs(std.kj* _Pthis, std.lk* iterator)
     {
-        bdq(iterator, *(std.ar**)((uint)_Pthis + 12), (std._Container_base_aux*)_Pthis);
+        StringIteratorConstruct(iterator, *(std.ar**)((uint)_Pthis + 12), (std._Container_base_aux*)_Pthis);
         return iterator;
     }
     
     internal static uint bct(std.kj* _Pthis)
     {
-        var result = beb((std.ks*)((uint)_Pthis + 8));
+        var result = StringAllocatorMaxSize((std.ks*)((uint)_Pthis + 8));
         return result;
     }
     
@@ -893,13 +893,13 @@ internal unsafe partial class Module1
         }
         else
         {
-            if (bec(_Pthis) < _Capacity)
+            if (SetupWriteVectorMaxSize(_Pthis) < _Capacity)
             {
                 bed();
             }
             else
             {
-                *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12) = bee((std.kw*)((uint)_Pthis + 8), _Capacity);
+                *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12) = SetupWriteAllocatorAllocate((std.kw*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 8;
             }
@@ -929,7 +929,7 @@ internal unsafe partial class Module1
     
     internal static std.eg* bdf(std.eg* _Pthis, _GUID* _Ptr, std._Container_base_aux* _Pvector)
     {
-        bdt((std.hm*)_Pthis);
+        DefaultIteratorConstruct((std.hm*)_Pthis);
         // The target pointer must lie within the container's range from first to end, both
         // inclusive, so an end iterator is allowed but anything beyond is rejected, as is a null
         // container.
@@ -939,7 +939,7 @@ internal unsafe partial class Module1
         }
         
         // Attaches the iterator to the container before storing the element pointer at offset 4.
-        abc((std._Iterator_base_aux*)_Pthis, _Pvector);
+        IteratorBaseAuxSetContainer((std._Iterator_base_aux*)_Pthis, _Pvector);
         *(_GUID**)((uint)_Pthis + 4) = _Ptr;
         return _Pthis;
     }
@@ -957,13 +957,13 @@ internal unsafe partial class Module1
         }
         else
         {
-            if (beh(_Pthis) < _Capacity)
+            if (ClassicVectorMaxSize(_Pthis) < _Capacity)
             {
                 bei();
             }
             else
             {
-                *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12) = bej((std.la*)((uint)_Pthis + 8), _Capacity);
+                *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12) = ClassicAllocatorAllocate((std.la*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 16;
             }

@@ -353,6 +353,150 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool NotificationConstIteratorEqual(NotificationVectorConstIterator* p0, NotificationVectorConstIterator* p1);
 
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_Clear(GeviScope.TGscRegistry* p0, _GUID* p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_ReadNodes(GeviScope.TGscRegistry* p0, GeviScope.TGscSetupReadRequest* p1, uint p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_WriteNodes(GeviScope.TGscRegistry* p0, GeviScope.TGscSetupWriteRequest* p1, uint p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_WriteNodesEx(GeviScope.TGscRegistry* p0, GeviScope.TGscWriteNodesEx* p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_GetHardwareInfo(GeviScope.TGscRegistry* p0, GeviScope.THardwareInfoType p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_LoadFileW(GeviScope.TGscRegistry* p0, char* p1, uint* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_SaveFileW(GeviScope.TGscRegistry* p0, char* p1, uint p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool Registry_CreateFromGscXML(GeviScope.TGscRegistry* p0, sbyte* p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_RenameSubNode(GeviScope.TGscRegNode* p0, sbyte* p1, sbyte* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_RenameValue(GeviScope.TGscRegNode* p0, sbyte* p1, sbyte* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteBool(GeviScope.TGscRegNode* p0, sbyte* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteInt8(GeviScope.TGscRegNode* p0, sbyte* p1, sbyte p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteUInt8(GeviScope.TGscRegNode* p0, sbyte* p1, byte p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteInt16(GeviScope.TGscRegNode* p0, sbyte* p1, short p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteInt32(GeviScope.TGscRegNode* p0, sbyte* p1, int p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteUInt32(GeviScope.TGscRegNode* p0, sbyte* p1, uint p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteInt64(GeviScope.TGscRegNode* p0, sbyte* p1, long p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteDateTime(GeviScope.TGscRegNode* p0, sbyte* p1, GLib.TGLibDateTime* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteFloat(GeviScope.TGscRegNode* p0, sbyte* p1, float p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteDouble(GeviScope.TGscRegNode* p0, sbyte* p1, double p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteString(GeviScope.TGscRegNode* p0, sbyte* p1, sbyte* p2, int p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteWideString(GeviScope.TGscRegNode* p0, sbyte* p1, char* p2, int p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_WriteBytes(GeviScope.TGscRegNode* p0, sbyte* p1, byte* p2, uint p3, GeviScope.TGscNodeType p4);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_CreateLink(GeviScope.TGscRegNode* p0, sbyte* p1, GeviScope.TGscRegNode* p2, GeviScope.TGscLinkIntegrity p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_CreateGenerator(GeviScope.TGscRegNode* p0, sbyte* p1, long p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool RegNode_CreateFromGscXML(GeviScope.TGscRegNode* p0, sbyte* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void memmove_s(void* p0, uint p1, void* p2, uint p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe uint afw(std.ep* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern unsafe bool afx(std.ep* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe byte* afz(std.ep* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void aga(std.ep* p0, byte* p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void aie(std.ep* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void ban(std.fj* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bam(std.fj* p0, _GUID* p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bez(std.fj* p0, _GUID* p1, _GUID* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bar(std.li* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void baw(std.lj* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bbg(std.ll* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bbl(std.lm* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bbv(std.ln* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bcb(std.lo* p0);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bcj();
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bcw();
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bdz();
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bed();
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bei();
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfa(std.ar* p0, uint p1, std.ar* p2, std.ks* p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfc(_GUID* p0, _GUID* p1, std.ib* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfd(_GUID* p0, uint p1, _GUID* p2, std.ib* p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe _GUID* bff(uint p0, int p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfg(GeviScope.TGscSetupReadRequest* p0, GeviScope.TGscSetupReadRequest* p1, std.ko* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfh(GeviScope.TGscSetupReadRequest* p0, uint p1, GeviScope.TGscSetupReadRequest* p2, std.ko* p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfj(std.ar* p0, std.ar* p1, std.ks* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe std.ar* bfo(uint p0, int p1);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfp(GeviScope.TGscSetupWriteRequest* p0, GeviScope.TGscSetupWriteRequest* p1, std.kw* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfq(GeviScope.TGscSetupWriteRequest* p0, uint p1, GeviScope.TGscSetupWriteRequest* p2, std.kw* p3);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bfs(GeviScope.TGscArchiveLevelClassic* p0, GeviScope.TGscArchiveLevelClassic* p1, std.la* p2);
+    [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void bft(GeviScope.TGscArchiveLevelClassic* p0, uint p1, GeviScope.TGscArchiveLevelClassic* p2, std.la* p3);
+
     // Fields of the module start-up code (no job reaches it).
     internal static unsafe void* zq;
     internal static int zr;

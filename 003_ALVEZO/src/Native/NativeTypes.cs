@@ -155,6 +155,12 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct kz { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ld { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lh { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct li { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lj { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ll { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lm { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ln { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lo { }
 }
 
 // Delegate roots and callback wrappers: the GCHandle (as a pointer) at +0 of a root; a wrapper

@@ -3,63 +3,51 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
     using System;
     using GeviScope;
 
-    /// <summary>The server's setup registry, bound to the server's native handle.</summary>
-    public class GscRegistry : IDisposable
+    /// <summary>An object of the server bound to its native handle, released by its destroy wrapper.</summary>
+    public abstract unsafe class GscServerObject : IDisposable
     {
-        private unsafe TGscRegistry* m_NativeRegistryHandle;
+        private void* m_NativeHandle;
+        private readonly delegate*<void*, void> m_Destroy;
 
-        public unsafe GscRegistry(GscServerBase server)
+        private protected GscServerObject(void* nativeHandle, delegate*<void*, void> destroy)
         {
-            this.m_NativeRegistryHandle = Module1.Server_CreateRegistry((TGscServer*)server.GetNativeConnectionHandle());
+            this.m_NativeHandle = nativeHandle;
+            this.m_Destroy = destroy;
         }
 
-        public unsafe void Dispose()
+        private protected static TGscServer* NativeServer(GscServerBase server) => (TGscServer*)server.GetNativeConnectionHandle();
+
+        public void Dispose()
         {
-            if (this.m_NativeRegistryHandle != null)
+            if (this.m_NativeHandle != null)
             {
-                Module1.Registry_Destroy(this.m_NativeRegistryHandle);
-                this.m_NativeRegistryHandle = null;
+                this.m_Destroy(this.m_NativeHandle);
+                this.m_NativeHandle = null;
             }
         }
     }
 
-    /// <summary>A data set (query) of the server, bound to the server's native handle.</summary>
-    public class GscDataSet : IDisposable
+    /// <summary>The server's setup registry.</summary>
+    public unsafe class GscRegistry : GscServerObject
     {
-        private unsafe TGscDataSet* m_NativeDataSetHandle;
-
-        public unsafe GscDataSet(GscServerBase server)
+        public GscRegistry(GscServerBase server) : base(Module1.Server_CreateRegistry(NativeServer(server)), &Module1.auq)
         {
-            this.m_NativeDataSetHandle = Module1.Server_CreateDataSet((TGscServer*)server.GetNativeConnectionHandle());
-        }
-
-        public unsafe void Dispose()
-        {
-            if (this.m_NativeDataSetHandle != null)
-            {
-                Module1.DataSetDestroy(this.m_NativeDataSetHandle);
-                this.m_NativeDataSetHandle = null;
-            }
         }
     }
 
-    /// <summary>A data packet of the server, bound to the server's native handle.</summary>
-    public class GscDataPacket : IDisposable
+    /// <summary>A data set (query) of the server.</summary>
+    public unsafe class GscDataSet : GscServerObject
     {
-        private unsafe TGscDataPacket* m_NativeDataPacketHandle;
-
-        public unsafe GscDataPacket(GscServerBase server)
+        public GscDataSet(GscServerBase server) : base(Module1.Server_CreateDataSet(NativeServer(server)), &Module1.DataSetDestroy)
         {
-            this.m_NativeDataPacketHandle = Module1.Server_CreateDataPacket((TGscServer*)server.GetNativeConnectionHandle());
         }
+    }
 
-        public unsafe void Dispose()
+    /// <summary>A data packet of the server.</summary>
+    public unsafe class GscDataPacket : GscServerObject
+    {
+        public GscDataPacket(GscServerBase server) : base(Module1.Server_CreateDataPacket(NativeServer(server)), &Module1.DataPacketDestroy)
         {
-            if (this.m_NativeDataPacketHandle != null)
-            {
-                Module1.DataPacketDestroy(this.m_NativeDataPacketHandle);
-                this.m_NativeDataPacketHandle = null;
-            }
         }
     }
 }
