@@ -162,6 +162,22 @@ internal partial class Module1
         throw new GscDBIException(new string(functionName) + ": " + new string(DBI_GetLastError()));
     }
 
+    // A managed handler's exception cannot cross the native frames of a callback: the first one is
+    // kept here and thrown again on the calling thread once the native call returns.
+    [ThreadStatic] private static System.Runtime.ExceptionServices.ExceptionDispatchInfo callbackException;
+
+    internal static void KeepCallbackException(Exception e)
+    {
+        callbackException ??= System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e);
+    }
+
+    internal static void RethrowCallbackException()
+    {
+        var e = callbackException;
+        callbackException = null;
+        e?.Throw();
+    }
+
     // --- records ---
     internal static unsafe void ConnectParamsSet(TGscServerConnectParams* self, char* AAddress, char* AUsername, sbyte* APassword)
     {

@@ -32,7 +32,14 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         private static unsafe void PLCCallbackThunk(void* instance, TGscPlcNotificationType notificationType, TGscPlcNotification* notification)
         {
-            Module1.DBIPLCCallbackCB(instance, notificationType, notification);
+            try
+            {
+                Module1.DBIPLCCallbackCB(instance, notificationType, notification);
+            }
+            catch (Exception e)
+            {
+                Module1.KeepCallbackException(e);
+            }
         }
 
         protected virtual void OnPLCCallback(PLCCallbackEventArgs e)
@@ -68,6 +75,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             {
                 Module1.CheckDbiResult(action.Encode(buffer, ref size));
                 Module1.PlcSendAction(this.m_NativeGscPLCHandle, size, (void*)buffer);
+                Module1.RethrowCallbackException();
             }
             finally
             {
@@ -111,6 +119,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             Module1.ConstructPlcEventDataSet(&data);
             Module1.EventCommandResultInit(&nativeResult);
             bool started = Module1.PlcStartEvent(this.m_NativeGscPLCHandle, &eventTypeID, &data, &nativeResult, null);
+            Module1.RethrowCallbackException();
             result = new GscPlcEventCommandResult();
             result.FromNative(&nativeResult);
             return started;
@@ -124,6 +133,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             Module1.ConstructPlcEventDataSet(&data);
             Module1.EventCommandResultInit(&nativeResult);
             bool stopped = Module1.PlcStopEvent(this.m_NativeGscPLCHandle, &eventTypeID, &data, &nativeResult);
+            Module1.RethrowCallbackException();
             result = new GscPlcEventCommandResult();
             result.FromNative(&nativeResult);
             return stopped;

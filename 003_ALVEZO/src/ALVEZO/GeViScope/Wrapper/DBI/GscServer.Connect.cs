@@ -44,6 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             try
             {
                 int status = Module1.Server_Connect(this.m_NativeGscServerHandle, &ConnectProgressCallback, wrapper);
+                Module1.RethrowCallbackException();
                 Module1.CheckDbiResult(status != 2);
                 return status == 0;
             }
@@ -57,7 +58,15 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         private static unsafe byte ConnectProgressCallback(void* instance, uint progress, uint maxProgress)
         {
-            return Module1.DBIConnectProgressCB(instance, progress, maxProgress) ? (byte)1 : (byte)0;
+            try
+            {
+                return Module1.DBIConnectProgressCB(instance, progress, maxProgress) ? (byte)1 : (byte)0;
+            }
+            catch (Exception e)
+            {
+                Module1.KeepCallbackException(e);
+                return 0;
+            }
         }
 
         private unsafe bool Connected()
