@@ -1126,7 +1126,7 @@ internal partial class Module1
 			}
 			else if (Module1.ByteVectorSize(_Right) <= Module1.ByteVectorSize(e))
 			{
-				byte* @new = Module1.ByteCopy(*(byte**)((nint)_Right + (nint)12), *(byte**)((nint)_Right + (nint)16), *(byte**)((nint)e + (nint)12));
+				byte* @new = Module1.ByteCopyOpt(*(byte**)((nint)_Right + (nint)12), *(byte**)((nint)_Right + (nint)16), *(byte**)((nint)e + (nint)12), default(std.random_access_iterator_tag), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
 				Module1.ByteVectorDestroyRange(e, @new, *(byte**)((nint)e + (nint)16));
 				*(byte**)((nint)e + (nint)16) = *(byte**)((nint)e + (nint)12) + (int)Module1.ByteVectorSize(_Right);
 			}
@@ -1136,7 +1136,7 @@ internal partial class Module1
 				// existing bytes; the rest is constructed into uninitialised space beyond the old
 				// end.
 				byte* ptr = *(byte**)((nint)_Right + (nint)12) + (int)Module1.ByteVectorSize(e);
-				Module1.ByteCopy(*(byte**)((nint)_Right + (nint)12), ptr, *(byte**)((nint)e + (nint)12));
+				Module1.ByteCopyOpt(*(byte**)((nint)_Right + (nint)12), ptr, *(byte**)((nint)e + (nint)12), default(std.random_access_iterator_tag), default(std._Scalar_ptr_iterator_tag), default(std._Range_checked_iterator_tag));
 				*(byte**)((nint)e + (nint)16) = Module1.ByteVectorUninitCopy(e, ptr, *(byte**)((nint)_Right + (nint)16), *(byte**)((nint)e + (nint)16));
 			}
 			else
@@ -1577,7 +1577,7 @@ internal partial class Module1
 
 	internal unsafe static byte* ByteVectorUninitFill(std.ByteVector* e, byte* _Ptr, uint _Count, byte* _Val)
 	{
-		Module1.ByteUninitFill(_Ptr, _Count, _Val, (std.ByteAllocator*)((nint)e + (nint)8));
+		Module1.ByteUninitFillOpt(_Ptr, _Count, _Val, (std.ByteAllocator*)((nint)e + (nint)8), Module1.PtrCategoryByte(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
 		byte* result = _Ptr + (int)_Count;
 		return result;
 	}
@@ -1666,7 +1666,7 @@ internal partial class Module1
 
 	internal unsafe static char** StringPtrVectorUninitFill(std.StringPtrVector* e, char** _Ptr, uint _Count, char** _Val)
 	{
-		Module1.StringPtrUninitFill(_Ptr, _Count, _Val, (std.StringPtrAllocator*)((nint)e + (nint)8));
+		Module1.StringPtrUninitFillOpt(_Ptr, _Count, _Val, (std.StringPtrAllocator*)((nint)e + (nint)8), Module1.PtrCategoryStringPtr(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
 		char** result = (char**)((nint)_Ptr + (int)(_Count * 4u));
 		return result;
 	}
@@ -2355,12 +2355,12 @@ internal partial class Module1
 
 	internal unsafe static byte* ByteVectorUninitCopyRange(std.ByteVector* e, std.ByteConstIterator _First, std.ByteConstIterator _Last, byte* _Ptr)
 	{
-		return Module1.ByteUninitCopyRange(_First, _Last, _Ptr, (std.ByteAllocator*)((nint)e + (nint)8));
+		return Module1.ByteUninitCopyOpt(Module1.CheckedBaseByteIterator(&_First), Module1.CheckedBaseByteIterator(&_Last), _Ptr, (std.ByteAllocator*)((nint)e + (nint)8), Module1.PtrCategoryByteIterator(&_First, &_Ptr), default(std._Range_checked_iterator_tag));
 	}
 
 	internal unsafe static byte* ByteVectorUninitCopy(std.ByteVector* e, byte* _First, byte* _Last, byte* _Ptr)
 	{
-		return Module1.ByteUninitCopy(_First, _Last, _Ptr, (std.ByteAllocator*)((nint)e + (nint)8));
+		return Module1.ByteUninitCopyOpt(_First, _Last, _Ptr, (std.ByteAllocator*)((nint)e + (nint)8), Module1.PtrCategoryByte(&_First, &_Ptr), default(std._Range_checked_iterator_tag));
 	}
 
 	internal unsafe static std.AuxContAllocator* AuxContAllocatorFromResolution(std.AuxContAllocator* e, std.ResolutionAllocator* __param0001)
@@ -2370,7 +2370,7 @@ internal partial class Module1
 
 	internal unsafe static byte* ByteVectorUninitMove(std.ByteVector* e, byte* _First, byte* _Last, byte* _Ptr)
 	{
-		return Module1.ByteUninitMove(_First, _Last, _Ptr, (std.ByteAllocator*)((nint)e + (nint)8));
+		return Module1.ByteUninitMoveUndefined(_First, _Last, _Ptr, (std.ByteAllocator*)((nint)e + (nint)8), Module1.MoveCategoryByte(&_Ptr), default(std._Range_checked_iterator_tag));
 	}
 
 	internal unsafe static std.AuxContAllocator* AuxContAllocatorFromByte(std.AuxContAllocator* e, std.ByteAllocator* __param0001)
@@ -2380,7 +2380,7 @@ internal partial class Module1
 
 	internal unsafe static char** StringPtrVectorUninitMove(std.StringPtrVector* e, char** _First, char** _Last, char** _Ptr)
 	{
-		return Module1.StringPtrUninitMove(_First, _Last, _Ptr, (std.StringPtrAllocator*)((nint)e + (nint)8));
+		return Module1.StringPtrUninitMoveUndefined(_First, _Last, _Ptr, (std.StringPtrAllocator*)((nint)e + (nint)8), Module1.MoveCategoryStringPtr(&_Ptr), default(std._Range_checked_iterator_tag));
 	}
 
 	internal unsafe static std.AuxContAllocator* AuxContAllocatorFromStringPtr(std.AuxContAllocator* e, std.StringPtrAllocator* __param0001)
@@ -2390,7 +2390,7 @@ internal partial class Module1
 
 	internal unsafe static TMediaChannelRecord* MediaChannelVectorUninitMove(std.MediaChannelVector* e, TMediaChannelRecord* _First, TMediaChannelRecord* _Last, TMediaChannelRecord* _Ptr)
 	{
-		return Module1.MediaChannelUninitMove(_First, _Last, _Ptr, (std.MediaChannelAllocator*)((nint)e + (nint)8));
+		return Module1.MediaChannelUninitMoveUndefined(_First, _Last, _Ptr, (std.MediaChannelAllocator*)((nint)e + (nint)8), Module1.MoveCategoryMediaChannel(&_Ptr), default(std._Range_checked_iterator_tag));
 	}
 
 	internal unsafe static std.AuxContAllocator* AuxContAllocatorFromMediaChannel(std.AuxContAllocator* e, std.MediaChannelAllocator* __param0001)
@@ -2437,7 +2437,7 @@ internal partial class Module1
 
 	internal unsafe static void ByteUninitFillOpt(byte* _First, uint _Count, byte* _Val, std.ByteAllocator* __param0003, std._Scalar_ptr_iterator_tag __param0004, std._Range_checked_iterator_tag __param0005)
 	{
-		Module1.FillBytes(_First, _Count, _Val);
+		Module1.FillBytesCount(_First, _Count, _Val, __param0005);
 	}
 
 	internal unsafe static std._Scalar_ptr_iterator_tag PtrCategoryStringPtr(char*** _Dest_iter, char*** _Src)
@@ -2448,7 +2448,7 @@ internal partial class Module1
 
 	internal unsafe static void StringPtrUninitFillOpt(char** _First, uint _Count, char** _Val, std.StringPtrAllocator* __param0003, std._Scalar_ptr_iterator_tag __param0004, std._Range_checked_iterator_tag __param0005)
 	{
-		Module1.FillStringPtrs(_First, _Count, _Val);
+		Module1.FillStringPtrsCount(_First, _Count, _Val, __param0005);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag PtrCategoryMediaChannel(TMediaChannelRecord** _Dest_iter, TMediaChannelRecord** _Src)
@@ -2613,7 +2613,7 @@ internal partial class Module1
 
 	internal unsafe static byte* ByteUninitMoveUndefined(byte* _First, byte* _Last, byte* _Dest, std.ByteAllocator* _Al, std._Undefined_move_tag __param0004, std._Range_checked_iterator_tag __param0005)
 	{
-		return Module1.ByteUninitCopy(_First, _Last, _Dest, _Al);
+		return Module1.ByteUninitCopyOpt(_First, _Last, _Dest, _Al, Module1.PtrCategoryByte(&_First, &_Dest), __param0005);
 	}
 
 	/// <summary>
@@ -2632,7 +2632,7 @@ internal partial class Module1
 
 	internal unsafe static char** StringPtrUninitMoveUndefined(char** _First, char** _Last, char** _Dest, std.StringPtrAllocator* _Al, std._Undefined_move_tag __param0004, std._Range_checked_iterator_tag __param0005)
 	{
-		return Module1.StringPtrUninitCopy(_First, _Last, _Dest, _Al);
+		return Module1.StringPtrUninitCopyOpt(_First, _Last, _Dest, _Al, Module1.PtrCategoryStringPtr(&_First, &_Dest), __param0005);
 	}
 
 	internal unsafe static char** CheckedBaseStringPtr(char*** _It, std._Unchanged_checked_iterator_base_type_tag __param0001)
@@ -3015,7 +3015,7 @@ internal partial class Module1
 
 	internal unsafe static TMediaChannelRecordEx* MediaChannelExVectorUninitMove(std.MediaChannelExVector* e, TMediaChannelRecordEx* _First, TMediaChannelRecordEx* _Last, TMediaChannelRecordEx* _Ptr)
 	{
-		return Module1.MediaChannelExUninitMove(_First, _Last, _Ptr, (std.MediaChannelExAllocator*)((nint)e + (nint)8));
+		return Module1.MediaChannelExUninitMoveUndefined(_First, _Last, _Ptr, (std.MediaChannelExAllocator*)((nint)e + (nint)8), Module1.MoveCategoryMediaChannelEx(&_Ptr), default(std._Range_checked_iterator_tag));
 	}
 
 	internal unsafe static std.AuxContAllocator* AuxContAllocatorFromMediaChannelEx(std.AuxContAllocator* e, std.MediaChannelExAllocator* __param0001)
