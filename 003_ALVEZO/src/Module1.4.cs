@@ -37,7 +37,7 @@ internal partial class Module1
     {
         // The class is fixed to action before the cast, so the pointer is only reinterpreted after
         // the parser was told which class to expect.
-        GscPLC.CGscAction* result = (GscPLC.CGscAction*)bls(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, ReadChars);
+        GscPLC.CGscAction* result = (GscPLC.CGscAction*)CreateMessageFromBinBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, ReadChars);
         return result;
     }
 
@@ -56,7 +56,7 @@ internal partial class Module1
     internal static unsafe GscPLC.CGscMatchAction* bly(void* Buffer, uint BufferSize, uint* ReadChars)
     {
         // Same as the action form but requests the match-action class before casting.
-        GscPLC.CGscMatchAction* result = (GscPLC.CGscMatchAction*)bls(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, ReadChars);
+        GscPLC.CGscMatchAction* result = (GscPLC.CGscMatchAction*)CreateMessageFromBinBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, ReadChars);
         return result;
     }
 
@@ -369,7 +369,7 @@ internal partial class Module1
 
     internal static unsafe int bmx(std.mo* self, std.mo* _Right)
     {
-        if (!abf((std._Iterator_base_aux*)self) || !abe((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
 
@@ -417,7 +417,7 @@ internal partial class Module1
     {
         // Comparing iterators from different containers, or an unbound one, is rejected before the
         // positions are read.
-        if (!abf((std._Iterator_base_aux*)self) || !abe((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
 
@@ -454,7 +454,7 @@ internal partial class Module1
 
         // The iterator is bound to the container only after the range check, so the stored
         // position at offset 4 is never left outside it.
-        abc((std._Iterator_base_aux*)self, _Pvector);
+        IteratorBaseAuxSetContainer((std._Iterator_base_aux*)self, _Pvector);
 
         *(int*)((nint)self + 4) = (int)_Ptr;
         return self;
@@ -464,7 +464,7 @@ internal partial class Module1
     internal static unsafe bool bng(std.mo* self, std.mo* _Right)
     {
         // Same check as the other equality test, for this iterator type.
-        if (!abf((std._Iterator_base_aux*)self) || !abe((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)self, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
 
@@ -487,7 +487,7 @@ internal partial class Module1
 
     internal static unsafe std.nk* bni(std.nk* self)
     {
-        abb((std._Iterator_base_aux*)self);
+        IteratorBaseAuxInit((std._Iterator_base_aux*)self);
 
         return self;
     }
@@ -514,7 +514,7 @@ internal partial class Module1
     {
         // Moving an iterator that is not bound to a container is rejected before its container is
         // read.
-        if (!abf((std._Iterator_base_aux*)self)) {
+        if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)self)) {
             _invalid_parameter_noinfo();
         }
 
@@ -629,7 +629,7 @@ internal partial class Module1
 
     internal static unsafe GscPLC.CGscMessage** bol(byte* BufferPtr, uint BufferSize, GscPLC.CGscMessage** Message)
     {
-        *(int*)Message = (int)bls(BufferPtr, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Any, null);
+        *(int*)Message = (int)CreateMessageFromBinBuffer(BufferPtr, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Any, null);
 
         GscPLC.CGscMessage** result = Message;
         return result;
@@ -697,7 +697,7 @@ internal partial class Module1
     {
         // The message is written from element 0 up to the current size; callers must size the
         // buffer first, or the store gets too little room.
-        bool result = blu(Message, (void*)afy(Buffer, 0u), afw(Buffer), Written);
+        bool result = blu(Message, (void*)ByteVectorAt((std.ByteVector*)Buffer, 0u), afw(Buffer), Written);
         return result;
     }
 

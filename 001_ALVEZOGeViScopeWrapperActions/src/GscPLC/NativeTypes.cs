@@ -7,7 +7,8 @@ namespace GscPLC
 {
     [StructLayout(LayoutKind.Sequential, Size = 1)] public struct CGscAction { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] public struct CGscMessage { }
-    public enum GscMessageClass { Action = 1 }
+    // The GscMessageClass_* names are the ones folder 003's message buffer code uses (the stand-in checks no class).
+    public enum GscMessageClass { Action = 1, GscMessageClass_Any = 0, GscMessageClass_Action = Action, GscMessageClass_MatchAction = 2 }
     [StructLayout(LayoutKind.Sequential)] internal unsafe struct TPlcMediaChannelID { public long ID; public char* Name; public int GlobalNo; }
     [StructLayout(LayoutKind.Sequential)] internal unsafe struct TPlcEventTypeID { public long ID; public char* Name; }
     [StructLayout(LayoutKind.Sequential)] internal unsafe struct TPlcResourceID { public long ID; public char* Name; }

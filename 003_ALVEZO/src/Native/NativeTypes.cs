@@ -70,6 +70,14 @@ namespace GscMediaImports
 namespace GscPLC
 {
     [StructLayout(LayoutKind.Sequential, Size = 104)] internal struct TPlcActionEventDataRecord { }
+    // Declared only (message buffer code of Module1.4.cs; no job reaches it).
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct CGscMatchAction { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fs { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct my { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mz { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct na { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nb { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nc { }
 }
 
 namespace GLib
@@ -161,6 +169,14 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lm { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ln { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lo { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mo { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mv { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mw { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mx { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nf { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ng { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nj { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nk { }
 }
 
 // Delegate roots and callback wrappers: the GCHandle (as a pointer) at +0 of a root; a wrapper
