@@ -468,7 +468,7 @@ static bool record_get(const TPlcActionEventDataRecord* r, int s, GscValue* x)
     return true;
 }
 
-static int64_t now_glib(void)
+int64_t gsc_now_ms(void)
 {
     struct timespec ts;
     timespec_get(&ts, TIME_UTC);
@@ -485,7 +485,7 @@ EXPORT bool GscAct_GetActionEventData(const CGscAction* a, TPlcActionEventDataRe
     memset(r, 0, sizeof *r);
     r->size = size;
     r->kind = gsc_kinds[a->kind].code;
-    r->time = now_glib();
+    r->time = gsc_now_ms();
     for (int j = 0; j < a->count; j++)
         if (slot[j] != SLOT_NONE) record_put(r, slot[j], gsc_kinds[a->kind].sig[j], &a->v[j]);
     if (complete) *complete = all;

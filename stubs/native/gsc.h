@@ -18,6 +18,7 @@ void gsc_action_free(CGscAction* a);
 int32_t gsc_action_code(const CGscAction* a);
 uint32_t gsc_action_store(const CGscAction* a, void* buf, uint32_t size);
 CGscAction* gsc_action_load(const void* buf, uint32_t size);
+int64_t gsc_now_ms(void);   /* now: UTC milliseconds since 1601-01-01 (the TGLibDateTime value) */
 /* Exports for the managed parts with the same names as the original codec: GscAct_CreateFromBinBuffer
    (the message class is not checked: only actions exist), GscAct_StoreToBinBuffer, GscAct_CloseHandle,
    GscAct_GetActionEventData(action, record, bool* complete) with the record below (64-bit layout,

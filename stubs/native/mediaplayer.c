@@ -85,13 +85,6 @@ EXPORT const wchar16* GMP_GetLastError(int32_t* cls, uint32_t* code)
 EXPORT void* new(uint32_t size) { return calloc(1, size ? size : 1); }
 EXPORT void delete(void* p) { free(p); }
 
-static int64_t mp_now(void)
-{
-    struct timespec ts;
-    clock_gettime(CLOCK_REALTIME, &ts);
-    return (int64_t)ts.tv_sec * 1000 + ts.tv_nsec / 1000000 + MP_MS_1601_TO_1970;
-}
-
 static int64_t mp_ms(int64_t glibTime) { return glibTime & 0xFFFFFFFFFFFFLL; }
 
 /* ---- decompression buffers and decompressors ---- */
@@ -178,7 +171,7 @@ static void mp_status(const TGscViewer* v, TViewerStatus* st)
 /* Delivers one placeholder picture of the connected channel, stamped with the current time. */
 static void mp_deliver(TGscViewer* v, bool decompress)
 {
-    TPicData pic = { sizeof(TPicData), 0, NULL, mp_now(), ++v->picId, 0, 0, 0, 0 };
+    TPicData pic = { sizeof(TPicData), 0, NULL, gsc_now_ms(), ++v->picId, 0, 0, 0, 0 };
     TViewerStatus st;
     tagRECT src = { 0, 0, MP_WIDTH, MP_HEIGHT };
     mp_status(v, &st);

@@ -179,12 +179,6 @@ static Plc* plcs;
 static RunningEvent events[256]; static int nEvents;
 static int64_t nextEventId = 1;
 
-static int64_t nowMs(void)   /* milliseconds since 1601-01-01 UTC */
-{
-    struct timespec t; clock_gettime(CLOCK_REALTIME, &t);
-    return (int64_t)t.tv_sec * 1000 + t.tv_nsec / 1000000 + 11644473600000LL;
-}
-
 EXPORT Plc* Server_CreatePLC(Server* s)
 {
     if (!Server_Connected(s)) return fail("not connected"), NULL;
@@ -283,7 +277,7 @@ static bool eventCommand(Plc* p, const int64_t* typeId, TGscPlcEventCommandResul
     RunningEvent e = { 0 };
     pthread_mutex_lock(&lock);
     if (start && nEvents < 256) {
-        e = (RunningEvent){ nextEventId++, *typeId, nowMs(), true };
+        e = (RunningEvent){ nextEventId++, *typeId, gsc_now_ms(), true };
         events[nEvents++] = e;
     } else if (!start) {
         for (int i = nEvents - 1; i >= 0; i--)
@@ -301,7 +295,7 @@ static bool eventCommand(Plc* p, const int64_t* typeId, TGscPlcEventCommandResul
     n.event.Header.EventID = e.id;
     n.event.Header.EventTypeID = e.typeId;
     n.event.Header.StartTime = (uint64_t)e.start & 0xFFFFFFFFFFFFULL;
-    n.stopTime = start ? 0 : (int64_t)((uint64_t)nowMs() & 0xFFFFFFFFFFFFULL);
+    n.stopTime = start ? 0 : (int64_t)((uint64_t)gsc_now_ms() & 0xFFFFFFFFFFFFULL);
     n.event.DataSet.Size = sizeof n.event.DataSet;
     n.event.DataSet.EventDataID = e.id;
     n.event.DataSet.EventID = e.id;
@@ -362,7 +356,7 @@ EXPORT bool LiveStream_Open(LiveStream* l, const TLiveStreamDescriptor* d, int32
 EXPORT bool LiveStream_Start(LiveStream* l)
 {
     if (!l->channel) return fail("stream not open");
-    l->started = true; l->startMs = nowMs();
+    l->started = true; l->startMs = gsc_now_ms();
     return true;
 }
 EXPORT bool LiveStream_Stop(LiveStream* l) { l->started = false; return l->channel != NULL || fail("stream not open"); }
