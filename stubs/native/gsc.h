@@ -11,6 +11,9 @@
 /* Strings cross as UTF-16 (C# char*). */
 typedef uint16_t wchar16;
 
+/* Copies ASCII text s into d (n units, terminated). */
+static inline void gsc_to16(wchar16* d, const char* s, size_t n) { size_t i = 0; for (; s[i] && i + 1 < n; i++) d[i] = (unsigned char)s[i]; d[i] = 0; }
+
 /* --- provided by actions.c (the action codec) --- */
 typedef struct CGscAction CGscAction;
 CGscAction* gsc_action_clone(const CGscAction* a);

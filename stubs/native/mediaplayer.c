@@ -58,9 +58,7 @@ static _Thread_local struct { int32_t cls; uint32_t code; wchar16 msg[160]; } mp
 
 static bool mp_fail(TGscViewer* v, uint32_t code, const char* text)
 {
-    size_t i = 0;
-    for (; text[i] && i < 159; i++) mp_last.msg[i] = (unsigned char)text[i];
-    mp_last.msg[i] = 0;
+    gsc_to16(mp_last.msg, text, 160);
     mp_last.cls = 2;
     mp_last.code = code;
     if (v && v->errFn) v->errFn(v->errInst, mp_last.cls, code, mp_last.msg);

@@ -26,9 +26,8 @@ static pthread_once_t settingsOnce = PTHREAD_ONCE_INIT;
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 static __thread wchar16 lastError[256];
 
-static void to16(wchar16* d, const char* s, size_t n) { size_t i = 0; for (; s[i] && i + 1 < n; i++) d[i] = (unsigned char)s[i]; d[i] = 0; }
 static void from16(char* d, const wchar16* s, size_t n) { size_t i = 0; for (; s && s[i] && i + 1 < n; i++) d[i] = (char)s[i]; d[i] = 0; }
-static bool fail(const char* msg) { to16(lastError, msg, 256); return false; }
+static bool fail(const char* msg) { gsc_to16(lastError, msg, 256); return false; }
 
 static void loadSettings(void)
 {
@@ -44,12 +43,12 @@ static void loadSettings(void)
         if (sscanf(line, "user %63s %63s", a, b) == 2 && nUsers < 16) {
             snprintf(users[nUsers].name, 64, "%.63s", a); snprintf(users[nUsers++].password, 64, "%.63s", b);
         } else if (sscanf(line, "channel %lld %d %63[^\n]", &x, &n, a) == 3 && nChannels < 64) {
-            channels[nChannels].id = x; channels[nChannels].globalNo = n; to16(channels[nChannels++].name, a, 64);
+            channels[nChannels].id = x; channels[nChannels].globalNo = n; gsc_to16(channels[nChannels++].name, a, 64);
         } else if (sscanf(line, "volume %259s %lld %lld %63[^\n]", a, &x, &y, b) == 4 && nVolumes < 16) {
-            to16(volumes[nVolumes].root, a, 260); to16(volumes[nVolumes].name, b, 64);
+            gsc_to16(volumes[nVolumes].root, a, 260); gsc_to16(volumes[nVolumes].name, b, 64);
             volumes[nVolumes].size = x; volumes[nVolumes++].free_ = y;
         } else if (sscanf(line, "eventtype %lld %63[^\n]", &x, a) == 2 && nEventTypes < 32) {
-            eventTypes[nEventTypes].id = x; to16(eventTypes[nEventTypes++].name, a, 64);
+            eventTypes[nEventTypes].id = x; gsc_to16(eventTypes[nEventTypes++].name, a, 64);
         }
     }
     fclose(f);
