@@ -179,8 +179,8 @@ internal partial class Module1{ //Class Module1
     }
 
     /// <summary>
-    /// Sets up the exit-callback list: 128 bytes holds 32 eight-byte function pointers, hence the
-    /// capacity of 32. Begin and end start equal, so the list is empty.
+    /// Sets up the exit-callback list: 128 bytes holds 128 / IntPtr.Size function pointers, which
+    /// sets the capacity. Begin and end start equal, so the list is empty.
     /// </summary>
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
@@ -198,7 +198,7 @@ internal partial class Module1{ //Class Module1
             zp = zo;
             // Capacity counts entries, not bytes: 128 / 4 = 32 would hold only for 4-byte
             // pointers, while 128 / 8 = 16 applies to 8-byte ones.
-            zn = 32u;
+            zn = (uint)(128 / IntPtr.Size);
             num = 1;
         }
         return num;
@@ -217,7 +217,7 @@ internal partial class Module1{ //Class Module1
             IntPtr memory = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*) _encode_pointer(memory.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
-            __exit_list_size_app_domain = 32u;
+            __exit_list_size_app_domain = (uint)(128 / IntPtr.Size);
         }
         return 1;
     }
