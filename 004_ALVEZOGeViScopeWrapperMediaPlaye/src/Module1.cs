@@ -51,7 +51,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Capacity of the per-domain exit list, counted in entries. _initatexit_app_domain sets it to
-	/// 32.
+	/// 128 / IntPtr.Size.
 	/// </summary>
 	[FixedAddressValueType]
 	internal static uint __exit_list_size_app_domain;
@@ -3816,7 +3816,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// 128 bytes hold 32 function pointers of 4 bytes each. The list starts empty, with begin equal
+	/// 128 bytes hold 128 / IntPtr.Size function pointers. The list starts empty, with begin equal
 	/// to end. Returns 0 when the lock could not be set up.
 	/// </summary>
 	[DebuggerStepThrough]
@@ -3829,7 +3829,7 @@ internal partial class Module1
 			IntPtr arg_17_0 = Marshal.AllocHGlobal(128);
 			Module1.exitListBegin = (delegate*<void>*)Module1._encode_pointer(arg_17_0.ToPointer());
 			Module1.exitListEnd = Module1.exitListBegin;
-			Module1.exitListSize = 32u;
+			Module1.exitListSize = (uint)(128 / IntPtr.Size);
 			result = 1;
 		}
 		return result;
@@ -3848,7 +3848,7 @@ internal partial class Module1
 			IntPtr arg_16_0 = Marshal.AllocHGlobal(128);
 			Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(arg_16_0.ToPointer());
 			Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
-			Module1.__exit_list_size_app_domain = 32u;
+			Module1.__exit_list_size_app_domain = (uint)(128 / IntPtr.Size);
 		}
 		return 1;
 	}

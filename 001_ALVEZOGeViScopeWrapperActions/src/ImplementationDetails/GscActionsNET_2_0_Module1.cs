@@ -38,7 +38,7 @@ internal partial class Module1
 			delegate*<void>* ptr = (delegate*<void>*)Module1._encode_pointer(intPtr.ToPointer());
 			Module1.__onexitbegin_m = ptr;
 			Module1.__onexitend_m = ptr;
-			Module1.__exit_list_size = 32U;
+			Module1.__exit_list_size = (uint)(128 / IntPtr.Size);
 			result = 1;
 		}
 		return result;
@@ -52,7 +52,7 @@ internal partial class Module1
 			IntPtr intPtr = Marshal.AllocHGlobal(128);
 			Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(intPtr.ToPointer());
 			Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
-			Module1.__exit_list_size_app_domain = 32U;
+			Module1.__exit_list_size_app_domain = (uint)(128 / IntPtr.Size);
 		}
 		return 1;
 	}
