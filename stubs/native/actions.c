@@ -400,7 +400,7 @@ EXPORT void GscAct_Free(void* p) { free(p); }
 
 EXPORT void GscAct_DeleteString(void* p, uint32_t flags) { if (flags & 1) free(p); }
 
-/* ---- event data of an action and its description (issue 5) ----
+/* ---- event data of an action and its description ----
    The record carries the action's values in typed slots, in property order: int32/bool/enum
    values in Int32 A-D, int64 values in Int64 A-D ("EventID" in EventID), doubles in Double A-B,
    dates in Time A-B, strings in String A-B; the first media channel / event type / resource id
