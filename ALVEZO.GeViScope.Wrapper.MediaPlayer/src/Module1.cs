@@ -86,8 +86,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* @new(uint __unnamed000, void* _Where)
 	{
-		void* arg_15_0 = _Where;
-		return arg_15_0;
+		return _Where;
 	}
 
 	internal unsafe static void delete(void* e, void* h)
@@ -649,74 +648,62 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* CustomDrawGetInstance(CustomDrawCallbackWrapper* e)
 	{
-		void* arg_25_0 = *(void**)((nint)e + (nint)4);
-		return arg_25_0;
+		return *(void**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static CustomDrawCallbackDelegate CustomDrawGetDelegate(CustomDrawCallbackWrapper* e)
 	{
-		CustomDrawCallbackDelegate result = Module1.GcRootCustomDrawGet((GcRootCustomDraw*)((nint)e + (nint)8));
-		return result;
+		return Module1.GcRootCustomDrawGet((GcRootCustomDraw*)((nint)e + (nint)8));
 	}
 
 	internal unsafe static void* ErrorGetInstance(ErrorCallbackWrapper* e)
 	{
-		void* arg_25_0 = *(void**)((nint)e + (nint)4);
-		return arg_25_0;
+		return *(void**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static ErrorCallbackDelegate ErrorGetDelegate(ErrorCallbackWrapper* e)
 	{
-		ErrorCallbackDelegate result = Module1.GcRootErrorGet((GcRootError*)((nint)e + (nint)8));
-		return result;
+		return Module1.GcRootErrorGet((GcRootError*)((nint)e + (nint)8));
 	}
 
 	internal unsafe static void* OffscreenGetInstance(OffscreenViewerCallbackWrapper* e)
 	{
-		void* arg_25_0 = *(void**)((nint)e + (nint)4);
-		return arg_25_0;
+		return *(void**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static OffscreenViewerCallbackDelegate OffscreenGetDelegate(OffscreenViewerCallbackWrapper* e)
 	{
-		OffscreenViewerCallbackDelegate result = Module1.GcRootOffscreenGet((GcRootOffscreen*)((nint)e + (nint)8));
-		return result;
+		return Module1.GcRootOffscreenGet((GcRootOffscreen*)((nint)e + (nint)8));
 	}
 
 	internal unsafe static void* OffscreenAcceptGetInstance(OffscreenViewerAcceptCallbackWrapper* e)
 	{
-		void* arg_25_0 = *(void**)((nint)e + (nint)4);
-		return arg_25_0;
+		return *(void**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static OffscreenViewerAcceptCallbackDelegate OffscreenAcceptGetDelegate(OffscreenViewerAcceptCallbackWrapper* e)
 	{
-		OffscreenViewerAcceptCallbackDelegate result = Module1.GcRootOffscreenAcceptGet((GcRootOffscreenAccept*)((nint)e + (nint)8));
-		return result;
+		return Module1.GcRootOffscreenAcceptGet((GcRootOffscreenAccept*)((nint)e + (nint)8));
 	}
 
 	internal unsafe static void* ExportStatusGetInstance(ExportStatusCallbackWrapper* e)
 	{
-		void* arg_25_0 = *(void**)((nint)e + (nint)4);
-		return arg_25_0;
+		return *(void**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static ExportStatusCallbackDelegate ExportStatusGetDelegate(ExportStatusCallbackWrapper* e)
 	{
-		ExportStatusCallbackDelegate result = Module1.GcRootExportStatusGet((GcRootExportStatus*)((nint)e + (nint)8));
-		return result;
+		return Module1.GcRootExportStatusGet((GcRootExportStatus*)((nint)e + (nint)8));
 	}
 
 	internal unsafe static void* XmlEventDataGetInstance(XMLEventDataCallbackWrapper* e)
 	{
-		void* arg_25_0 = *(void**)((nint)e + (nint)4);
-		return arg_25_0;
+		return *(void**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static XMLEventDataCallbackDelegate XmlEventDataGetDelegate(XMLEventDataCallbackWrapper* e)
 	{
-		XMLEventDataCallbackDelegate result = Module1.GcRootXmlEventDataGet((GcRootXmlEventData*)((nint)e + (nint)8));
-		return result;
+		return Module1.GcRootXmlEventDataGet((GcRootXmlEventData*)((nint)e + (nint)8));
 	}
 
 	/// <summary>
@@ -725,8 +712,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static char* XmlEventDataGetText(XMLEventDataCallbackWrapper* e)
 	{
-		char* result = Module1.WideStringCStr((std.WideString*)((nint)e + (nint)12));
-		return result;
+		return Module1.WideStringCStr((std.WideString*)((nint)e + (nint)12));
 	}
 
 	internal unsafe static CAtlException* AtlExceptionConstruct(CAtlException* e, int hr)
@@ -871,10 +857,9 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* HandleDetach(CHandle* e)
 	{
-		void* arg_29_0 = *(void**)((nint)e + (nint)0);
+		void* handle = *(void**)((nint)e + (nint)0);
 		*(int*)((nint)e + (nint)0) = 0;
-		void* result = arg_29_0;
-		return result;
+		return handle;
 	}
 
 	internal unsafe static CAtlReleaseManagedClassFactories* ReleaseFactoriesConstruct(CAtlReleaseManagedClassFactories* e)
@@ -897,11 +882,10 @@ internal partial class Module1
 
 	internal unsafe static HKEY__* RegKeyDetach(CRegKey* e)
 	{
-		HKEY__* arg_2C_0 = *(HKEY__**)((nint)e + (nint)0);
+		HKEY__* hKey = *(HKEY__**)((nint)e + (nint)0);
 		*(int*)((nint)e + (nint)0) = 0;
 		*(int*)((nint)e + (nint)4) = 0;
-		HKEY__* result = arg_2C_0;
-		return result;
+		return hKey;
 	}
 
 	internal unsafe static void RegKeyAttach(CRegKey* e, HKEY__* hKey)
@@ -951,8 +935,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	internal unsafe static void* BookMarkDelete(TMPBookMark* e, uint __param0001)
@@ -962,8 +945,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	internal unsafe static void* CustomDrawWrapperDelete(CustomDrawCallbackWrapper* e, uint __param0001)
@@ -973,8 +955,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	internal unsafe static void CustomDrawWrapperDestruct(CustomDrawCallbackWrapper* e)
@@ -1005,8 +986,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	internal unsafe static void ErrorWrapperDestruct(ErrorCallbackWrapper* e)
@@ -1039,8 +1019,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	internal unsafe static void OffscreenWrapperDestruct(OffscreenViewerCallbackWrapper* e)
@@ -1055,8 +1034,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	internal unsafe static void OffscreenAcceptWrapperDestruct(OffscreenViewerAcceptCallbackWrapper* e)
@@ -1071,8 +1049,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	internal unsafe static void ExportStatusWrapperDestruct(ExportStatusCallbackWrapper* e)
@@ -1087,8 +1064,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_30_0 = (void*)e;
-		return arg_30_0;
+		return (void*)e;
 	}
 
 	[SpecialName]
@@ -1117,7 +1093,6 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std.ByteVector* ByteVectorAssign(std.ByteVector* e, std.ByteVector* _Right)
 	{
-		std.ByteVector* result;
 		if (e != _Right)
 		{
 			if (Module1.ByteVectorSize(_Right) == 0u)
@@ -1154,8 +1129,7 @@ internal partial class Module1
 				}
 			}
 		}
-		result = e;
-		return result;
+		return e;
 	}
 
 	internal unsafe static uint ByteVectorSize(std.ByteVector* _Left)
@@ -1286,8 +1260,7 @@ internal partial class Module1
 
 	internal unsafe static CustomDrawCallbackDelegate GcRootCustomDrawGet(GcRootCustomDraw* e)
 	{
-		CustomDrawCallbackDelegate result = (CustomDrawCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
-		return result;
+		return (CustomDrawCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
 	}
 
 	internal unsafe static GcRootError* GcRootErrorConstruct(GcRootError* e, ErrorCallbackDelegate t)
@@ -1306,8 +1279,7 @@ internal partial class Module1
 
 	internal unsafe static ErrorCallbackDelegate GcRootErrorGet(GcRootError* e)
 	{
-		ErrorCallbackDelegate result = (ErrorCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
-		return result;
+		return (ErrorCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
 	}
 
 	internal unsafe static GcRootOffscreen* GcRootOffscreenConstruct(GcRootOffscreen* e, OffscreenViewerCallbackDelegate t)
@@ -1326,8 +1298,7 @@ internal partial class Module1
 
 	internal unsafe static OffscreenViewerCallbackDelegate GcRootOffscreenGet(GcRootOffscreen* e)
 	{
-		OffscreenViewerCallbackDelegate result = (OffscreenViewerCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
-		return result;
+		return (OffscreenViewerCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
 	}
 
 	internal unsafe static GcRootOffscreenAccept* GcRootOffscreenAcceptConstruct(GcRootOffscreenAccept* e, OffscreenViewerAcceptCallbackDelegate t)
@@ -1346,8 +1317,7 @@ internal partial class Module1
 
 	internal unsafe static OffscreenViewerAcceptCallbackDelegate GcRootOffscreenAcceptGet(GcRootOffscreenAccept* e)
 	{
-		OffscreenViewerAcceptCallbackDelegate result = (OffscreenViewerAcceptCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
-		return result;
+		return (OffscreenViewerAcceptCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
 	}
 
 	internal unsafe static GcRootExportStatus* GcRootExportStatusConstruct(GcRootExportStatus* e, ExportStatusCallbackDelegate t)
@@ -1366,8 +1336,7 @@ internal partial class Module1
 
 	internal unsafe static ExportStatusCallbackDelegate GcRootExportStatusGet(GcRootExportStatus* e)
 	{
-		ExportStatusCallbackDelegate result = (ExportStatusCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
-		return result;
+		return (ExportStatusCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
 	}
 
 	internal unsafe static GcRootXmlEventData* GcRootXmlEventDataConstruct(GcRootXmlEventData* e, XMLEventDataCallbackDelegate t)
@@ -1386,8 +1355,7 @@ internal partial class Module1
 
 	internal unsafe static XMLEventDataCallbackDelegate GcRootXmlEventDataGet(GcRootXmlEventData* e)
 	{
-		XMLEventDataCallbackDelegate result = (XMLEventDataCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
-		return result;
+		return (XMLEventDataCallbackDelegate)((GCHandle)new IntPtr(*(void**)((nint)e + (nint)0))).Target;
 	}
 
 	internal unsafe static ComPtrB* ComPtrBSet(ComPtrB* e, IUnknown* lp)
@@ -1398,8 +1366,7 @@ internal partial class Module1
 
 	internal unsafe static IDecompressorRenderCallback* RenderCallbackPtrGet(RenderCallbackPtrBase* _Left)
 	{
-		IDecompressorRenderCallback* arg_0F_0 = *(IDecompressorRenderCallback**)((nint)_Left + (nint)0);
-		return arg_0F_0;
+		return *(IDecompressorRenderCallback**)((nint)_Left + (nint)0);
 	}
 
 	internal unsafe static void ResolutionVectorValDestruct(std.ResolutionVectorVal* _Left)
@@ -1578,8 +1545,7 @@ internal partial class Module1
 	internal unsafe static byte* ByteVectorUninitFill(std.ByteVector* e, byte* _Ptr, uint _Count, byte* _Val)
 	{
 		Module1.ByteUninitFillOpt(_Ptr, _Count, _Val, (std.ByteAllocator*)((nint)e + (nint)8), Module1.PtrCategoryByte(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
-		byte* result = _Ptr + (int)_Count;
-		return result;
+		return _Ptr + (int)_Count;
 	}
 
 	internal unsafe static std.ByteAllocator* ByteAllocatorConstruct(std.ByteAllocator* e)
@@ -1667,8 +1633,7 @@ internal partial class Module1
 	internal unsafe static char** StringPtrVectorUninitFill(std.StringPtrVector* e, char** _Ptr, uint _Count, char** _Val)
 	{
 		Module1.StringPtrUninitFillOpt(_Ptr, _Count, _Val, (std.StringPtrAllocator*)((nint)e + (nint)8), Module1.PtrCategoryStringPtr(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
-		char** result = (char**)((nint)_Ptr + (int)(_Count * 4u));
-		return result;
+		return (char**)((nint)_Ptr + (int)(_Count * 4u));
 	}
 
 	internal unsafe static std.StringPtrAllocator* StringPtrAllocatorConstruct(std.StringPtrAllocator* e)
@@ -1801,8 +1766,7 @@ internal partial class Module1
 	internal unsafe static TMediaChannelRecord* MediaChannelVectorUninitFill(std.MediaChannelVector* e, TMediaChannelRecord* _Ptr, uint _Count, TMediaChannelRecord* _Val)
 	{
 		Module1.MediaChannelUninitFill(_Ptr, _Count, _Val, (std.MediaChannelAllocator*)((nint)e + (nint)8));
-		TMediaChannelRecord* result = (TMediaChannelRecord*)((nint)_Ptr + (int)(_Count * 20u));
-		return result;
+		return (TMediaChannelRecord*)((nint)_Ptr + (int)(_Count * 20u));
 	}
 
 	internal unsafe static std.MediaChannelAllocator* MediaChannelAllocatorConstruct(std.MediaChannelAllocator* e)
@@ -1832,8 +1796,7 @@ internal partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		byte* result = *(byte**)((nint)_Left + (nint)4);
-		return result;
+		return *(byte**)((nint)_Left + (nint)4);
 	}
 
 	internal unsafe static char** StringPtrIteratorValue(std.StringPtrIterator* _Left)
@@ -1851,8 +1814,7 @@ internal partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		TMediaChannelRecord* result = *(TMediaChannelRecord**)((nint)_Left + (nint)4);
-		return result;
+		return *(TMediaChannelRecord**)((nint)_Left + (nint)4);
 	}
 
 	internal unsafe static uint ResolutionVectorMaxSize(std.ResolutionVector* _Left)
@@ -1940,8 +1902,7 @@ internal partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		std.WideString* result = *(std.WideString**)((nint)e + (nint)4);
-		return result;
+		return *(std.WideString**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static std.MediaChannelIterator* MediaChannelVectorBegin(std.MediaChannelVector* e, std.MediaChannelIterator* _Off)
@@ -2031,8 +1992,7 @@ internal partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		char** result = *(char***)((nint)e + (nint)4);
-		return result;
+		return *(char***)((nint)e + (nint)4);
 	}
 
 	internal unsafe static int StringPtrConstIteratorDifference(std.StringPtrConstIterator* e, std.StringPtrConstIterator* _Right)
@@ -2128,16 +2088,16 @@ internal partial class Module1
 	internal unsafe static uint ResolutionAllocatorMaxSize(std.ResolutionAllocator* e)
 	{
 		uint num = 178956970u;
-		uint arg_16_0;
+		uint result;
 		if (0u < num)
 		{
-			arg_16_0 = num;
+			result = num;
 		}
 		else
 		{
-			arg_16_0 = 1u;
+			result = 1u;
 		}
-		return arg_16_0;
+		return result;
 	}
 
 	internal unsafe static std._Aux_cont* AuxContAllocatorAllocate(std.AuxContAllocator* e, uint _Count)
@@ -2148,46 +2108,46 @@ internal partial class Module1
 	internal unsafe static uint ByteAllocatorMaxSize(std.ByteAllocator* e)
 	{
 		uint num = uint.MaxValue;
-		uint arg_12_0;
+		uint result;
 		if (0u < num)
 		{
-			arg_12_0 = num;
+			result = num;
 		}
 		else
 		{
-			arg_12_0 = 1u;
+			result = 1u;
 		}
-		return arg_12_0;
+		return result;
 	}
 
 	internal unsafe static uint StringPtrAllocatorMaxSize(std.StringPtrAllocator* e)
 	{
 		uint num = 1073741823u;
-		uint arg_16_0;
+		uint result;
 		if (0u < num)
 		{
-			arg_16_0 = num;
+			result = num;
 		}
 		else
 		{
-			arg_16_0 = 1u;
+			result = 1u;
 		}
-		return arg_16_0;
+		return result;
 	}
 
 	internal unsafe static uint MediaChannelAllocatorMaxSize(std.MediaChannelAllocator* e)
 	{
 		uint num = 214748364u;
-		uint arg_16_0;
+		uint result;
 		if (0u < num)
 		{
-			arg_16_0 = num;
+			result = num;
 		}
 		else
 		{
-			arg_16_0 = 1u;
+			result = 1u;
 		}
-		return arg_16_0;
+		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -2400,20 +2360,17 @@ internal partial class Module1
 
 	internal unsafe static byte* CheckedBaseByte(byte** _It)
 	{
-		std._Unchanged_checked_iterator_base_type_tag _Unchanged_checked_iterator_base_type_tag_ = default(std._Unchanged_checked_iterator_base_type_tag);
-		return Module1.CheckedBaseByte(_It, _Unchanged_checked_iterator_base_type_tag_);
+		return Module1.CheckedBaseByte(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
 	internal unsafe static std.random_access_iterator_tag* IteratorCategoryByte(std.random_access_iterator_tag* e, byte** _Dest_iter, byte** _Src)
 	{
-		std.random_access_iterator_tag* arg_05_0 = e;
-		return arg_05_0;
+		return e;
 	}
 
 	internal unsafe static std._Scalar_ptr_iterator_tag PtrCategoryByte(byte** _Dest_iter, byte** _Src)
 	{
-		std._Scalar_ptr_iterator_tag arg_04_0 = default(std._Scalar_ptr_iterator_tag);
-		return arg_04_0;
+		return default(std._Scalar_ptr_iterator_tag);
 	}
 
 	/// <summary>
@@ -2442,8 +2399,7 @@ internal partial class Module1
 
 	internal unsafe static std._Scalar_ptr_iterator_tag PtrCategoryStringPtr(char*** _Dest_iter, char*** _Src)
 	{
-		std._Scalar_ptr_iterator_tag arg_04_0 = default(std._Scalar_ptr_iterator_tag);
-		return arg_04_0;
+		return default(std._Scalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void StringPtrUninitFillOpt(char** _First, uint _Count, char** _Val, std.StringPtrAllocator* __param0003, std._Scalar_ptr_iterator_tag __param0004, std._Range_checked_iterator_tag __param0005)
@@ -2453,14 +2409,12 @@ internal partial class Module1
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag PtrCategoryMediaChannel(TMediaChannelRecord** _Dest_iter, TMediaChannelRecord** _Src)
 	{
-		std._Nonscalar_ptr_iterator_tag arg_04_0 = default(std._Nonscalar_ptr_iterator_tag);
-		return arg_04_0;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag PtrCategoryResolution(PluginSettingsResolution** _Dest_iter, PluginSettingsResolution** _Src)
 	{
-		std._Nonscalar_ptr_iterator_tag arg_04_0 = default(std._Nonscalar_ptr_iterator_tag);
-		return arg_04_0;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void ResolutionDestroyRange(PluginSettingsResolution* _First, PluginSettingsResolution* _Last, std.ResolutionAllocator* _Al, std._Nonscalar_ptr_iterator_tag __param0003)
@@ -2483,8 +2437,7 @@ internal partial class Module1
 
 	internal unsafe static std._Undefined_move_tag MoveCategoryByte(byte** _Dest_iter)
 	{
-		std._Undefined_move_tag _Undefined_move_tag_2 = default(std._Undefined_move_tag);
-		return _Undefined_move_tag_2;
+		return default(std._Undefined_move_tag);
 	}
 
 	internal unsafe static void StringPtrDestroyRange(char** _First, char** _Last, std.StringPtrAllocator* _Al, std._Scalar_ptr_iterator_tag __param0003)
@@ -2493,8 +2446,7 @@ internal partial class Module1
 
 	internal unsafe static char** CheckedBaseStringPtr(char*** _It)
 	{
-		std._Unchanged_checked_iterator_base_type_tag _Unchanged_checked_iterator_base_type_tag_ = default(std._Unchanged_checked_iterator_base_type_tag);
-		return Module1.CheckedBaseStringPtr(_It, _Unchanged_checked_iterator_base_type_tag_);
+		return Module1.CheckedBaseStringPtr(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
 	internal unsafe static void StringPtrFill(char** _First, char** _Last, char** _Val)
@@ -2508,14 +2460,12 @@ internal partial class Module1
 
 	internal unsafe static std.random_access_iterator_tag* IteratorCategoryStringPtr(std.random_access_iterator_tag* e, char*** _Dest_iter, char*** _Src)
 	{
-		std.random_access_iterator_tag* arg_05_0 = e;
-		return arg_05_0;
+		return e;
 	}
 
 	internal unsafe static std._Undefined_move_tag MoveCategoryStringPtr(char*** _Dest_iter)
 	{
-		std._Undefined_move_tag arg_04_0 = default(std._Undefined_move_tag);
-		return arg_04_0;
+		return default(std._Undefined_move_tag);
 	}
 
 	internal unsafe static void MediaChannelDestroyRange(TMediaChannelRecord* _First, TMediaChannelRecord* _Last, std.MediaChannelAllocator* _Al, std._Nonscalar_ptr_iterator_tag __param0003)
@@ -2529,20 +2479,17 @@ internal partial class Module1
 
 	internal unsafe static TMediaChannelRecord* CheckedBaseMediaChannel(TMediaChannelRecord** _It)
 	{
-		std._Unchanged_checked_iterator_base_type_tag _Unchanged_checked_iterator_base_type_tag_ = default(std._Unchanged_checked_iterator_base_type_tag);
-		return Module1.CheckedBaseMediaChannel(_It, _Unchanged_checked_iterator_base_type_tag_);
+		return Module1.CheckedBaseMediaChannel(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
 	internal unsafe static std.random_access_iterator_tag* IteratorCategoryMediaChannel(std.random_access_iterator_tag* e, TMediaChannelRecord** _Dest_iter, TMediaChannelRecord** _Src)
 	{
-		std.random_access_iterator_tag* arg_05_0 = e;
-		return arg_05_0;
+		return e;
 	}
 
 	internal unsafe static std._Undefined_move_tag MoveCategoryMediaChannel(TMediaChannelRecord** _Dest_iter)
 	{
-		std._Undefined_move_tag arg_04_0 = default(std._Undefined_move_tag);
-		return arg_04_0;
+		return default(std._Undefined_move_tag);
 	}
 
 	internal unsafe static void ResolutionAllocatorDestroy(std.ResolutionAllocator* e, PluginSettingsResolution* _Ptr)
@@ -2562,26 +2509,22 @@ internal partial class Module1
 
 	internal unsafe static PluginSettingsResolution* CheckedBaseResolution(std.ResolutionIterator* _It)
 	{
-		std._Different_checked_iterator_base_type_tag _Different_checked_iterator_base_type_tag_ = default(std._Different_checked_iterator_base_type_tag);
-		return Module1.CheckedBaseResolution(_It, _Different_checked_iterator_base_type_tag_);
+		return Module1.CheckedBaseResolution(_It, default(std._Different_checked_iterator_base_type_tag));
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag PtrCategoryResolutionIterator(std.ResolutionIterator* _Src_iter, PluginSettingsResolution** _Dest)
 	{
-		std._Nonscalar_ptr_iterator_tag arg_04_0 = default(std._Nonscalar_ptr_iterator_tag);
-		return arg_04_0;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static byte* CheckedBaseByteIterator(std.ByteConstIterator* _It)
 	{
-		std._Different_checked_iterator_base_type_tag _Different_checked_iterator_base_type_tag_ = default(std._Different_checked_iterator_base_type_tag);
-		return Module1.CheckedBaseByteIterator(_It, _Different_checked_iterator_base_type_tag_);
+		return Module1.CheckedBaseByteIterator(_It, default(std._Different_checked_iterator_base_type_tag));
 	}
 
 	internal unsafe static std._Scalar_ptr_iterator_tag PtrCategoryByteIterator(std.ByteConstIterator* _Src_iter, byte** _Dest)
 	{
-		std._Scalar_ptr_iterator_tag arg_04_0 = default(std._Scalar_ptr_iterator_tag);
-		return arg_04_0;
+		return default(std._Scalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static byte* ByteUninitCopyOpt(byte* _First, byte* _Last, byte* _Dest, std.ByteAllocator* __param0003, std._Scalar_ptr_iterator_tag __param0004, std._Range_checked_iterator_tag __param0005)
@@ -2686,14 +2629,12 @@ internal partial class Module1
 
 	internal unsafe static std.random_access_iterator_tag* IteratorCategoryBytePtr(std.random_access_iterator_tag* e, byte** _Dest)
 	{
-		std.random_access_iterator_tag* arg_05_0 = e;
-		return arg_05_0;
+		return e;
 	}
 
 	internal unsafe static std.random_access_iterator_tag* IteratorCategoryStringPtrPtr(std.random_access_iterator_tag* e, char*** _Dest)
 	{
-		std.random_access_iterator_tag* arg_05_0 = e;
-		return arg_05_0;
+		return e;
 	}
 
 	internal unsafe static PluginSettingsResolution* ResolutionIteratorPtr(std.ResolutionIterator* e)
@@ -2857,8 +2798,7 @@ internal partial class Module1
 	internal unsafe static TMediaChannelRecordEx* MediaChannelExVectorUninitFill(std.MediaChannelExVector* e, TMediaChannelRecordEx* _Ptr, uint _Count, TMediaChannelRecordEx* _Val)
 	{
 		Module1.MediaChannelExUninitFill(_Ptr, _Count, _Val, (std.MediaChannelExAllocator*)((nint)e + (nint)8));
-		TMediaChannelRecordEx* result = (TMediaChannelRecordEx*)((nint)_Ptr + (int)(_Count * 72u));
-		return result;
+		return (TMediaChannelRecordEx*)((nint)_Ptr + (int)(_Count * 72u));
 	}
 
 	internal unsafe static std.MediaChannelExAllocator* MediaChannelExAllocatorConstruct(std.MediaChannelExAllocator* e)
@@ -2888,8 +2828,7 @@ internal partial class Module1
 		{
 			Module1._invalid_parameter_noinfo();
 		}
-		TMediaChannelRecordEx* result = *(TMediaChannelRecordEx**)((nint)e + (nint)4);
-		return result;
+		return *(TMediaChannelRecordEx**)((nint)e + (nint)4);
 	}
 
 	internal unsafe static std.MediaChannelExConstIterator* MediaChannelExConstIteratorIncrement(std.MediaChannelExConstIterator* e)
@@ -2981,16 +2920,16 @@ internal partial class Module1
 	internal unsafe static uint MediaChannelExAllocatorMaxSize(std.MediaChannelExAllocator* e)
 	{
 		uint num = 59652323u;
-		uint arg_16_0;
+		uint result;
 		if (0u < num)
 		{
-			arg_16_0 = num;
+			result = num;
 		}
 		else
 		{
-			arg_16_0 = 1u;
+			result = 1u;
 		}
-		return arg_16_0;
+		return result;
 	}
 
 	internal unsafe static std.MediaChannelExIterator* MediaChannelExIteratorAdvance(std.MediaChannelExIterator* e, int _Off)
@@ -3025,20 +2964,17 @@ internal partial class Module1
 
 	internal unsafe static TMediaChannelRecordEx* CheckedBaseMediaChannelEx(TMediaChannelRecordEx** _It)
 	{
-		std._Unchanged_checked_iterator_base_type_tag _Unchanged_checked_iterator_base_type_tag_ = default(std._Unchanged_checked_iterator_base_type_tag);
-		return Module1.CheckedBaseMediaChannelEx(_It, _Unchanged_checked_iterator_base_type_tag_);
+		return Module1.CheckedBaseMediaChannelEx(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 	}
 
 	internal unsafe static std.random_access_iterator_tag* IteratorCategoryMediaChannelEx(std.random_access_iterator_tag* e, TMediaChannelRecordEx** _Dest_iter, TMediaChannelRecordEx** _Src)
 	{
-		std.random_access_iterator_tag* arg_05_0 = e;
-		return arg_05_0;
+		return e;
 	}
 
 	internal unsafe static std._Nonscalar_ptr_iterator_tag PtrCategoryMediaChannelEx(TMediaChannelRecordEx** _Dest_iter, TMediaChannelRecordEx** _Src)
 	{
-		std._Nonscalar_ptr_iterator_tag arg_04_0 = default(std._Nonscalar_ptr_iterator_tag);
-		return arg_04_0;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal unsafe static void MediaChannelExDestroyRange(TMediaChannelRecordEx* _First, TMediaChannelRecordEx* _Last, std.MediaChannelExAllocator* _Al, std._Nonscalar_ptr_iterator_tag __param0003)
@@ -3061,8 +2997,7 @@ internal partial class Module1
 
 	internal unsafe static std._Undefined_move_tag MoveCategoryMediaChannelEx(TMediaChannelRecordEx** _Dest_iter)
 	{
-		std._Undefined_move_tag arg_04_0 = default(std._Undefined_move_tag);
-		return arg_04_0;
+		return default(std._Undefined_move_tag);
 	}
 
 	/// <summary>
@@ -3129,8 +3064,7 @@ internal partial class Module1
 		{
 			Module1.delete((void*)e);
 		}
-		void* arg_33_0 = (void*)e;
-		return arg_33_0;
+		return (void*)e;
 	}
 
 	/// <summary>
@@ -3235,8 +3169,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static DateTimeOffset ToDateTimeOffset(TGLibDateTime* v)
 	{
-		DateTimeOffset result = new DateTimeOffset(Module1.DateTimeToTicks(v), TimeSpan.FromMinutes((double)(-Module1.DateTimeBiasMinutes(v))));
-		return result;
+		return new DateTimeOffset(Module1.DateTimeToTicks(v), TimeSpan.FromMinutes((double)(-Module1.DateTimeBiasMinutes(v))));
 	}
 
 	/// <summary>
@@ -3266,16 +3199,16 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsInDllMain()
 	{
-		int arg_0E_0;
+		int inDllMain;
 		if (Module1.__native_dllmain_reason == uint.MaxValue)
 		{
-			arg_0E_0 = 0;
+			inDllMain = 0;
 		}
 		else
 		{
-			arg_0E_0 = 1;
+			inDllMain = 1;
 		}
-		return arg_0E_0 != 0;
+		return inDllMain != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -3293,16 +3226,16 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsInVcclrit()
 	{
-		int arg_0E_0;
+		int inVcclrit;
 		if (Module1.__native_vcclrit_reason == uint.MaxValue)
 		{
-			arg_0E_0 = 0;
+			inVcclrit = 0;
 		}
 		else
 		{
-			arg_0E_0 = 1;
+			inVcclrit = 1;
 		}
-		return arg_0E_0 != 0;
+		return inVcclrit != 0;
 	}
 
 	/// <summary>
@@ -3366,16 +3299,16 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool InitializationNeeded()
 	{
-		int arg_45_0;
+		int needed;
 		if (Module1.HasPerAppDomainInitializers() && !Module1.appDomainInitialized || Module1.HasNativeInitializers() && !Module1.nativeInitialized && Module1.__native_startup_state == __enative_startup_state.__uninitialized)
 		{
-			arg_45_0 = 1;
+			needed = 1;
 		}
 		else
 		{
-			arg_45_0 = 0;
+			needed = 0;
 		}
-		return arg_45_0 != 0;
+		return needed != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -3506,7 +3439,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void LanguageSupportInitialize(LanguageSupport* e)
 	{
-		bool arg_5E_0 = false;
+		bool domainCounted = false;
 		// The count is incremented inside a finally of a constrained region, so it cannot be lost
 		// to an asynchronous abort. The flag then tells the catch block whether Cleanup must undo
 		// it.
@@ -3521,13 +3454,13 @@ internal partial class Module1
 			finally
 			{
 				Interlocked.Increment(ref Module1.domainCount);
-				arg_5E_0 = true;
+				domainCounted = true;
 			}
 			Module1.InitializeAll(e);
 		}
 		catch (Exception tlsexceptionObj)
 		{
-			if (arg_5E_0)
+			if (domainCounted)
 			{
 				Module1.Cleanup(e, tlsexceptionObj);
 			}
@@ -3535,7 +3468,7 @@ internal partial class Module1
 		}
 		catch
 		{
-			if (arg_5E_0)
+			if (domainCounted)
 			{
 				Module1.Cleanup(e, null);
 			}
@@ -3610,7 +3543,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void _Fac_tidy_m()
 	{
-		bool arg_1F_0 = false;
+		bool lockTaken = false;
 		int num = 0;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
@@ -3622,7 +3555,7 @@ internal partial class Module1
 			finally
 			{
 				Module1.LockInit(num);
-				arg_1F_0 = true;
+				lockTaken = true;
 			}
 			while (Module1.facetListHead != null)
 			{
@@ -3633,7 +3566,7 @@ internal partial class Module1
 		}
 		finally
 		{
-			if (arg_1F_0)
+			if (lockTaken)
 			{
 				Module1.LockRelease(num);
 			}
@@ -3716,16 +3649,16 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsLockObjectSet()
 	{
-		int arg_0D_0;
+		int isSet;
 		if (Module1.GetLockObject() == null)
 		{
-			arg_0D_0 = 0;
+			isSet = 0;
 		}
 		else
 		{
-			arg_0D_0 = 1;
+			isSet = 1;
 		}
-		return arg_0D_0 != 0;
+		return isSet != 0;
 	}
 
 	/// <summary>
@@ -3822,12 +3755,11 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_m()
 	{
-		bool arg_20_0 = true;
 		int result = 0;
-		if (Module1.AddLockReferenceChecked() == arg_20_0)
+		if (Module1.AddLockReferenceChecked())
 		{
-			IntPtr arg_17_0 = Marshal.AllocHGlobal(128);
-			Module1.exitListBegin = (delegate*<void>*)Module1._encode_pointer(arg_17_0.ToPointer());
+			IntPtr memory = Marshal.AllocHGlobal(128);
+			Module1.exitListBegin = (delegate*<void>*)Module1._encode_pointer(memory.ToPointer());
 			Module1.exitListEnd = Module1.exitListBegin;
 			Module1.exitListSize = (uint)(128 / IntPtr.Size);
 			result = 1;
@@ -3842,11 +3774,10 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_app_domain()
 	{
-		bool arg_1F_0 = true;
-		if (Module1.AddLockReferenceChecked() == arg_1F_0)
+		if (Module1.AddLockReferenceChecked())
 		{
-			IntPtr arg_16_0 = Marshal.AllocHGlobal(128);
-			Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(arg_16_0.ToPointer());
+			IntPtr memory = Marshal.AllocHGlobal(128);
+			Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(memory.ToPointer());
 			Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
 			Module1.__exit_list_size_app_domain = (uint)(128 / IntPtr.Size);
 		}
