@@ -254,16 +254,16 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void DateTimeSet(TGLibDateTime* e, TGLibDateTimeMode DateTimeMode, long Milliseconds, short ATZBias)
 	{
-		long num;
+		long utcMilliseconds;
 		if (DateTimeMode == TGLibDateTimeMode._dtmUTC)
 		{
-			num = Milliseconds;
+			utcMilliseconds = Milliseconds;
 		}
 		else
 		{
-			num = Milliseconds + (long)Module1.BiasToMilliseconds((int)ATZBias);
+			utcMilliseconds = Milliseconds + (long)Module1.BiasToMilliseconds((int)ATZBias);
 		}
-		Module1.DateTimeSetUtc(e, num, ATZBias);
+		Module1.DateTimeSetUtc(e, utcMilliseconds, ATZBias);
 	}
 
 	internal unsafe static TGLibDateTime* DateTimeConstruct(TGLibDateTime* e)
@@ -825,12 +825,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ComVariantCopy(CComVariant* e, tagVARIANT* pSrc)
 	{
-		int num = Module1.ComVariantInternalCopy(e, pSrc);
-		if (num < 0)
+		int hr = Module1.ComVariantInternalCopy(e, pSrc);
+		if (hr < 0)
 		{
 			*(short*)((nint)e + (nint)0) = 10;
-			*(int*)((nint)e + (nint)8) = num;
-			Module1.AtlThrow(num);
+			*(int*)((nint)e + (nint)8) = hr;
+			Module1.AtlThrow(hr);
 		}
 	}
 
@@ -3245,42 +3245,42 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsSafeForManagedCode()
 	{
-		int num;
+		int inDllMain;
 		if (Module1.__native_dllmain_reason == uint.MaxValue)
 		{
-			num = 0;
+			inDllMain = 0;
 		}
 		else
 		{
-			num = 1;
+			inDllMain = 1;
 		}
-		if (num == 0)
+		if (inDllMain == 0)
 		{
 			return true;
 		}
-		int num2;
+		int inVcclrit;
 		if (Module1.__native_vcclrit_reason == uint.MaxValue)
 		{
-			num2 = 0;
+			inVcclrit = 0;
 		}
 		else
 		{
-			num2 = 1;
+			inVcclrit = 1;
 		}
-		if (num2 != 0)
+		if (inVcclrit != 0)
 		{
 			return true;
 		}
-		int num3;
+		int otherReason;
 		if (Module1.__native_dllmain_reason != 1u && Module1.__native_dllmain_reason != 0u)
 		{
-			num3 = 1;
+			otherReason = 1;
 		}
 		else
 		{
-			num3 = 0;
+			otherReason = 0;
 		}
-		return num3 != 0;
+		return otherReason != 0;
 	}
 
 	/// <summary>
@@ -3399,9 +3399,9 @@ internal partial class Module1
 		// unload also runs the process-wide exit.
 		if (Module1.moduleInitialized != 0 && Interlocked.Exchange(ref Module1.moduleUninitialized, 1) == 0)
 		{
-			bool num = Interlocked.Decrement(ref Module1.domainCount) == 0;
+			bool isLastDomain = Interlocked.Decrement(ref Module1.domainCount) == 0;
 			Module1._app_exit_callback();
-			if (num)
+			if (isLastDomain)
 			{
 				Module1.RunProcessExit();
 			}
@@ -3418,9 +3418,9 @@ internal partial class Module1
 	{
 		try
 		{
-			bool value = Interlocked.Decrement(ref Module1.domainCount) == 0;
+			bool isLastDomain = Interlocked.Decrement(ref Module1.domainCount) == 0;
 			Module1.UninitializeAppDomain();
-			if (value)
+			if (isLastDomain)
 			{
 				Module1.RunProcessExit();
 			}
