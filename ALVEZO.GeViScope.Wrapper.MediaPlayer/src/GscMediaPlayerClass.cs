@@ -22,8 +22,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				long channelID = _ChannelID;
-				return channelID;
+				return _ChannelID;
 			}
 			set
 			{
@@ -35,8 +34,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				string desc = _Desc;
-				return desc;
+				return _Desc;
 			}
 			set
 			{
@@ -48,8 +46,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				long globalNumber = _GlobalNumber;
-				return globalNumber;
+				return _GlobalNumber;
 			}
 			set
 			{
@@ -147,8 +144,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				long structSize = _StructSize;
-				return structSize;
+				return _StructSize;
 			}
 		}
 
@@ -156,8 +152,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				GscBackupFormat format = _Format;
-				return format;
+				return _Format;
 			}
 			set
 			{
@@ -169,8 +164,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				string fileName = _FileName;
-				return fileName;
+				return _FileName;
 			}
 			set
 			{
@@ -182,8 +176,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				ValueType selectionBegin = _SelectionBegin;
-				return selectionBegin;
+				return _SelectionBegin;
 			}
 			set
 			{
@@ -195,8 +188,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				ValueType selectionEnd = _SelectionEnd;
-				return selectionEnd;
+				return _SelectionEnd;
 			}
 			set
 			{
@@ -208,8 +200,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				string addlFilter = _AddlFilter;
-				return addlFilter;
+				return _AddlFilter;
 			}
 			set
 			{
@@ -221,8 +212,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				string gbfKryptKey = _gbf_KryptKey;
-				return gbfKryptKey;
+				return _gbf_KryptKey;
 			}
 			set
 			{
@@ -234,8 +224,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				ArrayList mediaChannelList = _MediaChannelList;
-				return mediaChannelList;
+				return _MediaChannelList;
 			}
 			set
 			{
@@ -247,8 +236,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				long maxFileSizeMB = _MaxFileSizeMB;
-				return maxFileSizeMB;
+				return _MaxFileSizeMB;
 			}
 			set
 			{
@@ -262,8 +250,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool splitFiles = _SplitFiles;
-				return splitFiles;
+				return _SplitFiles;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -277,8 +264,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool includeViewer = _IncludeViewer;
-				return includeViewer;
+				return _IncludeViewer;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -292,8 +278,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool showProgressForm = _ShowProgressForm;
-				return showProgressForm;
+				return _ShowProgressForm;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -306,8 +291,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				GscMPEGSubFormat mpgSubFormat = _mpg_SubFormat;
-				return mpgSubFormat;
+				return _mpg_SubFormat;
 			}
 			set
 			{
@@ -319,8 +303,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				GscMPEGImageSize mpgImgSize = _mpg_ImgSize;
-				return mpgImgSize;
+				return _mpg_ImgSize;
 			}
 			set
 			{
@@ -332,8 +315,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				long mpgQuality = _mpg_Quality;
-				return mpgQuality;
+				return _mpg_Quality;
 			}
 			set
 			{
@@ -345,8 +327,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				GscTimeMode mpgTimeMode = _mpg_TimeMode;
-				return mpgTimeMode;
+				return _mpg_TimeMode;
 			}
 			set
 			{
@@ -359,8 +340,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool mpgFastMotion = _mpg_FastMotion;
-				return mpgFastMotion;
+				return _mpg_FastMotion;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -374,8 +354,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool mpgInsertText = _mpg_InsertText;
-				return mpgInsertText;
+				return _mpg_InsertText;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -388,8 +367,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				long bandwidthLimit = _BandwidthLimit;
-				return bandwidthLimit;
+				return _BandwidthLimit;
 			}
 			set
 			{
@@ -434,8 +412,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				string sQLStatement = _SQLStatement;
-				return sQLStatement;
+				return _SQLStatement;
 			}
 			set
 			{
@@ -447,8 +424,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			get
 			{
-				GscViewerLocateMode locateMode = _LocateMode;
-				return locateMode;
+				return _LocateMode;
 			}
 			set
 			{
@@ -660,8 +636,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 
 		internal unsafe GeviScope.TGscDecompBuffer* GetNativeGscDecompBufferHandle()
 		{
-			GeviScope.TGscDecompBuffer* result = nativeGscDecompBufferHandle;
-			return result;
+			return nativeGscDecompBufferHandle;
 		}
 
 		/// <summary>
@@ -707,8 +682,7 @@ namespace ALVEZO.GeViScope.Wrapper.MediaPlayer
 		{
 			// Compares native pointers, not contents; two wrappers around the same handle count as
 			// identical. A null argument throws NullReferenceException.
-			int result = ((gscDecompBuffer.GetNativeGscDecompBufferHandle() == nativeGscDecompBufferHandle) ? 1 : 0);
-			return (byte)result != 0;
+			return gscDecompBuffer.GetNativeGscDecompBufferHandle() == nativeGscDecompBufferHandle;
 		}
 
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
