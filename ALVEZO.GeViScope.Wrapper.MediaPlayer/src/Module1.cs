@@ -573,16 +573,16 @@ internal partial class Module1
 	internal unsafe static void SetDatabaseInfo(TGscMPExport* e, TMPConnectData* AConnectData, std.MediaChannelVector* AMediaChannels, char* AServerName)
 	{
 		*(int*)((nint)AConnectData + (nint)0) = 40;
-		TMediaChannelRecord* __param0002;
+		TMediaChannelRecord* channelRecords;
 		if (Module1.MediaChannelVectorEmpty(AMediaChannels))
 		{
-			__param0002 = null;
+			channelRecords = null;
 		}
 		else
 		{
-			__param0002 = Module1.MediaChannelVectorFront(AMediaChannels);
+			channelRecords = Module1.MediaChannelVectorFront(AMediaChannels);
 		}
-		Module1.CheckError(Module1.Export_SetDatabaseInfo(e, AConnectData, Module1.MediaChannelVectorSize(AMediaChannels), __param0002, AServerName));
+		Module1.CheckError(Module1.Export_SetDatabaseInfo(e, AConnectData, Module1.MediaChannelVectorSize(AMediaChannels), channelRecords, AServerName));
 	}
 
 	internal unsafe static void ExportDatabaseSilent(TGscMPExport* e, TBackupParams* ABackupParams)
