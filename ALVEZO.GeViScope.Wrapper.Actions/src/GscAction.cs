@@ -858,7 +858,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
             {
                 try
                 {
-                    ey* cppBuffer = (ey*)buffer.ToPointer();
+                    ByteVector* cppBuffer = (ByteVector*)buffer.ToPointer();
                     bufferSize = Module1.aql(cppBuffer, (CGscMessage*)(nativeAction), bufferSize);
                     int num;
                     if (bufferSize > 0u)

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 unsafe internal partial class Module1
 {
-    internal static std.eo* ack(std.eo* e)
+    internal static std.DescriptorConstIterator* ack(std.DescriptorConstIterator* e)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e))
         {
@@ -14,12 +14,12 @@ unsafe internal partial class Module1
             Module1._invalid_parameter_noinfo();
         }
         *(int*)((byte*)e + 4) += 60;
-        std.eo* result = e;
+        std.DescriptorConstIterator* result = e;
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool acl(std.eo* e, std.eo* _Right)
+    internal static bool acl(std.DescriptorConstIterator* e, std.DescriptorConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -29,43 +29,43 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.ew* acm(std.ew* e)
+    internal static std.DescriptorRanit* acm(std.DescriptorRanit* e)
     {
-        Module1.acn((std.ex*)e);
+        Module1.acn((std.DescriptorIteratorBase*)e);
         return e;
     }
 
-    internal static std.ex* acn(std.ex* e)
+    internal static std.DescriptorIteratorBase* acn(std.DescriptorIteratorBase* e)
     {
         Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
         return e;
     }
 
-    internal static uint aco(std.ep* e)
+    internal static uint aco(std.DescriptorVector* e)
     {
-        uint result = Module1.acx((std.er*)((byte*)e + 8));
+        uint result = Module1.acx((std.DescriptorAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void acp(std.ep* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last)
+    internal static void acp(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last)
     {
-        Module1.adb(_First, _Last, (std.er*)((byte*)e + 8), default);
+        Module1.adb(_First, _Last, (std.DescriptorAllocator*)((byte*)e + 8), default);
     }
 
-    internal static void act(std.er* e, ActionEventDescriptionDescriptor* _Ptr, uint __unnamed001)
+    internal static void act(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static ActionEventDescriptionDescriptor* acu(std.er* e, uint _Count)
+    internal static ActionEventDescriptionDescriptor* acu(std.DescriptorAllocator* e, uint _Count)
     {
         ActionEventDescriptionDescriptor* result = Module1.adh(_Count, 0);
         return result;
     }
 
-    internal static std.eo* aci(std.eo* e, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.DescriptorConstIterator* aci(std.DescriptorConstIterator* e, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.acm((std.ew*)e);
+        Module1.acm((std.DescriptorRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -75,7 +75,7 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static int acw(std.eo* e, std.eo* _Right)
+    internal static int acw(std.DescriptorConstIterator* e, std.DescriptorConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -85,20 +85,20 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static uint acx(std.er* e)
+    internal static uint acx(std.DescriptorAllocator* e)
     {
         uint maxCount = 71582788U;
         uint result = (0U < maxCount) ? maxCount : 1U;
         return result;
     }
 
-    internal static std.eq* acy(std.eq* e, int _Off)
+    internal static std.DescriptorIterator* acy(std.DescriptorIterator* e, int _Off)
     {
-        Module1.acz((std.eo*)e, _Off);
+        Module1.acz((std.DescriptorConstIterator*)e, _Off);
         return e;
     }
 
-    internal static std.eo* acz(std.eo* e, int _Off)
+    internal static std.DescriptorConstIterator* acz(std.DescriptorConstIterator* e, int _Off)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e))
         {
@@ -113,13 +113,13 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static ActionEventDescriptionDescriptor* adc(std.ep* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Ptr)
+    internal static ActionEventDescriptionDescriptor* adc(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Ptr)
     {
-        ActionEventDescriptionDescriptor* result = Module1.adk(_First, _Last, _Ptr, (std.er*)((byte*)e + 8));
+        ActionEventDescriptionDescriptor* result = Module1.adk(_First, _Last, _Ptr, (std.DescriptorAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static std.cp* adg(std.cp* e, std.er* n)
+    internal static std.AuxAllocator* adg(std.AuxAllocator* e, std.DescriptorAllocator* n)
     {
         return e;
     }
@@ -130,7 +130,7 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static void adb(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, std.er* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static void adb(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, std.DescriptorAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         while ((int)_First != (int)_Last)
         {
@@ -168,23 +168,23 @@ unsafe internal partial class Module1
     internal static ActionEventDescriptionDescriptor* adq(ActionEventDescriptionDescriptor* e, ActionEventDescriptionDescriptor* n)
     {
         *(int*)e = *(int*)n;
-        Module1.aqk((std.am*)((byte*)e + 4), (std.am*)((byte*)n + 4));
-        Module1.aqk((std.am*)((byte*)e + 32), (std.am*)((byte*)n + 32));
+        Module1.aqk((std.WideString*)((byte*)e + 4), (std.WideString*)((byte*)n + 4));
+        Module1.aqk((std.WideString*)((byte*)e + 32), (std.WideString*)((byte*)n + 32));
         ActionEventDescriptionDescriptor* result = e;
         return result;
     }
 
-    internal static void adr(std.er* e, ActionEventDescriptionDescriptor* _Ptr, ActionEventDescriptionDescriptor* _Val)
+    internal static void adr(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr, ActionEventDescriptionDescriptor* _Val)
     {
         Module1.adv(_Ptr, _Val);
     }
 
-    internal static void ads(std.er* e, ActionEventDescriptionDescriptor* _Ptr)
+    internal static void ads(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr)
     {
         Module1.adw(_Ptr);
     }
 
-    internal static ActionEventDescriptionDescriptor* adt(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.er* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+    internal static ActionEventDescriptionDescriptor* adt(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.DescriptorAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
         ActionEventDescriptionDescriptor* result = Module1.ady(_First, _Last, _Dest, _Al);
         return result;
@@ -271,7 +271,7 @@ unsafe internal partial class Module1
         *(int*)((byte*)e + 100) = 0;
     }
 
-    internal static void* aed(std.am* e, uint n)
+    internal static void* aed(std.WideString* e, uint n)
     {
         Module1.aqd(e);
         if ((n & 1U) != 0U)
@@ -300,17 +300,17 @@ unsafe internal partial class Module1
         }
     }
 
-    internal static void aev(std.ey* Bookmark, byte* BookmarkData, uint BookmarkLength)
+    internal static void aev(std.ByteVector* Bookmark, byte* BookmarkData, uint BookmarkLength)
     {
         Module1.ajt(Bookmark, BookmarkData, (byte*)(BookmarkData + (int)BookmarkLength));
     }
 
-    internal static void aew(std.az* StringObject, sbyte* StringData, uint StringLength)
+    internal static void aew(std.AnsiString* StringObject, sbyte* StringData, uint StringLength)
     {
         Module1.aqn(StringObject, StringData, StringLength);
     }
 
-    internal static void aex(std.am* WStringObject, char* StringData, uint StringLength)
+    internal static void aex(std.WideString* WStringObject, char* StringData, uint StringLength)
     {
         Module1.aqp(WStringObject, StringData, StringLength);
     }
@@ -339,7 +339,7 @@ unsafe internal partial class Module1
         Module1.sw = Module1.afr();
     }
 
-    internal static uint afw(std.ey* e)
+    internal static uint afw(std.ByteVector* e)
     {
         uint result = (uint)(*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12));
         return result;
@@ -355,28 +355,28 @@ unsafe internal partial class Module1
         Module1.agq((std.hf*)e);
     }
 
-    internal static std.fh* agd(std.fy* e, std.fh* n)
+    internal static std.ResolutionConstIterator* agd(std.ResolutionVector* e, std.ResolutionConstIterator* n)
     {
         Module1.aia(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.fh* result = n;
+        std.ResolutionConstIterator* result = n;
         return result;
     }
 
-    internal static std.fh* age(std.fy* e, std.fh* n)
+    internal static std.ResolutionConstIterator* age(std.ResolutionVector* e, std.ResolutionConstIterator* n)
     {
         Module1.aia(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.fh* result = n;
+        std.ResolutionConstIterator* result = n;
         return result;
     }
 
-    internal static uint agf(std.fy* e)
+    internal static uint agf(std.ResolutionVector* e)
     {
         uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 24);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool agg(std.fy* e, uint _Capacity)
+    internal static bool agg(std.ResolutionVector* e, uint _Capacity)
     {
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
@@ -394,7 +394,7 @@ unsafe internal partial class Module1
             }
             else
             {
-                *(int*)((byte*)e + 12) = (int)Module1.ahl((std.gw*)((byte*)e + 8), _Capacity);
+                *(int*)((byte*)e + 12) = (int)Module1.ahl((std.ResolutionAllocator*)((byte*)e + 8), _Capacity);
                 *(int*)((byte*)e + 16) = *(int*)((byte*)e + 12);
                 *(int*)((byte*)e + 20) = *(int*)((byte*)e + 12) + (int)_Capacity * 24;
             }
@@ -403,39 +403,39 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static void agh(std.fy* e)
+    internal static void agh(std.ResolutionVector* e)
     {
         if (*(int*)((byte*)e + 12) != 0)
         {
             Module1.ahh(e, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 16));
-            Module1.ahk((std.gw*)((byte*)e + 8), (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (uint)((*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)) / 24));
+            Module1.ahk((std.ResolutionAllocator*)((byte*)e + 8), (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (uint)((*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)) / 24));
         }
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
         *(int*)((byte*)e + 20) = 0;
     }
 
-    internal static std.gw* agk(std.gw* e, std.gw* n)
+    internal static std.ResolutionAllocator* agk(std.ResolutionAllocator* e, std.ResolutionAllocator* n)
     {
         return e;
     }
 
-    internal static std.fi* agl(std.ey* e, std.fi* n)
+    internal static std.ByteConstIterator* agl(std.ByteVector* e, std.ByteConstIterator* n)
     {
         Module1.aib(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.fi* result = n;
+        std.ByteConstIterator* result = n;
         return result;
     }
 
-    internal static std.fi* agm(std.ey* e, std.fi* n)
+    internal static std.ByteConstIterator* agm(std.ByteVector* e, std.ByteConstIterator* n)
     {
         Module1.aib(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.fi* result = n;
+        std.ByteConstIterator* result = n;
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool agn(std.ey* e, uint _Capacity)
+    internal static bool agn(std.ByteVector* e, uint _Capacity)
     {
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
@@ -453,7 +453,7 @@ unsafe internal partial class Module1
             }
             else
             {
-                *(int*)((byte*)e + 12) = (int)Module1.aht((std.ha*)((byte*)e + 8), _Capacity);
+                *(int*)((byte*)e + 12) = (int)Module1.aht((std.ByteAllocator*)((byte*)e + 8), _Capacity);
                 *(int*)((byte*)e + 16) = *(int*)((byte*)e + 12);
                 *(int*)((byte*)e + 20) = *(int*)((byte*)e + 12) + (int)_Capacity;
             }
@@ -462,29 +462,29 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static void ago(std.ey* e)
+    internal static void ago(std.ByteVector* e)
     {
         if (*(int*)((byte*)e + 12) != 0)
         {
             Module1.ahp(e, (byte*)*(int*)((byte*)e + 12), (byte*)*(int*)((byte*)e + 16));
-            Module1.ahs((std.ha*)((byte*)e + 8), (byte*)*(int*)((byte*)e + 12), (uint)(*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)));
+            Module1.ahs((std.ByteAllocator*)((byte*)e + 8), (byte*)*(int*)((byte*)e + 12), (uint)(*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)));
         }
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
         *(int*)((byte*)e + 20) = 0;
     }
 
-    internal static std.ha* agr(std.ha* e)
+    internal static std.ByteAllocator* agr(std.ByteAllocator* e)
     {
         return e;
     }
 
-    internal static std.ha* agr(std.ha* e, std.ha* n)
+    internal static std.ByteAllocator* agr(std.ByteAllocator* e, std.ByteAllocator* n)
     {
         return e;
     }
 
-    internal static uint ags(std.fw* e)
+    internal static uint ags(std.AnsiStringVector* e)
     {
         int value;
         if (*(int*)((byte*)e + 12) == 0)
@@ -499,34 +499,34 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.hj* agt(std.fw* e, std.hj* n)
+    internal static std.AnsiStringIterator* agt(std.AnsiStringVector* e, std.AnsiStringIterator* n)
     {
-        Module1.aic(n, (std.az*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.hj* result = n;
+        Module1.aic(n, (std.AnsiString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
+        std.AnsiStringIterator* result = n;
         return result;
     }
 
-    internal static std.hj* agu(std.fw* e, std.hj* n)
+    internal static std.AnsiStringIterator* agu(std.AnsiStringVector* e, std.AnsiStringIterator* n)
     {
-        Module1.aic(n, (std.az*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.hj* result = n;
+        Module1.aic(n, (std.AnsiString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
+        std.AnsiStringIterator* result = n;
         return result;
     }
 
-    internal static uint agv(std.fw* e)
+    internal static uint agv(std.AnsiStringVector* e)
     {
         uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
         return result;
     }
 
-    internal static std.az* agy(std.fw* e, std.az* _Ptr, uint _Count, std.az* _Val)
+    internal static std.AnsiString* agy(std.AnsiStringVector* e, std.AnsiString* _Ptr, uint _Count, std.AnsiString* _Val)
     {
-        Module1.ajx(_Ptr, _Count, _Val, (std.io*)((byte*)e + 8));
-        std.az* result = (std.az*)((byte*)_Ptr + (int)(_Count * 28U));
+        Module1.ajx(_Ptr, _Count, _Val, (std.AnsiStringAllocator*)((byte*)e + 8));
+        std.AnsiString* result = (std.AnsiString*)((byte*)_Ptr + (int)(_Count * 28U));
         return result;
     }
 
-    internal static uint agz(std.fx* e)
+    internal static uint agz(std.WideStringVector* e)
     {
         int value;
         if (*(int*)((byte*)e + 12) == 0)
@@ -541,56 +541,56 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.hk* aha(std.fx* e, std.hk* n)
+    internal static std.WideStringIterator* aha(std.WideStringVector* e, std.WideStringIterator* n)
     {
-        Module1.aig(n, (std.am*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.hk* result = n;
+        Module1.aig(n, (std.WideString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
+        std.WideStringIterator* result = n;
         return result;
     }
 
-    internal static std.hk* ahb(std.fx* e, std.hk* n)
+    internal static std.WideStringIterator* ahb(std.WideStringVector* e, std.WideStringIterator* n)
     {
-        Module1.aig(n, (std.am*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.hk* result = n;
+        Module1.aig(n, (std.WideString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
+        std.WideStringIterator* result = n;
         return result;
     }
 
-    internal static uint ahc(std.fx* e)
+    internal static uint ahc(std.WideStringVector* e)
     {
         uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
         return result;
     }
 
-    internal static std.am* ahf(std.fx* e, std.am* _Ptr, uint _Count, std.am* _Val)
+    internal static std.WideString* ahf(std.WideStringVector* e, std.WideString* _Ptr, uint _Count, std.WideString* _Val)
     {
-        Module1.ajz(_Ptr, _Count, _Val, (std.ir*)((byte*)e + 8));
-        std.am* result = (std.am*)((byte*)_Ptr + (int)(_Count * 28U));
+        Module1.ajz(_Ptr, _Count, _Val, (std.WideStringAllocator*)((byte*)e + 8));
+        std.WideString* result = (std.WideString*)((byte*)_Ptr + (int)(_Count * 28U));
         return result;
     }
 
-    internal static uint ahg(std.fy* e)
+    internal static uint ahg(std.ResolutionVector* e)
     {
-        uint result = Module1.aio((std.gw*)((byte*)e + 8));
+        uint result = Module1.aio((std.ResolutionAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void ahh(std.fy* e, GscMediaImports.PluginSettingsResolution* _First, GscMediaImports.PluginSettingsResolution* _Last)
+    internal static void ahh(std.ResolutionVector* e, GscMediaImports.PluginSettingsResolution* _First, GscMediaImports.PluginSettingsResolution* _Last)
     {
-        Module1.aka(_First, _Last, (std.gw*)((byte*)e + 8));
+        Module1.aka(_First, _Last, (std.ResolutionAllocator*)((byte*)e + 8));
     }
 
-    internal static void ahk(std.gw* e, GscMediaImports.PluginSettingsResolution* _Ptr, uint __unnamed001)
+    internal static void ahk(std.ResolutionAllocator* e, GscMediaImports.PluginSettingsResolution* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static GscMediaImports.PluginSettingsResolution* ahl(std.gw* e, uint _Count)
+    internal static GscMediaImports.PluginSettingsResolution* ahl(std.ResolutionAllocator* e, uint _Count)
     {
         GscMediaImports.PluginSettingsResolution* result = Module1.akc(_Count, 0);
         return result;
     }
 
-    internal static uint ahm(std.ey* e)
+    internal static uint ahm(std.ByteVector* e)
     {
         int value;
         if (*(int*)((byte*)e + 12) == 0)
@@ -605,55 +605,55 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.hl* agl(std.ey* e, std.hl* n)
+    internal static std.ByteIterator* agl(std.ByteVector* e, std.ByteIterator* n)
     {
         Module1.ajg(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.hl* result = n;
+        std.ByteIterator* result = n;
         return result;
     }
 
-    internal static std.hl* agm(std.ey* e, std.hl* n)
+    internal static std.ByteIterator* agm(std.ByteVector* e, std.ByteIterator* n)
     {
         Module1.ajg(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.hl* result = n;
+        std.ByteIterator* result = n;
         return result;
     }
 
-    internal static uint ahn(std.ey* e)
+    internal static uint ahn(std.ByteVector* e)
     {
-        uint result = Module1.aiq((std.ha*)((byte*)e + 8));
+        uint result = Module1.aiq((std.ByteAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void ahp(std.ey* e, byte* _First, byte* _Last)
+    internal static void ahp(std.ByteVector* e, byte* _First, byte* _Last)
     {
-        Module1.ake(_First, _Last, (std.ha*)((byte*)e + 8));
+        Module1.ake(_First, _Last, (std.ByteAllocator*)((byte*)e + 8));
     }
 
-    internal static void ahs(std.ha* e, byte* _Ptr, uint __unnamed001)
+    internal static void ahs(std.ByteAllocator* e, byte* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static byte* aht(std.ha* e, uint _Count)
+    internal static byte* aht(std.ByteAllocator* e, uint _Count)
     {
         byte* result = Module1.akg(_Count, 0);
         return result;
     }
 
-    internal static void ahv(std.fw* e, std.az* _First, std.az* _Last)
+    internal static void ahv(std.AnsiStringVector* e, std.AnsiString* _First, std.AnsiString* _Last)
     {
-        Module1.akh(_First, _Last, (std.io*)((byte*)e + 8));
+        Module1.akh(_First, _Last, (std.AnsiStringAllocator*)((byte*)e + 8));
     }
 
-    internal static void ahy(std.fx* e, std.am* _First, std.am* _Last)
+    internal static void ahy(std.WideStringVector* e, std.WideString* _First, std.WideString* _Last)
     {
-        Module1.akl(_First, _Last, (std.ir*)((byte*)e + 8));
+        Module1.akl(_First, _Last, (std.WideStringAllocator*)((byte*)e + 8));
     }
 
-    internal static std.fh* aia(std.fh* e, GscMediaImports.PluginSettingsResolution* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.ResolutionConstIterator* aia(std.ResolutionConstIterator* e, GscMediaImports.PluginSettingsResolution* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.aik((std.hv*)e);
+        Module1.aik((std.ResolutionRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -663,9 +663,9 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static std.fi* aib(std.fi* e, byte* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.ByteConstIterator* aib(std.ByteConstIterator* e, byte* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ail((std.hw*)e);
+        Module1.ail((std.ByteRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -675,13 +675,13 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static std.hj* aic(std.hj* e, std.az* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.AnsiStringIterator* aic(std.AnsiStringIterator* e, std.AnsiString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ajb((std.fj*)e, _Ptr, _Pvector);
+        Module1.ajb((std.AnsiStringConstIterator*)e, _Ptr, _Pvector);
         return e;
     }
 
-    internal static int aie(std.fj* e, std.fj* _Right)
+    internal static int aie(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -692,19 +692,19 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool aif(std.fj* e, std.fj* _Right)
+    internal static bool aif(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
     {
         bool result = !Module1.ajc(e, _Right);
         return result;
     }
 
-    internal static std.hk* aig(std.hk* e, std.am* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.WideStringIterator* aig(std.WideStringIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.aje((std.fk*)e, _Ptr, _Pvector);
+        Module1.aje((std.WideStringConstIterator*)e, _Ptr, _Pvector);
         return e;
     }
 
-    internal static int aii(std.fk* e, std.fk* _Right)
+    internal static int aii(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -715,101 +715,101 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool aij(std.fk* e, std.fk* _Right)
+    internal static bool aij(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
     {
         bool result = !Module1.ajf(e, _Right);
         return result;
     }
 
-    internal static std.hv* aik(std.hv* e)
+    internal static std.ResolutionRanit* aik(std.ResolutionRanit* e)
     {
-        Module1.aim((std.ie*)e);
+        Module1.aim((std.ResolutionIteratorBase*)e);
         return e;
     }
 
-    internal static std.hw* ail(std.hw* e)
+    internal static std.ByteRanit* ail(std.ByteRanit* e)
     {
-        Module1.ain((std.ig*)e);
+        Module1.ain((std.ByteIteratorBase*)e);
         return e;
     }
 
-    internal static std.ie* aim(std.ie* e)
-    {
-        Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
-        return e;
-    }
-
-    internal static std.ig* ain(std.ig* e)
+    internal static std.ResolutionIteratorBase* aim(std.ResolutionIteratorBase* e)
     {
         Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
         return e;
     }
 
-    internal static uint aio(std.gw* e)
+    internal static std.ByteIteratorBase* ain(std.ByteIteratorBase* e)
+    {
+        Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
+        return e;
+    }
+
+    internal static uint aio(std.ResolutionAllocator* e)
     {
         uint maxCount = 178956970U;
         uint result = (0U < maxCount) ? maxCount : 1U;
         return result;
     }
 
-    internal static uint aiq(std.ha* e)
+    internal static uint aiq(std.ByteAllocator* e)
     {
         uint maxCount = uint.MaxValue;
         uint result = (0U < maxCount) ? maxCount : 1U;
         return result;
     }
 
-    internal static uint air(std.fw* e)
+    internal static uint air(std.AnsiStringVector* e)
     {
-        uint result = Module1.ajo((std.io*)((byte*)e + 8));
+        uint result = Module1.ajo((std.AnsiStringAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void ait(std.io* e, std.az* _Ptr, uint __unnamed001)
+    internal static void ait(std.AnsiStringAllocator* e, std.AnsiString* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static std.az* aiu(std.io* e, uint _Count)
+    internal static std.AnsiString* aiu(std.AnsiStringAllocator* e, uint _Count)
     {
-        std.az* result = Module1.akq(_Count, 0);
+        std.AnsiString* result = Module1.akq(_Count, 0);
         return result;
     }
 
-    internal static uint aiv(std.fx* e)
+    internal static uint aiv(std.WideStringVector* e)
     {
-        uint result = Module1.ajp((std.ir*)((byte*)e + 8));
+        uint result = Module1.ajp((std.WideStringAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void aix(std.ir* e, std.am* _Ptr, uint __unnamed001)
+    internal static void aix(std.WideStringAllocator* e, std.WideString* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static std.am* aiy(std.ir* e, uint _Count)
+    internal static std.WideString* aiy(std.WideStringAllocator* e, uint _Count)
     {
-        std.am* result = Module1.akr(_Count, 0);
+        std.WideString* result = Module1.akr(_Count, 0);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool aiz(std.fi* e, std.fi* _Right)
+    internal static bool aiz(std.ByteConstIterator* e, std.ByteConstIterator* _Right)
     {
         bool result = !Module1.ajq(e, _Right);
         return result;
     }
 
-    internal static std.hj* aja(std.hj* e, int _Off)
+    internal static std.AnsiStringIterator* aja(std.AnsiStringIterator* e, int _Off)
     {
-        Module1.ajr((std.fj*)e, _Off);
-        std.hj* result = e;
+        Module1.ajr((std.AnsiStringConstIterator*)e, _Off);
+        std.AnsiStringIterator* result = e;
         return result;
     }
 
-    internal static std.fj* ajb(std.fj* e, std.az* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.AnsiStringConstIterator* ajb(std.AnsiStringConstIterator* e, std.AnsiString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ajj((std.iv*)e);
+        Module1.ajj((std.AnsiStringRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -820,7 +820,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ajc(std.fj* e, std.fj* _Right)
+    internal static bool ajc(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -830,16 +830,16 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.hk* ajd(std.hk* e, int _Off)
+    internal static std.WideStringIterator* ajd(std.WideStringIterator* e, int _Off)
     {
-        Module1.ajs((std.fk*)e, _Off);
-        std.hk* result = e;
+        Module1.ajs((std.WideStringConstIterator*)e, _Off);
+        std.WideStringIterator* result = e;
         return result;
     }
 
-    internal static std.fk* aje(std.fk* e, std.am* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.WideStringConstIterator* aje(std.WideStringConstIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ajk((std.iw*)e);
+        Module1.ajk((std.WideStringRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -850,7 +850,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ajf(std.fk* e, std.fk* _Right)
+    internal static bool ajf(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -860,9 +860,9 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.hl* ajg(std.hl* e, byte* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.ByteIterator* ajg(std.ByteIterator* e, byte* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.aib((std.fi*)e, _Ptr, _Pvector);
+        Module1.aib((std.ByteConstIterator*)e, _Ptr, _Pvector);
         return e;
     }
 
@@ -886,9 +886,9 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static std.iv* ajj(std.iv* e)
+    internal static std.AnsiStringRanit* ajj(std.AnsiStringRanit* e)
     {
-        Module1.ajm((std.ix*)e);
+        Module1.ajm((std.AnsiStringIteratorBase*)e);
         return e;
     }
 }

@@ -14,7 +14,7 @@ internal static partial class Module1
     public static extern unsafe char* abc(GscPLC.CGscAction* p0);
 
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl, EntryPoint = "GscAct_StoreToBuffer"), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe uint aql(std.ey* p0, GscPLC.CGscMessage* p1, uint p2);
+    public static extern unsafe uint aql(std.ByteVector* p0, GscPLC.CGscMessage* p1, uint p2);
 
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void GscAct_CloseHandle(GscPLC.CGscMessage* p0);

@@ -101,7 +101,7 @@ internal static partial class Module1
         List<IntPtr> strings = new List<IntPtr>();
         GscPLC.TPlcActionEventDataRecord nativeRecord;
         GscActionEventDescriptionCallbackWrapper* wrapper = (GscActionEventDescriptionCallbackWrapper*)Marshal.AllocHGlobal(16);
-        ValueHandleConstruct((bx*)((byte*)wrapper + 8), target);
+        ValueHandleConstruct((ValueHandle*)((byte*)wrapper + 8), target);
         try
         {
             FromEventDataRecord(record, &nativeRecord, strings);

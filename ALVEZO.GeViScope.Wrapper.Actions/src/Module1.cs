@@ -69,17 +69,17 @@ internal static partial class Module1
 
     internal static unsafe sbyte* LogicErrorWhat(std.logic_error* error)
     {
-        return aqb((std.az*)((byte*)error + 12));
+        return aqb((std.AnsiString*)((byte*)error + 12));
     }
 
     internal static unsafe sbyte* RuntimeErrorWhat(std.runtime_error* error)
     {
-        return aqb((std.az*)((byte*)error + 12));
+        return aqb((std.AnsiString*)((byte*)error + 12));
     }
 
     internal static unsafe sbyte* GLibExceptionWhat(GLib.GLibException* exception)
     {
-        return aqb((std.az*)((byte*)exception + 20));
+        return aqb((std.AnsiString*)((byte*)exception + 20));
     }
 
     internal static unsafe void VerifyResult(int result, sbyte* functionName)
@@ -296,30 +296,30 @@ internal static partial class Module1
         return p != null ? *p : 0d;
     }
 
-    internal static unsafe std.ca* ResultVectorBegin(std.bz* vector, std.ca* result)
+    internal static unsafe std.ResultIterator* ResultVectorBegin(std.ResultVector* vector, std.ResultIterator* result)
     {
         ResultIteratorConstruct(result, *(GscPLC.TPlcVideoResultData**)((byte*)vector + 12), (std._Container_base_aux*)vector);
         return result;
     }
 
-    internal static unsafe uint ResultVectorSize(std.bz* vector)
+    internal static unsafe uint ResultVectorSize(std.ResultVector* vector)
     {
         int first = *(int*)((byte*)vector + 12);
         int last = *(int*)((byte*)vector + 16);
         return (uint)((last - first) >> 4);
     }
 
-    internal static unsafe GscPLC.TPlcVideoResultData* ResultIteratorDereference(std.ca* iterator)
+    internal static unsafe GscPLC.TPlcVideoResultData* ResultIteratorDereference(std.ResultIterator* iterator)
     {
-        return ResultConstIteratorDereference((std.ar*)iterator);
+        return ResultConstIteratorDereference((std.ResultConstIterator*)iterator);
     }
 
-    internal static unsafe void ResultContainerDestruct(std.ci* container)
+    internal static unsafe void ResultContainerDestruct(std.ResultContainer* container)
     {
-        yw((std.cn*)container);
+        yw((std.ResultContainerBase*)container);
     }
 
-    internal static unsafe uint ResultVectorCapacity(std.bz* vector)
+    internal static unsafe uint ResultVectorCapacity(std.ResultVector* vector)
     {
         int first = *(int*)((byte*)vector + 12);
         int end = *(int*)((byte*)vector + 20);
@@ -335,14 +335,14 @@ internal static partial class Module1
         return (uint)capacity;
     }
 
-    internal static unsafe std.ca* ResultVectorEnd(std.bz* vector, std.ca* result)
+    internal static unsafe std.ResultIterator* ResultVectorEnd(std.ResultVector* vector, std.ResultIterator* result)
     {
         ResultIteratorConstruct(result, *(GscPLC.TPlcVideoResultData**)((byte*)vector + 16), (std._Container_base_aux*)vector);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ResultVectorBuy(std.bz* vector, uint _Capacity)
+    internal static unsafe bool ResultVectorBuy(std.ResultVector* vector, uint _Capacity)
     {
         int* first = (int*)((byte*)vector + 12);
         int* last = (int*)((byte*)vector + 16);
@@ -360,14 +360,14 @@ internal static partial class Module1
         }
         else
         {
-            *first = (int)ResultAllocatorAllocate((std.cf*)((byte*)vector + 8), _Capacity);
+            *first = (int)ResultAllocatorAllocate((std.ResultAllocator*)((byte*)vector + 8), _Capacity);
             *last = *first;
             *end = *first + (int)_Capacity * 16;
         }
         return true;
     }
 
-    internal static unsafe void ResultVectorTidy(std.bz* vector)
+    internal static unsafe void ResultVectorTidy(std.ResultVector* vector)
     {
         int* first = (int*)((byte*)vector + 12);
         int* last = (int*)((byte*)vector + 16);
@@ -375,37 +375,37 @@ internal static partial class Module1
         if (*first != 0)
         {
             ResultVectorDestroy(vector, (GscPLC.TPlcVideoResultData*)*first, (GscPLC.TPlcVideoResultData*)*last);
-            ResultAllocatorDeallocate((std.cf*)((byte*)vector + 8), (GscPLC.TPlcVideoResultData*)*first, (uint)((*end - *first) >> 4));
+            ResultAllocatorDeallocate((std.ResultAllocator*)((byte*)vector + 8), (GscPLC.TPlcVideoResultData*)*first, (uint)((*end - *first) >> 4));
         }
         *first = 0;
         *last = 0;
         *end = 0;
     }
 
-    internal static unsafe GscPLC.TPlcVideoResultData* ResultVectorFill(std.bz* vector, GscPLC.TPlcVideoResultData* _Ptr, uint _Count, GscPLC.TPlcVideoResultData* _Val)
+    internal static unsafe GscPLC.TPlcVideoResultData* ResultVectorFill(std.ResultVector* vector, GscPLC.TPlcVideoResultData* _Ptr, uint _Count, GscPLC.TPlcVideoResultData* _Val)
     {
-        zr(_Ptr, _Count, _Val, (std.cf*)((byte*)vector + 8));
+        zr(_Ptr, _Count, _Val, (std.ResultAllocator*)((byte*)vector + 8));
         return (GscPLC.TPlcVideoResultData*)((byte*)_Ptr + (int)(_Count * 16u));
     }
 
-    internal static unsafe std.cf* ResultAllocatorConstruct(std.cf* allocator)
+    internal static unsafe std.ResultAllocator* ResultAllocatorConstruct(std.ResultAllocator* allocator)
     {
         return allocator;
     }
 
     [SpecialName]
-    internal static unsafe std.cf* ResultAllocatorAssign(std.cf* allocator, std.cf* other)
+    internal static unsafe std.ResultAllocator* ResultAllocatorAssign(std.ResultAllocator* allocator, std.ResultAllocator* other)
     {
         return allocator;
     }
 
-    internal static unsafe std.ca* ResultIteratorConstruct(std.ca* iterator, GscPLC.TPlcVideoResultData* _Ptr, std._Container_base_aux* _Pvector)
+    internal static unsafe std.ResultIterator* ResultIteratorConstruct(std.ResultIterator* iterator, GscPLC.TPlcVideoResultData* _Ptr, std._Container_base_aux* _Pvector)
     {
-        ResultConstIteratorConstruct((std.ar*)iterator, _Ptr, _Pvector);
+        ResultConstIteratorConstruct((std.ResultConstIterator*)iterator, _Ptr, _Pvector);
         return iterator;
     }
 
-    internal static unsafe GscPLC.TPlcVideoResultData* ResultConstIteratorDereference(std.ar* iterator)
+    internal static unsafe GscPLC.TPlcVideoResultData* ResultConstIteratorDereference(std.ResultConstIterator* iterator)
     {
         if (!IteratorBaseAuxValid((std._Iterator_base_aux*)iterator))
         {
@@ -419,34 +419,34 @@ internal static partial class Module1
         return (GscPLC.TPlcVideoResultData*)current;
     }
 
-    internal static unsafe uint ResultVectorMaxSize(std.bz* vector)
+    internal static unsafe uint ResultVectorMaxSize(std.ResultVector* vector)
     {
-        return ResultAllocatorMaxSize((std.cf*)((byte*)vector + 8));
+        return ResultAllocatorMaxSize((std.ResultAllocator*)((byte*)vector + 8));
     }
 
-    internal static unsafe void ResultVectorDestroy(std.bz* vector, GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last)
+    internal static unsafe void ResultVectorDestroy(std.ResultVector* vector, GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last)
     {
-        DestroyRange(_First, _Last, (std.cf*)((byte*)vector + 8), default);
+        DestroyRange(_First, _Last, (std.ResultAllocator*)((byte*)vector + 8), default);
     }
 
-    internal static unsafe void ResultAllocatorDeallocate(std.cf* allocator, GscPLC.TPlcVideoResultData* _Ptr, uint count)
+    internal static unsafe void ResultAllocatorDeallocate(std.ResultAllocator* allocator, GscPLC.TPlcVideoResultData* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe GscPLC.TPlcVideoResultData* ResultAllocatorAllocate(std.cf* allocator, uint _Count)
+    internal static unsafe GscPLC.TPlcVideoResultData* ResultAllocatorAllocate(std.ResultAllocator* allocator, uint _Count)
     {
         return zx(_Count, null);
     }
 
-    internal static unsafe void AuxAllocatorDeallocate(std.cp* allocator, std._Aux_cont* _Ptr, uint count)
+    internal static unsafe void AuxAllocatorDeallocate(std.AuxAllocator* allocator, std._Aux_cont* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe std.ar* ResultConstIteratorConstruct(std.ar* iterator, GscPLC.TPlcVideoResultData* _Ptr, std._Container_base_aux* _Pvector)
+    internal static unsafe std.ResultConstIterator* ResultConstIteratorConstruct(std.ResultConstIterator* iterator, GscPLC.TPlcVideoResultData* _Ptr, std._Container_base_aux* _Pvector)
     {
-        ResultRanitConstruct((std.cq*)iterator);
+        ResultRanitConstruct((std.ResultRanit*)iterator);
         if (_Pvector == null
             || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr
             || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
@@ -458,7 +458,7 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal static unsafe int ResultConstIteratorDifference(std.ar* iterator, std.ar* _Right)
+    internal static unsafe int ResultConstIteratorDifference(std.ResultConstIterator* iterator, std.ResultConstIterator* _Right)
     {
         if (!IteratorBaseAuxValid((std._Iterator_base_aux*)iterator) || !IteratorBaseAuxEquals((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right))
         {
@@ -467,36 +467,36 @@ internal static partial class Module1
         return (*(int*)((byte*)iterator + 4) - *(int*)((byte*)_Right + 4)) >> 4;
     }
 
-    internal static unsafe std.cq* ResultRanitConstruct(std.cq* iterator)
+    internal static unsafe std.ResultRanit* ResultRanitConstruct(std.ResultRanit* iterator)
     {
-        ResultIteratorBaseConstruct((std.cr*)iterator);
+        ResultIteratorBaseConstruct((std.ResultIteratorBase*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.cr* ResultIteratorBaseConstruct(std.cr* iterator)
+    internal static unsafe std.ResultIteratorBase* ResultIteratorBaseConstruct(std.ResultIteratorBase* iterator)
     {
         IteratorBaseAuxConstruct((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
-    internal static unsafe uint ResultAllocatorMaxSize(std.cf* allocator)
+    internal static unsafe uint ResultAllocatorMaxSize(std.ResultAllocator* allocator)
     {
         uint count = 268435455u;
         return 0u < count ? count : 1u;
     }
 
-    internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.cp* allocator, uint _Count)
+    internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.AuxAllocator* allocator, uint _Count)
     {
         return zy(_Count, null);
     }
 
-    internal static unsafe std.ca* ResultIteratorAdvance(std.ca* iterator, int _Off)
+    internal static unsafe std.ResultIterator* ResultIteratorAdvance(std.ResultIterator* iterator, int _Off)
     {
-        ResultConstIteratorAdvance((std.ar*)iterator, _Off);
+        ResultConstIteratorAdvance((std.ResultConstIterator*)iterator, _Off);
         return iterator;
     }
 
-    internal static unsafe std.ar* ResultConstIteratorAdvance(std.ar* iterator, int _Off)
+    internal static unsafe std.ResultConstIterator* ResultConstIteratorAdvance(std.ResultConstIterator* iterator, int _Off)
     {
         if (!IteratorBaseAuxValid((std._Iterator_base_aux*)iterator))
         {
@@ -512,12 +512,12 @@ internal static partial class Module1
         return iterator;
     }
 
-    internal static unsafe GscPLC.TPlcVideoResultData* ResultVectorMove(std.bz* vector, GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, GscPLC.TPlcVideoResultData* _Ptr)
+    internal static unsafe GscPLC.TPlcVideoResultData* ResultVectorMove(std.ResultVector* vector, GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, GscPLC.TPlcVideoResultData* _Ptr)
     {
-        return aab(_First, _Last, _Ptr, (std.cf*)((byte*)vector + 8));
+        return aab(_First, _Last, _Ptr, (std.ResultAllocator*)((byte*)vector + 8));
     }
 
-    internal static unsafe std.cp* AuxAllocatorConstruct(std.cp* allocator, std.cf* other)
+    internal static unsafe std.AuxAllocator* AuxAllocatorConstruct(std.AuxAllocator* allocator, std.ResultAllocator* other)
     {
         return allocator;
     }
@@ -527,7 +527,7 @@ internal static partial class Module1
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void DestroyRange(GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, std.cf* _Al, std._Nonscalar_ptr_iterator_tag category)
+    internal static unsafe void DestroyRange(GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, std.ResultAllocator* _Al, std._Nonscalar_ptr_iterator_tag category)
     {
         for (; _First != _Last; _First = (GscPLC.TPlcVideoResultData*)((byte*)_First + 16))
         {
@@ -550,17 +550,17 @@ internal static partial class Module1
         return default(std._Undefined_move_tag);
     }
 
-    internal static unsafe void ResultAllocatorConstructItem(std.cf* allocator, GscPLC.TPlcVideoResultData* _Ptr, GscPLC.TPlcVideoResultData* _Val)
+    internal static unsafe void ResultAllocatorConstructItem(std.ResultAllocator* allocator, GscPLC.TPlcVideoResultData* _Ptr, GscPLC.TPlcVideoResultData* _Val)
     {
         aal(_Ptr, _Val);
     }
 
-    internal static unsafe void ResultAllocatorDestroyItem(std.cf* allocator, GscPLC.TPlcVideoResultData* _Ptr)
+    internal static unsafe void ResultAllocatorDestroyItem(std.ResultAllocator* allocator, GscPLC.TPlcVideoResultData* _Ptr)
     {
         DestroyItem(_Ptr);
     }
 
-    internal static unsafe GscPLC.TPlcVideoResultData* UninitializedMove(GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, GscPLC.TPlcVideoResultData* _Dest, std.cf* _Al, std._Undefined_move_tag moveCategory, std._Range_checked_iterator_tag checkedCategory)
+    internal static unsafe GscPLC.TPlcVideoResultData* UninitializedMove(GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, GscPLC.TPlcVideoResultData* _Dest, std.ResultAllocator* _Al, std._Undefined_move_tag moveCategory, std._Range_checked_iterator_tag checkedCategory)
     {
         return aan(_First, _Last, _Dest, _Al);
     }
@@ -635,7 +635,7 @@ internal static partial class Module1
 
     internal static unsafe GscActionEventDescriptionDelegate CallbackWrapperDelegate(GscActionEventDescriptionCallbackWrapper* wrapper)
     {
-        return ValueHandleGetTarget((bx*)((byte*)wrapper + 8));
+        return ValueHandleGetTarget((ValueHandle*)((byte*)wrapper + 8));
     }
 
     [SpecialName]
@@ -665,10 +665,10 @@ internal static partial class Module1
 
     internal static unsafe void CallbackWrapperDestruct(GscActionEventDescriptionCallbackWrapper* wrapper)
     {
-        ValueHandleFree((bx*)((byte*)wrapper + 8));
+        ValueHandleFree((ValueHandle*)((byte*)wrapper + 8));
     }
 
-    internal static unsafe bx* ValueHandleConstruct(bx* handle, GscActionEventDescriptionDelegate target)
+    internal static unsafe ValueHandle* ValueHandleConstruct(ValueHandle* handle, GscActionEventDescriptionDelegate target)
     {
         IntPtr pointer = GCHandle.ToIntPtr(GCHandle.Alloc((object)target));
         *(void**)handle = pointer.ToPointer();
@@ -676,60 +676,60 @@ internal static partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void ValueHandleFree(bx* handle)
+    internal static unsafe void ValueHandleFree(ValueHandle* handle)
     {
         GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(void**)handle));
         gcHandle.Free();
         *(void**)handle = null;
     }
 
-    internal static unsafe GscActionEventDescriptionDelegate ValueHandleGetTarget(bx* handle)
+    internal static unsafe GscActionEventDescriptionDelegate ValueHandleGetTarget(ValueHandle* handle)
     {
         GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(void**)handle));
         return (GscActionEventDescriptionDelegate)gcHandle.Target;
     }
 
-    internal static unsafe std.eq* DescriptorVectorBegin(std.ep* vector, std.eq* result)
+    internal static unsafe std.DescriptorIterator* DescriptorVectorBegin(std.DescriptorVector* vector, std.DescriptorIterator* result)
     {
         DescriptorIteratorConstruct(result, *(ActionEventDescriptionDescriptor**)((byte*)vector + 12), (std._Container_base_aux*)vector);
         return result;
     }
 
-    internal static unsafe std.eq* DescriptorVectorEnd(std.ep* vector, std.eq* result)
+    internal static unsafe std.DescriptorIterator* DescriptorVectorEnd(std.DescriptorVector* vector, std.DescriptorIterator* result)
     {
         DescriptorIteratorConstruct(result, *(ActionEventDescriptionDescriptor**)((byte*)vector + 16), (std._Container_base_aux*)vector);
         return result;
     }
 
-    internal static unsafe std.eq* DescriptorIteratorConstruct(std.eq* iterator)
+    internal static unsafe std.DescriptorIterator* DescriptorIteratorConstruct(std.DescriptorIterator* iterator)
     {
-        DescriptorConstIteratorConstruct((std.eo*)iterator);
+        DescriptorConstIteratorConstruct((std.DescriptorConstIterator*)iterator);
         return iterator;
     }
 
-    internal static unsafe ActionEventDescriptionDescriptor* DescriptorIteratorDereference(std.eq* iterator)
+    internal static unsafe ActionEventDescriptionDescriptor* DescriptorIteratorDereference(std.DescriptorIterator* iterator)
     {
-        return DescriptorConstIteratorDereference((std.eo*)iterator);
+        return DescriptorConstIteratorDereference((std.DescriptorConstIterator*)iterator);
     }
 
-    internal static unsafe std.eq* DescriptorIteratorIncrement(std.eq* iterator)
+    internal static unsafe std.DescriptorIterator* DescriptorIteratorIncrement(std.DescriptorIterator* iterator)
     {
-        ack((std.eo*)iterator);
+        ack((std.DescriptorConstIterator*)iterator);
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DescriptorConstIteratorNotEquals(std.eo* iterator, std.eo* _Right)
+    internal static unsafe bool DescriptorConstIteratorNotEquals(std.DescriptorConstIterator* iterator, std.DescriptorConstIterator* _Right)
     {
         return !acl(iterator, _Right);
     }
 
-    internal static unsafe void DescriptorContainerDestruct(std.eu* container)
+    internal static unsafe void DescriptorContainerDestruct(std.DescriptorContainer* container)
     {
-        acg((std.ev*)container);
+        acg((std.DescriptorContainerBase*)container);
     }
 
-    internal static unsafe uint DescriptorVectorCapacity(std.ep* vector)
+    internal static unsafe uint DescriptorVectorCapacity(std.DescriptorVector* vector)
     {
         int first = *(int*)((byte*)vector + 12);
         int end = *(int*)((byte*)vector + 20);
@@ -745,7 +745,7 @@ internal static partial class Module1
         return (uint)capacity;
     }
 
-    internal static unsafe uint DescriptorVectorSize(std.ep* vector)
+    internal static unsafe uint DescriptorVectorSize(std.DescriptorVector* vector)
     {
         int first = *(int*)((byte*)vector + 12);
         int last = *(int*)((byte*)vector + 16);
@@ -753,7 +753,7 @@ internal static partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DescriptorVectorBuy(std.ep* vector, uint _Capacity)
+    internal static unsafe bool DescriptorVectorBuy(std.DescriptorVector* vector, uint _Capacity)
     {
         int* first = (int*)((byte*)vector + 12);
         int* last = (int*)((byte*)vector + 16);
@@ -771,14 +771,14 @@ internal static partial class Module1
         }
         else
         {
-            *first = (int)acu((std.er*)((byte*)vector + 8), _Capacity);
+            *first = (int)acu((std.DescriptorAllocator*)((byte*)vector + 8), _Capacity);
             *last = *first;
             *end = *first + (int)_Capacity * 60;
         }
         return true;
     }
 
-    internal static unsafe void DescriptorVectorTidy(std.ep* vector)
+    internal static unsafe void DescriptorVectorTidy(std.DescriptorVector* vector)
     {
         int* first = (int*)((byte*)vector + 12);
         int* last = (int*)((byte*)vector + 16);
@@ -786,44 +786,44 @@ internal static partial class Module1
         if (*first != 0)
         {
             acp(vector, (ActionEventDescriptionDescriptor*)*first, (ActionEventDescriptionDescriptor*)*last);
-            act((std.er*)((byte*)vector + 8), (ActionEventDescriptionDescriptor*)*first, (uint)((*end - *first) / 60));
+            act((std.DescriptorAllocator*)((byte*)vector + 8), (ActionEventDescriptionDescriptor*)*first, (uint)((*end - *first) / 60));
         }
         *first = 0;
         *last = 0;
         *end = 0;
     }
 
-    internal static unsafe ActionEventDescriptionDescriptor* DescriptorVectorFill(std.ep* vector, ActionEventDescriptionDescriptor* _Ptr, uint _Count, ActionEventDescriptionDescriptor* _Val)
+    internal static unsafe ActionEventDescriptionDescriptor* DescriptorVectorFill(std.DescriptorVector* vector, ActionEventDescriptionDescriptor* _Ptr, uint _Count, ActionEventDescriptionDescriptor* _Val)
     {
-        ada(_Ptr, _Count, _Val, (std.er*)((byte*)vector + 8));
+        ada(_Ptr, _Count, _Val, (std.DescriptorAllocator*)((byte*)vector + 8));
         return (ActionEventDescriptionDescriptor*)((byte*)_Ptr + (int)(_Count * 60u));
     }
 
-    internal static unsafe std.er* DescriptorAllocatorConstruct(std.er* allocator)
+    internal static unsafe std.DescriptorAllocator* DescriptorAllocatorConstruct(std.DescriptorAllocator* allocator)
     {
         return allocator;
     }
 
     [SpecialName]
-    internal static unsafe std.er* DescriptorAllocatorAssign(std.er* allocator, std.er* other)
+    internal static unsafe std.DescriptorAllocator* DescriptorAllocatorAssign(std.DescriptorAllocator* allocator, std.DescriptorAllocator* other)
     {
         return allocator;
     }
 
-    internal static unsafe std.eq* DescriptorIteratorConstruct(std.eq* iterator, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
+    internal static unsafe std.DescriptorIterator* DescriptorIteratorConstruct(std.DescriptorIterator* iterator, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
     {
-        aci((std.eo*)iterator, _Ptr, _Pvector);
+        aci((std.DescriptorConstIterator*)iterator, _Ptr, _Pvector);
         return iterator;
     }
 
-    internal static unsafe std.eo* DescriptorConstIteratorConstruct(std.eo* iterator)
+    internal static unsafe std.DescriptorConstIterator* DescriptorConstIteratorConstruct(std.DescriptorConstIterator* iterator)
     {
-        acm((std.ew*)iterator);
+        acm((std.DescriptorRanit*)iterator);
         *(int*)((byte*)iterator + 4) = 0;
         return iterator;
     }
 
-    internal static unsafe ActionEventDescriptionDescriptor* DescriptorConstIteratorDereference(std.eo* iterator)
+    internal static unsafe ActionEventDescriptionDescriptor* DescriptorConstIteratorDereference(std.DescriptorConstIterator* iterator)
     {
         if (!IteratorBaseAuxValid((std._Iterator_base_aux*)iterator))
         {

@@ -346,7 +346,7 @@ namespace std
 		/// Both arguments are raw pointers, so callers need an unsafe context. The method adds no
 		/// checks and hands both pointers to Module1.agk in the order given.
 		/// </summary>
-		public static unsafe void CopyFrom(global::std.NativeCellA* _Left, global::std.NativeCellA* _Right) { Module1.agk((global::std.gw*)_Left, (global::std.gw*)_Right); }
+		public static unsafe void CopyFrom(global::std.NativeCellA* _Left, global::std.NativeCellA* _Right) { Module1.agk((global::std.ResolutionAllocator*)_Left, (global::std.ResolutionAllocator*)_Right); }
 	}
 	
 	/// <summary>
@@ -358,7 +358,7 @@ namespace std
 		/// <summary>
 		/// Hands both pointers to Module1.agr unchanged and in the order given.
 		/// </summary>
-		public static unsafe void CopyFrom(global::std.NativeCellB* _Left, global::std.NativeCellB* _Right) { Module1.agr((global::std.ha*)_Left, (global::std.ha*)_Right); }
+		public static unsafe void CopyFrom(global::std.NativeCellB* _Left, global::std.NativeCellB* _Right) { Module1.agr((global::std.ByteAllocator*)_Left, (global::std.ByteAllocator*)_Right); }
 	}
 }
 #pragma warning restore 1591
