@@ -16,7 +16,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
         
         private static unsafe GscAction InternalFromNativeAction(CGscAction* nativeAction)
         {
-            switch (Module1.aay(nativeAction))
+            switch (Module1.GetActionCode(nativeAction))
             {
                 case GscPLC.GscActionCode.ac_SystemStarted:
                     return SystemActions.GscAct_SystemStarted.FromNativeAction(nativeAction);
@@ -757,7 +757,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 
             if (nativeAction != null)
             {
-                 char* str = Module1.abc(nativeAction);
+                 char* str = Module1.GetPropertiesXML(nativeAction);
                  xmlString = new string(str);
                 reader = XmlReader.Create(new StringReader(xmlString));
 
@@ -859,7 +859,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                 try
                 {
                     ByteVector* cppBuffer = (ByteVector*)buffer.ToPointer();
-                    bufferSize = Module1.aql(cppBuffer, (CGscMessage*)(nativeAction), bufferSize);
+                    bufferSize = Module1.StoreToBuffer(cppBuffer, (CGscMessage*)(nativeAction), bufferSize);
                     int num;
                     if (bufferSize > 0u)
                     {

@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 
 unsafe internal partial class Module1
 {
-    internal static std.DescriptorConstIterator* ack(std.DescriptorConstIterator* e)
+    internal static std.DescriptorConstIterator* DescriptorConstIteratorIncrement(std.DescriptorConstIterator* e)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e))
         {
             Module1._invalid_parameter_noinfo();
         }
-        if ((uint)*(int*)((byte*)e + 4) >= (uint)*(int*)((byte*)Module1.wf((std._Iterator_base_aux*)e) + 16))
+        if ((uint)*(int*)((byte*)e + 4) >= (uint)*(int*)((byte*)Module1.IteratorBaseAuxGetContainer((std._Iterator_base_aux*)e) + 16))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -19,7 +19,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool acl(std.DescriptorConstIterator* e, std.DescriptorConstIterator* _Right)
+    internal static bool DescriptorConstIteratorEquals(std.DescriptorConstIterator* e, std.DescriptorConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -29,43 +29,43 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.DescriptorRanit* acm(std.DescriptorRanit* e)
+    internal static std.DescriptorRanit* DescriptorRanitConstruct(std.DescriptorRanit* e)
     {
-        Module1.acn((std.DescriptorIteratorBase*)e);
+        Module1.DescriptorIteratorBaseConstruct((std.DescriptorIteratorBase*)e);
         return e;
     }
 
-    internal static std.DescriptorIteratorBase* acn(std.DescriptorIteratorBase* e)
+    internal static std.DescriptorIteratorBase* DescriptorIteratorBaseConstruct(std.DescriptorIteratorBase* e)
     {
         Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
         return e;
     }
 
-    internal static uint aco(std.DescriptorVector* e)
+    internal static uint DescriptorVectorMaxSize(std.DescriptorVector* e)
     {
-        uint result = Module1.acx((std.DescriptorAllocator*)((byte*)e + 8));
+        uint result = Module1.DescriptorAllocatorMaxSize((std.DescriptorAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void acp(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last)
+    internal static void DescriptorVectorDestroy(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last)
     {
-        Module1.adb(_First, _Last, (std.DescriptorAllocator*)((byte*)e + 8), default);
+        Module1.DestroyRange(_First, _Last, (std.DescriptorAllocator*)((byte*)e + 8), default);
     }
 
-    internal static void act(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr, uint __unnamed001)
+    internal static void DescriptorAllocatorDeallocate(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static ActionEventDescriptionDescriptor* acu(std.DescriptorAllocator* e, uint _Count)
+    internal static ActionEventDescriptionDescriptor* DescriptorAllocatorAllocate(std.DescriptorAllocator* e, uint _Count)
     {
-        ActionEventDescriptionDescriptor* result = Module1.adh(_Count, 0);
+        ActionEventDescriptionDescriptor* result = Module1.DescriptorAllocate(_Count, 0);
         return result;
     }
 
-    internal static std.DescriptorConstIterator* aci(std.DescriptorConstIterator* e, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.DescriptorConstIterator* DescriptorConstIteratorConstruct(std.DescriptorConstIterator* e, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.acm((std.DescriptorRanit*)e);
+        Module1.DescriptorRanitConstruct((std.DescriptorRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -75,7 +75,7 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static int acw(std.DescriptorConstIterator* e, std.DescriptorConstIterator* _Right)
+    internal static int DescriptorConstIteratorDifference(std.DescriptorConstIterator* e, std.DescriptorConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -85,27 +85,27 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static uint acx(std.DescriptorAllocator* e)
+    internal static uint DescriptorAllocatorMaxSize(std.DescriptorAllocator* e)
     {
         uint maxCount = 71582788U;
         uint result = (0U < maxCount) ? maxCount : 1U;
         return result;
     }
 
-    internal static std.DescriptorIterator* acy(std.DescriptorIterator* e, int _Off)
+    internal static std.DescriptorIterator* DescriptorIteratorAdvance(std.DescriptorIterator* e, int _Off)
     {
-        Module1.acz((std.DescriptorConstIterator*)e, _Off);
+        Module1.DescriptorConstIteratorAdvance((std.DescriptorConstIterator*)e, _Off);
         return e;
     }
 
-    internal static std.DescriptorConstIterator* acz(std.DescriptorConstIterator* e, int _Off)
+    internal static std.DescriptorConstIterator* DescriptorConstIteratorAdvance(std.DescriptorConstIterator* e, int _Off)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e))
         {
             Module1._invalid_parameter_noinfo();
         }
         uint num = (uint)(*(int*)((byte*)e + 4) + _Off * 60);
-        if (num > (uint)*(int*)((byte*)Module1.wf((std._Iterator_base_aux*)e) + 16) || num < (uint)*(int*)((byte*)Module1.wf((std._Iterator_base_aux*)e) + 12))
+        if (num > (uint)*(int*)((byte*)Module1.IteratorBaseAuxGetContainer((std._Iterator_base_aux*)e) + 16) || num < (uint)*(int*)((byte*)Module1.IteratorBaseAuxGetContainer((std._Iterator_base_aux*)e) + 12))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -113,97 +113,97 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static ActionEventDescriptionDescriptor* adc(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Ptr)
+    internal static ActionEventDescriptionDescriptor* DescriptorVectorMove(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Ptr)
     {
-        ActionEventDescriptionDescriptor* result = Module1.adk(_First, _Last, _Ptr, (std.DescriptorAllocator*)((byte*)e + 8));
+        ActionEventDescriptionDescriptor* result = Module1.DescriptorUninitializedMove(_First, _Last, _Ptr, (std.DescriptorAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static std.AuxAllocator* adg(std.AuxAllocator* e, std.DescriptorAllocator* n)
+    internal static std.AuxAllocator* AuxAllocatorConstruct(std.AuxAllocator* e, std.DescriptorAllocator* n)
     {
         return e;
     }
 
-    internal static std._Nonscalar_ptr_iterator_tag adi(ActionEventDescriptionDescriptor** e, ActionEventDescriptionDescriptor** n)
+    internal static std._Nonscalar_ptr_iterator_tag PointerCategory(ActionEventDescriptionDescriptor** e, ActionEventDescriptionDescriptor** n)
     {
         std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
         return result;
     }
 
-    internal static void adb(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, std.DescriptorAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+    internal static void DestroyRange(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, std.DescriptorAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         while ((int)_First != (int)_Last)
         {
-            Module1.ads(_Al, _First);
+            Module1.DescriptorAllocatorDestroyItem(_Al, _First);
             _First = (ActionEventDescriptionDescriptor*)((byte*)_First + 60);
         }
     }
 
-    internal static ActionEventDescriptionDescriptor* adl(ActionEventDescriptionDescriptor** _It)
+    internal static ActionEventDescriptionDescriptor* Unchecked(ActionEventDescriptionDescriptor** _It)
     {
-        ActionEventDescriptionDescriptor* result = Module1.adl(_It, default(std._Unchanged_checked_iterator_base_type_tag));
+        ActionEventDescriptionDescriptor* result = Module1.Unchecked(_It, default(std._Unchanged_checked_iterator_base_type_tag));
         return result;
     }
 
-    internal static void adm(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Val)
+    internal static void FillRange(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Val)
     {
         while ((int)_First != (int)_Last)
         {
-            Module1.adq(_First, _Val);
+            Module1.DescriptorAssign(_First, _Val);
             _First = (ActionEventDescriptionDescriptor*)((byte*)_First + 60);
         }
     }
 
-    internal static std.random_access_iterator_tag* adn(std.random_access_iterator_tag* e, ActionEventDescriptionDescriptor** n, ActionEventDescriptionDescriptor** p)
+    internal static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* e, ActionEventDescriptionDescriptor** n, ActionEventDescriptionDescriptor** p)
     {
         return e;
     }
 
-    internal static std._Undefined_move_tag ado(ActionEventDescriptionDescriptor** e)
+    internal static std._Undefined_move_tag MoveCategory(ActionEventDescriptionDescriptor** e)
     {
         std._Undefined_move_tag result = default(std._Undefined_move_tag);
         return result;
     }
 
-    internal static ActionEventDescriptionDescriptor* adq(ActionEventDescriptionDescriptor* e, ActionEventDescriptionDescriptor* n)
+    internal static ActionEventDescriptionDescriptor* DescriptorAssign(ActionEventDescriptionDescriptor* e, ActionEventDescriptionDescriptor* n)
     {
         *(int*)e = *(int*)n;
-        Module1.aqk((std.WideString*)((byte*)e + 4), (std.WideString*)((byte*)n + 4));
-        Module1.aqk((std.WideString*)((byte*)e + 32), (std.WideString*)((byte*)n + 32));
+        Module1.WideStringAssign((std.WideString*)((byte*)e + 4), (std.WideString*)((byte*)n + 4));
+        Module1.WideStringAssign((std.WideString*)((byte*)e + 32), (std.WideString*)((byte*)n + 32));
         ActionEventDescriptionDescriptor* result = e;
         return result;
     }
 
-    internal static void adr(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr, ActionEventDescriptionDescriptor* _Val)
+    internal static void DescriptorAllocatorConstructItem(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr, ActionEventDescriptionDescriptor* _Val)
     {
-        Module1.adv(_Ptr, _Val);
+        Module1.DescriptorCopyConstruct(_Ptr, _Val);
     }
 
-    internal static void ads(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr)
+    internal static void DescriptorAllocatorDestroyItem(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr)
     {
-        Module1.adw(_Ptr);
+        Module1.DestroyItem(_Ptr);
     }
 
-    internal static ActionEventDescriptionDescriptor* adt(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.DescriptorAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+    internal static ActionEventDescriptionDescriptor* UninitializedMove(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.DescriptorAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        ActionEventDescriptionDescriptor* result = Module1.ady(_First, _Last, _Dest, _Al);
+        ActionEventDescriptionDescriptor* result = Module1.DescriptorUninitializedCopy(_First, _Last, _Dest, _Al);
         return result;
     }
 
-    internal static ActionEventDescriptionDescriptor* adl(ActionEventDescriptionDescriptor** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+    internal static ActionEventDescriptionDescriptor* Unchecked(ActionEventDescriptionDescriptor** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
     {
         ActionEventDescriptionDescriptor* result = (ActionEventDescriptionDescriptor*)*(int*)_It;
         return result;
     }
 
-    internal static void adw(ActionEventDescriptionDescriptor* _Ptr)
+    internal static void DestroyItem(ActionEventDescriptionDescriptor* _Ptr)
     {
-        Module1.adx(_Ptr, 0U);
+        Module1.DescriptorDeletingDestruct(_Ptr, 0U);
     }
 
-    internal static void* adx(ActionEventDescriptionDescriptor* e, uint n)
+    internal static void* DescriptorDeletingDestruct(ActionEventDescriptionDescriptor* e, uint n)
     {
-        Module1.abk(e);
+        Module1.DescriptorDestruct(e);
         if ((n & 1U) != 0U)
         {
             Module1.delete((void*)e);
@@ -212,19 +212,19 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static ActionEventDescriptionDescriptor* adz(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+    internal static ActionEventDescriptionDescriptor* CopyBackward(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
         while ((int)_First != (int)_Last)
         {
             _Last = (ActionEventDescriptionDescriptor*)((byte*)_Last - 60);
             _Dest = (ActionEventDescriptionDescriptor*)((byte*)_Dest - 60);
-            Module1.adq(_Dest, _Last);
+            Module1.DescriptorAssign(_Dest, _Last);
         }
         ActionEventDescriptionDescriptor* result = _Dest;
         return result;
     }
 
-    internal static GscPLC.TPlcMediaChannelID* xv(GscPLC.TPlcMediaChannelID* e, long* aChannelID, char* aChannelName, int aGlobalNo)
+    internal static GscPLC.TPlcMediaChannelID* MediaChannelIDConstruct(GscPLC.TPlcMediaChannelID* e, long* aChannelID, char* aChannelName, int aGlobalNo)
     {
         *(long*)e = *aChannelID;
         *(int*)((byte*)e + 8) = (int)aChannelName;
@@ -232,7 +232,7 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static GscPLC.TPlcEventTypeID* xw(GscPLC.TPlcEventTypeID* e, long* anEventTypeID, char* anEventName)
+    internal static GscPLC.TPlcEventTypeID* EventTypeIDConstruct(GscPLC.TPlcEventTypeID* e, long* anEventTypeID, char* anEventName)
     {
         *(long*)e = *anEventTypeID;
         *(int*)((byte*)e + 8) = (int)anEventName;
@@ -240,13 +240,13 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static GscPLC.TPlcVideoResultData* aeb(GscPLC.TPlcVideoResultData* e)
+    internal static GscPLC.TPlcVideoResultData* VideoResultDataConstruct(GscPLC.TPlcVideoResultData* e)
     {
         Module1.RectConstruct((GscPLC.TPlcRect*)e, 0, 0, 0, 0);
         return e;
     }
 
-    internal static void aec(GscPLC.TPlcActionEventDataRecord* e)
+    internal static void ActionEventDataRecordClear(GscPLC.TPlcActionEventDataRecord* e)
     {
         *(int*)((byte*)e + 4) = 0;
         *(long*)((byte*)e + 16) = 0L;
@@ -271,9 +271,9 @@ unsafe internal partial class Module1
         *(int*)((byte*)e + 100) = 0;
     }
 
-    internal static void* aed(std.WideString* e, uint n)
+    internal static void* WideStringDeletingDestruct(std.WideString* e, uint n)
     {
-        Module1.aqd(e);
+        Module1.WideStringDestruct(e);
         if ((n & 1U) != 0U)
         {
             Module1.delete((void*)e);
@@ -282,56 +282,56 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static void aeh(GLib.SystemException* e)
+    internal static void SystemExceptionDestruct(GLib.SystemException* e)
     {
-        Module1.wx((GLib.GLibException*)e);
+        Module1.GLibExceptionDestruct((GLib.GLibException*)e);
     }
 
-    internal static void ael(GLib.OutOfMemoryException* e)
+    internal static void OutOfMemoryExceptionDestruct(GLib.OutOfMemoryException* e)
     {
-        Module1.wx((GLib.GLibException*)e);
+        Module1.GLibExceptionDestruct((GLib.GLibException*)e);
     }
 
-    internal static void aes([MarshalAs(UnmanagedType.U1)] bool DBIResult)
+    internal static void CheckDBIResult([MarshalAs(UnmanagedType.U1)] bool DBIResult)
     {
         if (!DBIResult)
         {
-            Module1.aeu();
+            Module1.RaiseDBIError();
         }
     }
 
-    internal static void aev(std.ByteVector* Bookmark, byte* BookmarkData, uint BookmarkLength)
+    internal static void AssignBookmark(std.ByteVector* Bookmark, byte* BookmarkData, uint BookmarkLength)
     {
-        Module1.ajt(Bookmark, BookmarkData, (byte*)(BookmarkData + (int)BookmarkLength));
+        Module1.ByteVectorAssign(Bookmark, BookmarkData, (byte*)(BookmarkData + (int)BookmarkLength));
     }
 
-    internal static void aew(std.AnsiString* StringObject, sbyte* StringData, uint StringLength)
+    internal static void AssignAnsiString(std.AnsiString* StringObject, sbyte* StringData, uint StringLength)
     {
-        Module1.aqn(StringObject, StringData, StringLength);
+        Module1.AnsiStringAssignBuffer(StringObject, StringData, StringLength);
     }
 
-    internal static void aex(std.WideString* WStringObject, char* StringData, uint StringLength)
+    internal static void AssignWideString(std.WideString* WStringObject, char* StringData, uint StringLength)
     {
-        Module1.aqp(WStringObject, StringData, StringLength);
+        Module1.WideStringAssignBuffer(WStringObject, StringData, StringLength);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool afg(sbyte* PrivilegeName, [MarshalAs(UnmanagedType.U1)] bool Enable, void* hProcess)
+    internal static bool SetProcessPrivilege(sbyte* PrivilegeName, [MarshalAs(UnmanagedType.U1)] bool Enable, void* hProcess)
     {
         bool result = Module1.DBI_SetProcessPrivilege(PrivilegeName, Enable, hProcess);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool afg(char* PrivilegeName, [MarshalAs(UnmanagedType.U1)] bool Enable, void* hProcess)
+    internal static bool SetProcessPrivilege(char* PrivilegeName, [MarshalAs(UnmanagedType.U1)] bool Enable, void* hProcess)
     {
         bool result = Module1.DBI_SetProcessPrivilegeW(PrivilegeName, Enable, hProcess);
         return result;
     }
 
-    internal static void afn(uint Year, uint* MonthOut, uint* DayOut)
+    internal static void EasterSunday(uint Year, uint* MonthOut, uint* DayOut)
     {
-        Module1.aes(Module1.GLibDateTime_EasterSunday(Year, MonthOut, DayOut));
+        Module1.CheckDBIResult(Module1.GLibDateTime_EasterSunday(Year, MonthOut, DayOut));
     }
 
     internal static void afs()
@@ -339,7 +339,7 @@ unsafe internal partial class Module1
         Module1.sw = Module1.afr();
     }
 
-    internal static uint afw(std.ByteVector* e)
+    internal static uint ByteVectorSize(std.ByteVector* e)
     {
         uint result = (uint)(*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12));
         return result;
@@ -355,28 +355,28 @@ unsafe internal partial class Module1
         Module1.agq((std.hf*)e);
     }
 
-    internal static std.ResolutionConstIterator* agd(std.ResolutionVector* e, std.ResolutionConstIterator* n)
+    internal static std.ResolutionConstIterator* ResolutionVectorBegin(std.ResolutionVector* e, std.ResolutionConstIterator* n)
     {
-        Module1.aia(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
+        Module1.ResolutionConstIteratorConstruct(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
         std.ResolutionConstIterator* result = n;
         return result;
     }
 
-    internal static std.ResolutionConstIterator* age(std.ResolutionVector* e, std.ResolutionConstIterator* n)
+    internal static std.ResolutionConstIterator* ResolutionVectorEnd(std.ResolutionVector* e, std.ResolutionConstIterator* n)
     {
-        Module1.aia(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
+        Module1.ResolutionConstIteratorConstruct(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
         std.ResolutionConstIterator* result = n;
         return result;
     }
 
-    internal static uint agf(std.ResolutionVector* e)
+    internal static uint ResolutionVectorSize(std.ResolutionVector* e)
     {
         uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 24);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool agg(std.ResolutionVector* e, uint _Capacity)
+    internal static bool ResolutionVectorBuy(std.ResolutionVector* e, uint _Capacity)
     {
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
@@ -388,13 +388,13 @@ unsafe internal partial class Module1
         }
         else
         {
-            if (Module1.ahg(e) < _Capacity)
+            if (Module1.ResolutionVectorMaxSize(e) < _Capacity)
             {
-                Module1.ahi();
+                Module1.ThrowResolutionVectorTooLong();
             }
             else
             {
-                *(int*)((byte*)e + 12) = (int)Module1.ahl((std.ResolutionAllocator*)((byte*)e + 8), _Capacity);
+                *(int*)((byte*)e + 12) = (int)Module1.ResolutionAllocatorAllocate((std.ResolutionAllocator*)((byte*)e + 8), _Capacity);
                 *(int*)((byte*)e + 16) = *(int*)((byte*)e + 12);
                 *(int*)((byte*)e + 20) = *(int*)((byte*)e + 12) + (int)_Capacity * 24;
             }
@@ -403,39 +403,39 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static void agh(std.ResolutionVector* e)
+    internal static void ResolutionVectorTidy(std.ResolutionVector* e)
     {
         if (*(int*)((byte*)e + 12) != 0)
         {
-            Module1.ahh(e, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 16));
-            Module1.ahk((std.ResolutionAllocator*)((byte*)e + 8), (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (uint)((*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)) / 24));
+            Module1.ResolutionVectorDestroy(e, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 16));
+            Module1.ResolutionAllocatorDeallocate((std.ResolutionAllocator*)((byte*)e + 8), (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (uint)((*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)) / 24));
         }
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
         *(int*)((byte*)e + 20) = 0;
     }
 
-    internal static std.ResolutionAllocator* agk(std.ResolutionAllocator* e, std.ResolutionAllocator* n)
+    internal static std.ResolutionAllocator* ResolutionAllocatorConstruct(std.ResolutionAllocator* e, std.ResolutionAllocator* n)
     {
         return e;
     }
 
-    internal static std.ByteConstIterator* agl(std.ByteVector* e, std.ByteConstIterator* n)
+    internal static std.ByteConstIterator* ByteVectorBegin(std.ByteVector* e, std.ByteConstIterator* n)
     {
-        Module1.aib(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
+        Module1.ByteConstIteratorConstruct(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
         std.ByteConstIterator* result = n;
         return result;
     }
 
-    internal static std.ByteConstIterator* agm(std.ByteVector* e, std.ByteConstIterator* n)
+    internal static std.ByteConstIterator* ByteVectorEnd(std.ByteVector* e, std.ByteConstIterator* n)
     {
-        Module1.aib(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
+        Module1.ByteConstIteratorConstruct(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
         std.ByteConstIterator* result = n;
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool agn(std.ByteVector* e, uint _Capacity)
+    internal static bool ByteVectorBuy(std.ByteVector* e, uint _Capacity)
     {
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
@@ -447,13 +447,13 @@ unsafe internal partial class Module1
         }
         else
         {
-            if (Module1.ahn(e) < _Capacity)
+            if (Module1.ByteVectorMaxSize(e) < _Capacity)
             {
-                Module1.ahq();
+                Module1.ThrowByteVectorTooLong();
             }
             else
             {
-                *(int*)((byte*)e + 12) = (int)Module1.aht((std.ByteAllocator*)((byte*)e + 8), _Capacity);
+                *(int*)((byte*)e + 12) = (int)Module1.ByteAllocatorAllocate((std.ByteAllocator*)((byte*)e + 8), _Capacity);
                 *(int*)((byte*)e + 16) = *(int*)((byte*)e + 12);
                 *(int*)((byte*)e + 20) = *(int*)((byte*)e + 12) + (int)_Capacity;
             }
@@ -462,29 +462,29 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static void ago(std.ByteVector* e)
+    internal static void ByteVectorTidy(std.ByteVector* e)
     {
         if (*(int*)((byte*)e + 12) != 0)
         {
-            Module1.ahp(e, (byte*)*(int*)((byte*)e + 12), (byte*)*(int*)((byte*)e + 16));
-            Module1.ahs((std.ByteAllocator*)((byte*)e + 8), (byte*)*(int*)((byte*)e + 12), (uint)(*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)));
+            Module1.ByteVectorDestroy(e, (byte*)*(int*)((byte*)e + 12), (byte*)*(int*)((byte*)e + 16));
+            Module1.ByteAllocatorDeallocate((std.ByteAllocator*)((byte*)e + 8), (byte*)*(int*)((byte*)e + 12), (uint)(*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)));
         }
         *(int*)((byte*)e + 12) = 0;
         *(int*)((byte*)e + 16) = 0;
         *(int*)((byte*)e + 20) = 0;
     }
 
-    internal static std.ByteAllocator* agr(std.ByteAllocator* e)
+    internal static std.ByteAllocator* ByteAllocatorConstruct(std.ByteAllocator* e)
     {
         return e;
     }
 
-    internal static std.ByteAllocator* agr(std.ByteAllocator* e, std.ByteAllocator* n)
+    internal static std.ByteAllocator* ByteAllocatorConstruct(std.ByteAllocator* e, std.ByteAllocator* n)
     {
         return e;
     }
 
-    internal static uint ags(std.AnsiStringVector* e)
+    internal static uint AnsiStringVectorCapacity(std.AnsiStringVector* e)
     {
         int value;
         if (*(int*)((byte*)e + 12) == 0)
@@ -499,34 +499,34 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.AnsiStringIterator* agt(std.AnsiStringVector* e, std.AnsiStringIterator* n)
+    internal static std.AnsiStringIterator* AnsiStringVectorBegin(std.AnsiStringVector* e, std.AnsiStringIterator* n)
     {
-        Module1.aic(n, (std.AnsiString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
+        Module1.AnsiStringIteratorConstruct(n, (std.AnsiString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
         std.AnsiStringIterator* result = n;
         return result;
     }
 
-    internal static std.AnsiStringIterator* agu(std.AnsiStringVector* e, std.AnsiStringIterator* n)
+    internal static std.AnsiStringIterator* AnsiStringVectorEnd(std.AnsiStringVector* e, std.AnsiStringIterator* n)
     {
-        Module1.aic(n, (std.AnsiString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
+        Module1.AnsiStringIteratorConstruct(n, (std.AnsiString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
         std.AnsiStringIterator* result = n;
         return result;
     }
 
-    internal static uint agv(std.AnsiStringVector* e)
+    internal static uint AnsiStringVectorSize(std.AnsiStringVector* e)
     {
         uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
         return result;
     }
 
-    internal static std.AnsiString* agy(std.AnsiStringVector* e, std.AnsiString* _Ptr, uint _Count, std.AnsiString* _Val)
+    internal static std.AnsiString* AnsiStringVectorFill(std.AnsiStringVector* e, std.AnsiString* _Ptr, uint _Count, std.AnsiString* _Val)
     {
-        Module1.ajx(_Ptr, _Count, _Val, (std.AnsiStringAllocator*)((byte*)e + 8));
+        Module1.AnsiStringUninitializedFill(_Ptr, _Count, _Val, (std.AnsiStringAllocator*)((byte*)e + 8));
         std.AnsiString* result = (std.AnsiString*)((byte*)_Ptr + (int)(_Count * 28U));
         return result;
     }
 
-    internal static uint agz(std.WideStringVector* e)
+    internal static uint WideStringVectorCapacity(std.WideStringVector* e)
     {
         int value;
         if (*(int*)((byte*)e + 12) == 0)
@@ -541,56 +541,56 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.WideStringIterator* aha(std.WideStringVector* e, std.WideStringIterator* n)
+    internal static std.WideStringIterator* WideStringVectorBegin(std.WideStringVector* e, std.WideStringIterator* n)
     {
-        Module1.aig(n, (std.WideString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
+        Module1.WideStringIteratorConstruct(n, (std.WideString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
         std.WideStringIterator* result = n;
         return result;
     }
 
-    internal static std.WideStringIterator* ahb(std.WideStringVector* e, std.WideStringIterator* n)
+    internal static std.WideStringIterator* WideStringVectorEnd(std.WideStringVector* e, std.WideStringIterator* n)
     {
-        Module1.aig(n, (std.WideString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
+        Module1.WideStringIteratorConstruct(n, (std.WideString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
         std.WideStringIterator* result = n;
         return result;
     }
 
-    internal static uint ahc(std.WideStringVector* e)
+    internal static uint WideStringVectorSize(std.WideStringVector* e)
     {
         uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
         return result;
     }
 
-    internal static std.WideString* ahf(std.WideStringVector* e, std.WideString* _Ptr, uint _Count, std.WideString* _Val)
+    internal static std.WideString* WideStringVectorFill(std.WideStringVector* e, std.WideString* _Ptr, uint _Count, std.WideString* _Val)
     {
-        Module1.ajz(_Ptr, _Count, _Val, (std.WideStringAllocator*)((byte*)e + 8));
+        Module1.WideStringUninitializedFill(_Ptr, _Count, _Val, (std.WideStringAllocator*)((byte*)e + 8));
         std.WideString* result = (std.WideString*)((byte*)_Ptr + (int)(_Count * 28U));
         return result;
     }
 
-    internal static uint ahg(std.ResolutionVector* e)
+    internal static uint ResolutionVectorMaxSize(std.ResolutionVector* e)
     {
-        uint result = Module1.aio((std.ResolutionAllocator*)((byte*)e + 8));
+        uint result = Module1.ResolutionAllocatorMaxSize((std.ResolutionAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void ahh(std.ResolutionVector* e, GscMediaImports.PluginSettingsResolution* _First, GscMediaImports.PluginSettingsResolution* _Last)
+    internal static void ResolutionVectorDestroy(std.ResolutionVector* e, GscMediaImports.PluginSettingsResolution* _First, GscMediaImports.PluginSettingsResolution* _Last)
     {
-        Module1.aka(_First, _Last, (std.ResolutionAllocator*)((byte*)e + 8));
+        Module1.ResolutionDestroyRange(_First, _Last, (std.ResolutionAllocator*)((byte*)e + 8));
     }
 
-    internal static void ahk(std.ResolutionAllocator* e, GscMediaImports.PluginSettingsResolution* _Ptr, uint __unnamed001)
+    internal static void ResolutionAllocatorDeallocate(std.ResolutionAllocator* e, GscMediaImports.PluginSettingsResolution* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static GscMediaImports.PluginSettingsResolution* ahl(std.ResolutionAllocator* e, uint _Count)
+    internal static GscMediaImports.PluginSettingsResolution* ResolutionAllocatorAllocate(std.ResolutionAllocator* e, uint _Count)
     {
-        GscMediaImports.PluginSettingsResolution* result = Module1.akc(_Count, 0);
+        GscMediaImports.PluginSettingsResolution* result = Module1.ResolutionAllocate(_Count, 0);
         return result;
     }
 
-    internal static uint ahm(std.ByteVector* e)
+    internal static uint ByteVectorCapacity(std.ByteVector* e)
     {
         int value;
         if (*(int*)((byte*)e + 12) == 0)
@@ -605,55 +605,55 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.ByteIterator* agl(std.ByteVector* e, std.ByteIterator* n)
+    internal static std.ByteIterator* ByteVectorBegin(std.ByteVector* e, std.ByteIterator* n)
     {
-        Module1.ajg(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
+        Module1.ByteIteratorConstruct(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
         std.ByteIterator* result = n;
         return result;
     }
 
-    internal static std.ByteIterator* agm(std.ByteVector* e, std.ByteIterator* n)
+    internal static std.ByteIterator* ByteVectorEnd(std.ByteVector* e, std.ByteIterator* n)
     {
-        Module1.ajg(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
+        Module1.ByteIteratorConstruct(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
         std.ByteIterator* result = n;
         return result;
     }
 
-    internal static uint ahn(std.ByteVector* e)
+    internal static uint ByteVectorMaxSize(std.ByteVector* e)
     {
-        uint result = Module1.aiq((std.ByteAllocator*)((byte*)e + 8));
+        uint result = Module1.ByteAllocatorMaxSize((std.ByteAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void ahp(std.ByteVector* e, byte* _First, byte* _Last)
+    internal static void ByteVectorDestroy(std.ByteVector* e, byte* _First, byte* _Last)
     {
-        Module1.ake(_First, _Last, (std.ByteAllocator*)((byte*)e + 8));
+        Module1.ByteDestroyRange(_First, _Last, (std.ByteAllocator*)((byte*)e + 8));
     }
 
-    internal static void ahs(std.ByteAllocator* e, byte* _Ptr, uint __unnamed001)
+    internal static void ByteAllocatorDeallocate(std.ByteAllocator* e, byte* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static byte* aht(std.ByteAllocator* e, uint _Count)
+    internal static byte* ByteAllocatorAllocate(std.ByteAllocator* e, uint _Count)
     {
-        byte* result = Module1.akg(_Count, 0);
+        byte* result = Module1.ByteAllocate(_Count, 0);
         return result;
     }
 
-    internal static void ahv(std.AnsiStringVector* e, std.AnsiString* _First, std.AnsiString* _Last)
+    internal static void AnsiStringVectorDestroy(std.AnsiStringVector* e, std.AnsiString* _First, std.AnsiString* _Last)
     {
-        Module1.akh(_First, _Last, (std.AnsiStringAllocator*)((byte*)e + 8));
+        Module1.AnsiStringDestroyRange(_First, _Last, (std.AnsiStringAllocator*)((byte*)e + 8));
     }
 
-    internal static void ahy(std.WideStringVector* e, std.WideString* _First, std.WideString* _Last)
+    internal static void WideStringVectorDestroy(std.WideStringVector* e, std.WideString* _First, std.WideString* _Last)
     {
-        Module1.akl(_First, _Last, (std.WideStringAllocator*)((byte*)e + 8));
+        Module1.WideStringDestroyRange(_First, _Last, (std.WideStringAllocator*)((byte*)e + 8));
     }
 
-    internal static std.ResolutionConstIterator* aia(std.ResolutionConstIterator* e, GscMediaImports.PluginSettingsResolution* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.ResolutionConstIterator* ResolutionConstIteratorConstruct(std.ResolutionConstIterator* e, GscMediaImports.PluginSettingsResolution* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.aik((std.ResolutionRanit*)e);
+        Module1.ResolutionRanitConstruct((std.ResolutionRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -663,9 +663,9 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static std.ByteConstIterator* aib(std.ByteConstIterator* e, byte* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.ByteConstIterator* ByteConstIteratorConstruct(std.ByteConstIterator* e, byte* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ail((std.ByteRanit*)e);
+        Module1.ByteRanitConstruct((std.ByteRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -675,13 +675,13 @@ unsafe internal partial class Module1
         return e;
     }
 
-    internal static std.AnsiStringIterator* aic(std.AnsiStringIterator* e, std.AnsiString* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.AnsiStringIterator* AnsiStringIteratorConstruct(std.AnsiStringIterator* e, std.AnsiString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ajb((std.AnsiStringConstIterator*)e, _Ptr, _Pvector);
+        Module1.AnsiStringConstIteratorConstruct((std.AnsiStringConstIterator*)e, _Ptr, _Pvector);
         return e;
     }
 
-    internal static int aie(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
+    internal static int AnsiStringConstIteratorDifference(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -692,19 +692,19 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool aif(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
+    internal static bool AnsiStringConstIteratorNotEquals(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
     {
-        bool result = !Module1.ajc(e, _Right);
+        bool result = !Module1.AnsiStringConstIteratorEquals(e, _Right);
         return result;
     }
 
-    internal static std.WideStringIterator* aig(std.WideStringIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.WideStringIterator* WideStringIteratorConstruct(std.WideStringIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.aje((std.WideStringConstIterator*)e, _Ptr, _Pvector);
+        Module1.WideStringConstIteratorConstruct((std.WideStringConstIterator*)e, _Ptr, _Pvector);
         return e;
     }
 
-    internal static int aii(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
+    internal static int WideStringConstIteratorDifference(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -715,101 +715,101 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool aij(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
+    internal static bool WideStringConstIteratorNotEquals(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
     {
-        bool result = !Module1.ajf(e, _Right);
+        bool result = !Module1.WideStringConstIteratorEquals(e, _Right);
         return result;
     }
 
-    internal static std.ResolutionRanit* aik(std.ResolutionRanit* e)
+    internal static std.ResolutionRanit* ResolutionRanitConstruct(std.ResolutionRanit* e)
     {
-        Module1.aim((std.ResolutionIteratorBase*)e);
+        Module1.ResolutionIteratorBaseConstruct((std.ResolutionIteratorBase*)e);
         return e;
     }
 
-    internal static std.ByteRanit* ail(std.ByteRanit* e)
+    internal static std.ByteRanit* ByteRanitConstruct(std.ByteRanit* e)
     {
-        Module1.ain((std.ByteIteratorBase*)e);
+        Module1.ByteIteratorBaseConstruct((std.ByteIteratorBase*)e);
         return e;
     }
 
-    internal static std.ResolutionIteratorBase* aim(std.ResolutionIteratorBase* e)
-    {
-        Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
-        return e;
-    }
-
-    internal static std.ByteIteratorBase* ain(std.ByteIteratorBase* e)
+    internal static std.ResolutionIteratorBase* ResolutionIteratorBaseConstruct(std.ResolutionIteratorBase* e)
     {
         Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
         return e;
     }
 
-    internal static uint aio(std.ResolutionAllocator* e)
+    internal static std.ByteIteratorBase* ByteIteratorBaseConstruct(std.ByteIteratorBase* e)
+    {
+        Module1.IteratorBaseAuxConstruct((std._Iterator_base_aux*)e);
+        return e;
+    }
+
+    internal static uint ResolutionAllocatorMaxSize(std.ResolutionAllocator* e)
     {
         uint maxCount = 178956970U;
         uint result = (0U < maxCount) ? maxCount : 1U;
         return result;
     }
 
-    internal static uint aiq(std.ByteAllocator* e)
+    internal static uint ByteAllocatorMaxSize(std.ByteAllocator* e)
     {
         uint maxCount = uint.MaxValue;
         uint result = (0U < maxCount) ? maxCount : 1U;
         return result;
     }
 
-    internal static uint air(std.AnsiStringVector* e)
+    internal static uint AnsiStringVectorMaxSize(std.AnsiStringVector* e)
     {
-        uint result = Module1.ajo((std.AnsiStringAllocator*)((byte*)e + 8));
+        uint result = Module1.AnsiStringAllocatorMaxSize((std.AnsiStringAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void ait(std.AnsiStringAllocator* e, std.AnsiString* _Ptr, uint __unnamed001)
+    internal static void AnsiStringAllocatorDeallocate(std.AnsiStringAllocator* e, std.AnsiString* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static std.AnsiString* aiu(std.AnsiStringAllocator* e, uint _Count)
+    internal static std.AnsiString* AnsiStringAllocatorAllocate(std.AnsiStringAllocator* e, uint _Count)
     {
-        std.AnsiString* result = Module1.akq(_Count, 0);
+        std.AnsiString* result = Module1.AnsiStringAllocate(_Count, 0);
         return result;
     }
 
-    internal static uint aiv(std.WideStringVector* e)
+    internal static uint WideStringVectorMaxSize(std.WideStringVector* e)
     {
-        uint result = Module1.ajp((std.WideStringAllocator*)((byte*)e + 8));
+        uint result = Module1.WideStringAllocatorMaxSize((std.WideStringAllocator*)((byte*)e + 8));
         return result;
     }
 
-    internal static void aix(std.WideStringAllocator* e, std.WideString* _Ptr, uint __unnamed001)
+    internal static void WideStringAllocatorDeallocate(std.WideStringAllocator* e, std.WideString* _Ptr, uint __unnamed001)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal static std.WideString* aiy(std.WideStringAllocator* e, uint _Count)
+    internal static std.WideString* WideStringAllocatorAllocate(std.WideStringAllocator* e, uint _Count)
     {
-        std.WideString* result = Module1.akr(_Count, 0);
+        std.WideString* result = Module1.WideStringAllocate(_Count, 0);
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool aiz(std.ByteConstIterator* e, std.ByteConstIterator* _Right)
+    internal static bool ByteConstIteratorNotEquals(std.ByteConstIterator* e, std.ByteConstIterator* _Right)
     {
-        bool result = !Module1.ajq(e, _Right);
+        bool result = !Module1.ByteConstIteratorEquals(e, _Right);
         return result;
     }
 
-    internal static std.AnsiStringIterator* aja(std.AnsiStringIterator* e, int _Off)
+    internal static std.AnsiStringIterator* AnsiStringIteratorAdvance(std.AnsiStringIterator* e, int _Off)
     {
-        Module1.ajr((std.AnsiStringConstIterator*)e, _Off);
+        Module1.AnsiStringConstIteratorAdvance((std.AnsiStringConstIterator*)e, _Off);
         std.AnsiStringIterator* result = e;
         return result;
     }
 
-    internal static std.AnsiStringConstIterator* ajb(std.AnsiStringConstIterator* e, std.AnsiString* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.AnsiStringConstIterator* AnsiStringConstIteratorConstruct(std.AnsiStringConstIterator* e, std.AnsiString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ajj((std.AnsiStringRanit*)e);
+        Module1.AnsiStringRanitConstruct((std.AnsiStringRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -820,7 +820,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ajc(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
+    internal static bool AnsiStringConstIteratorEquals(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -830,16 +830,16 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.WideStringIterator* ajd(std.WideStringIterator* e, int _Off)
+    internal static std.WideStringIterator* WideStringIteratorAdvance(std.WideStringIterator* e, int _Off)
     {
-        Module1.ajs((std.WideStringConstIterator*)e, _Off);
+        Module1.WideStringConstIteratorAdvance((std.WideStringConstIterator*)e, _Off);
         std.WideStringIterator* result = e;
         return result;
     }
 
-    internal static std.WideStringConstIterator* aje(std.WideStringConstIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.WideStringConstIterator* WideStringConstIteratorConstruct(std.WideStringConstIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ajk((std.WideStringRanit*)e);
+        Module1.WideStringRanitConstruct((std.WideStringRanit*)e);
         if (_Pvector == null || (uint)*(int*)((byte*)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((byte*)_Pvector + 16))
         {
             Module1._invalid_parameter_noinfo();
@@ -850,7 +850,7 @@ unsafe internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ajf(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
+    internal static bool WideStringConstIteratorEquals(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
     {
         if (!Module1.IteratorBaseAuxValid((std._Iterator_base_aux*)e) || !Module1.IteratorBaseAuxEquals((std._Iterator_base_aux*)e, (std._Iterator_base_aux*)_Right))
         {
@@ -860,35 +860,35 @@ unsafe internal partial class Module1
         return result;
     }
 
-    internal static std.ByteIterator* ajg(std.ByteIterator* e, byte* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.ByteIterator* ByteIteratorConstruct(std.ByteIterator* e, byte* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.aib((std.ByteConstIterator*)e, _Ptr, _Pvector);
+        Module1.ByteConstIteratorConstruct((std.ByteConstIterator*)e, _Ptr, _Pvector);
         return e;
     }
 
-    internal static GeviScope.TDbeRingBufferStatistics* ajh(GeviScope.TDbeRingBufferStatistics* e, GeviScope.TDbeRingBufferStatistics* n)
+    internal static GeviScope.TDbeRingBufferStatistics* RingBufferStatisticsCopy(GeviScope.TDbeRingBufferStatistics* e, GeviScope.TDbeRingBufferStatistics* n)
     {
         *(byte*)e = *(byte*)n;
         *((byte*)e + 1) = *((byte*)n + 1);
         *((byte*)e + 2) = *((byte*)n + 2);
         *((byte*)e + 3) = *((byte*)n + 3);
         *(int*)((byte*)e + 4) = *(int*)((byte*)n + 4);
-        Module1.xn((GLib.TGLibDateTime*)((byte*)e + 8), (GLib.TGLibDateTime*)((byte*)n + 8));
-        Module1.xn((GLib.TGLibDateTime*)((byte*)e + 16), (GLib.TGLibDateTime*)((byte*)n + 16));
+        Module1.DateTimeCopy((GLib.TGLibDateTime*)((byte*)e + 8), (GLib.TGLibDateTime*)((byte*)n + 8));
+        Module1.DateTimeCopy((GLib.TGLibDateTime*)((byte*)e + 16), (GLib.TGLibDateTime*)((byte*)n + 16));
         return e;
     }
 
-    internal static GeviScope.TDbeMediaChannelStatisticsPair* aji(GeviScope.TDbeMediaChannelStatisticsPair* e, GeviScope.TDbeMediaChannelStatisticsPair* n)
+    internal static GeviScope.TDbeMediaChannelStatisticsPair* MediaChannelStatisticsPairCopy(GeviScope.TDbeMediaChannelStatisticsPair* e, GeviScope.TDbeMediaChannelStatisticsPair* n)
     {
         *(long*)e = *(long*)n;
-        Module1.ajl((GeviScope.TDbeMediaChannelStatistics*)((byte*)e + 8), (GeviScope.TDbeMediaChannelStatistics*)((byte*)n + 8));
-        Module1.ajl((GeviScope.TDbeMediaChannelStatistics*)((byte*)e + 88), (GeviScope.TDbeMediaChannelStatistics*)((byte*)n + 88));
+        Module1.MediaChannelStatisticsCopy((GeviScope.TDbeMediaChannelStatistics*)((byte*)e + 8), (GeviScope.TDbeMediaChannelStatistics*)((byte*)n + 8));
+        Module1.MediaChannelStatisticsCopy((GeviScope.TDbeMediaChannelStatistics*)((byte*)e + 88), (GeviScope.TDbeMediaChannelStatistics*)((byte*)n + 88));
         return e;
     }
 
-    internal static std.AnsiStringRanit* ajj(std.AnsiStringRanit* e)
+    internal static std.AnsiStringRanit* AnsiStringRanitConstruct(std.AnsiStringRanit* e)
     {
-        Module1.ajm((std.AnsiStringIteratorBase*)e);
+        Module1.AnsiStringIteratorBaseConstruct((std.AnsiStringIteratorBase*)e);
         return e;
     }
 }

@@ -8,13 +8,13 @@ using ALVEZO.GeViScope.Wrapper.Actions;
 internal static partial class Module1
 {
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl, EntryPoint = "GscAct_GetActionCode"), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe GscPLC.GscActionCode aay(GscPLC.CGscAction* p0);
+    public static extern unsafe GscPLC.GscActionCode GetActionCode(GscPLC.CGscAction* p0);
 
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl, EntryPoint = "GscAct_GetPropertiesXML"), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe char* abc(GscPLC.CGscAction* p0);
+    public static extern unsafe char* GetPropertiesXML(GscPLC.CGscAction* p0);
 
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl, EntryPoint = "GscAct_StoreToBuffer"), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe uint aql(std.ByteVector* p0, GscPLC.CGscMessage* p1, uint p2);
+    public static extern unsafe uint StoreToBuffer(std.ByteVector* p0, GscPLC.CGscMessage* p1, uint p2);
 
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void GscAct_CloseHandle(GscPLC.CGscMessage* p0);
@@ -36,7 +36,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool GscAct_GetActionEventData(GscPLC.CGscAction* p0, GscPLC.TPlcActionEventDataRecord* p1, bool* p2);
 
-    internal static unsafe void xk(GLib.TGLibDateTime* dateTime, long value, short bias)
+    internal static unsafe void DateTimeSetValue(GLib.TGLibDateTime* dateTime, long value, short bias)
     {
         *(long*)dateTime = (value & 0x0000FFFFFFFFFFFFL) | ((long)(ushort)bias << 48);
     }
@@ -142,7 +142,7 @@ internal static partial class Module1
     [DllImport("GscNativeStub", CallingConvention = CallingConvention.Cdecl, EntryPoint = "GscAct_DeleteString"), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void DeleteString(std.@string* p0, uint p1);
 
-    internal static unsafe void xn(GLib.TGLibDateTime* target, GLib.TGLibDateTime* source)
+    internal static unsafe void DateTimeCopy(GLib.TGLibDateTime* target, GLib.TGLibDateTime* source)
     {
         *(long*)target = *(long*)source;
     }

@@ -69,24 +69,24 @@ internal static partial class Module1
 
     internal static unsafe sbyte* LogicErrorWhat(std.logic_error* error)
     {
-        return aqb((std.AnsiString*)((byte*)error + 12));
+        return AnsiStringCStr((std.AnsiString*)((byte*)error + 12));
     }
 
     internal static unsafe sbyte* RuntimeErrorWhat(std.runtime_error* error)
     {
-        return aqb((std.AnsiString*)((byte*)error + 12));
+        return AnsiStringCStr((std.AnsiString*)((byte*)error + 12));
     }
 
     internal static unsafe sbyte* GLibExceptionWhat(GLib.GLibException* exception)
     {
-        return aqb((std.AnsiString*)((byte*)exception + 20));
+        return AnsiStringCStr((std.AnsiString*)((byte*)exception + 20));
     }
 
     internal static unsafe void VerifyResult(int result, sbyte* functionName)
     {
         if (result == 0)
         {
-            afb(functionName);
+            RaiseFunctionFailed(functionName);
         }
     }
 
@@ -99,7 +99,7 @@ internal static partial class Module1
 
     internal static unsafe void DateTimeExceptionDestruct(GLib.EGLibDateTime* exception)
     {
-        wx((GLib.GLibException*)exception);
+        GLibExceptionDestruct((GLib.GLibException*)exception);
     }
 
     internal static int TZBiasToMilliseconds(int BiasInMinutes)
@@ -118,7 +118,7 @@ internal static partial class Module1
         {
             value = Milliseconds + TZBiasToMilliseconds(ATZBias);
         }
-        xk(dateTime, value, ATZBias);
+        DateTimeSetValue(dateTime, value, ATZBias);
     }
 
     internal static unsafe long DateTimeValueWithoutMode(GLib.TGLibDateTime* dateTime)
@@ -316,7 +316,7 @@ internal static partial class Module1
 
     internal static unsafe void ResultContainerDestruct(std.ResultContainer* container)
     {
-        yw((std.ResultContainerBase*)container);
+        ResultContainerBaseDestruct((std.ResultContainerBase*)container);
     }
 
     internal static unsafe uint ResultVectorCapacity(std.ResultVector* vector)
@@ -356,7 +356,7 @@ internal static partial class Module1
         }
         if (ResultVectorMaxSize(vector) < _Capacity)
         {
-            zd();
+            ThrowResultVectorTooLong();
         }
         else
         {
@@ -384,7 +384,7 @@ internal static partial class Module1
 
     internal static unsafe GscPLC.TPlcVideoResultData* ResultVectorFill(std.ResultVector* vector, GscPLC.TPlcVideoResultData* _Ptr, uint _Count, GscPLC.TPlcVideoResultData* _Val)
     {
-        zr(_Ptr, _Count, _Val, (std.ResultAllocator*)((byte*)vector + 8));
+        ResultUninitializedFill(_Ptr, _Count, _Val, (std.ResultAllocator*)((byte*)vector + 8));
         return (GscPLC.TPlcVideoResultData*)((byte*)_Ptr + (int)(_Count * 16u));
     }
 
@@ -412,7 +412,7 @@ internal static partial class Module1
             _invalid_parameter_noinfo();
         }
         uint current = (uint)*(int*)((byte*)iterator + 4);
-        if (current >= (uint)*(int*)((byte*)wf((std._Iterator_base_aux*)iterator) + 16))
+        if (current >= (uint)*(int*)((byte*)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 16))
         {
             _invalid_parameter_noinfo();
         }
@@ -436,7 +436,7 @@ internal static partial class Module1
 
     internal static unsafe GscPLC.TPlcVideoResultData* ResultAllocatorAllocate(std.ResultAllocator* allocator, uint _Count)
     {
-        return zx(_Count, null);
+        return ResultAllocate(_Count, null);
     }
 
     internal static unsafe void AuxAllocatorDeallocate(std.AuxAllocator* allocator, std._Aux_cont* _Ptr, uint count)
@@ -487,7 +487,7 @@ internal static partial class Module1
 
     internal static unsafe std._Aux_cont* AuxAllocatorAllocate(std.AuxAllocator* allocator, uint _Count)
     {
-        return zy(_Count, null);
+        return AuxAllocate(_Count, null);
     }
 
     internal static unsafe std.ResultIterator* ResultIteratorAdvance(std.ResultIterator* iterator, int _Off)
@@ -503,8 +503,8 @@ internal static partial class Module1
             _invalid_parameter_noinfo();
         }
         int target = *(int*)((byte*)iterator + 4) + _Off * 16;
-        if ((uint)target > (uint)*(int*)((byte*)wf((std._Iterator_base_aux*)iterator) + 16)
-            || (uint)target < (uint)*(int*)((byte*)wf((std._Iterator_base_aux*)iterator) + 12))
+        if ((uint)target > (uint)*(int*)((byte*)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 16)
+            || (uint)target < (uint)*(int*)((byte*)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 12))
         {
             _invalid_parameter_noinfo();
         }
@@ -514,7 +514,7 @@ internal static partial class Module1
 
     internal static unsafe GscPLC.TPlcVideoResultData* ResultVectorMove(std.ResultVector* vector, GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, GscPLC.TPlcVideoResultData* _Ptr)
     {
-        return aab(_First, _Last, _Ptr, (std.ResultAllocator*)((byte*)vector + 8));
+        return ResultUninitializedMove(_First, _Last, _Ptr, (std.ResultAllocator*)((byte*)vector + 8));
     }
 
     internal static unsafe std.AuxAllocator* AuxAllocatorConstruct(std.AuxAllocator* allocator, std.ResultAllocator* other)
@@ -552,7 +552,7 @@ internal static partial class Module1
 
     internal static unsafe void ResultAllocatorConstructItem(std.ResultAllocator* allocator, GscPLC.TPlcVideoResultData* _Ptr, GscPLC.TPlcVideoResultData* _Val)
     {
-        aal(_Ptr, _Val);
+        ResultCopyConstruct(_Ptr, _Val);
     }
 
     internal static unsafe void ResultAllocatorDestroyItem(std.ResultAllocator* allocator, GscPLC.TPlcVideoResultData* _Ptr)
@@ -562,7 +562,7 @@ internal static partial class Module1
 
     internal static unsafe GscPLC.TPlcVideoResultData* UninitializedMove(GscPLC.TPlcVideoResultData* _First, GscPLC.TPlcVideoResultData* _Last, GscPLC.TPlcVideoResultData* _Dest, std.ResultAllocator* _Al, std._Undefined_move_tag moveCategory, std._Range_checked_iterator_tag checkedCategory)
     {
-        return aan(_First, _Last, _Dest, _Al);
+        return ResultUninitializedCopy(_First, _Last, _Dest, _Al);
     }
 
     internal static unsafe GscPLC.TPlcVideoResultData* Unchecked(GscPLC.TPlcVideoResultData** _It, std._Unchanged_checked_iterator_base_type_tag category)
@@ -645,7 +645,7 @@ internal static partial class Module1
         *(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
         *(long*)((byte*)target + 8) = *(long*)((byte*)source + 8);
         *(long*)((byte*)target + 16) = *(long*)((byte*)source + 16);
-        xn((GLib.TGLibDateTime*)((byte*)target + 24), (GLib.TGLibDateTime*)((byte*)source + 24));
+        DateTimeCopy((GLib.TGLibDateTime*)((byte*)target + 24), (GLib.TGLibDateTime*)((byte*)source + 24));
         for (int offset = 32; offset <= 100; offset += 4)
         {
             *(int*)((byte*)target + offset) = *(int*)((byte*)source + offset);
@@ -714,19 +714,19 @@ internal static partial class Module1
 
     internal static unsafe std.DescriptorIterator* DescriptorIteratorIncrement(std.DescriptorIterator* iterator)
     {
-        ack((std.DescriptorConstIterator*)iterator);
+        DescriptorConstIteratorIncrement((std.DescriptorConstIterator*)iterator);
         return iterator;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DescriptorConstIteratorNotEquals(std.DescriptorConstIterator* iterator, std.DescriptorConstIterator* _Right)
     {
-        return !acl(iterator, _Right);
+        return !DescriptorConstIteratorEquals(iterator, _Right);
     }
 
     internal static unsafe void DescriptorContainerDestruct(std.DescriptorContainer* container)
     {
-        acg((std.DescriptorContainerBase*)container);
+        DescriptorContainerBaseDestruct((std.DescriptorContainerBase*)container);
     }
 
     internal static unsafe uint DescriptorVectorCapacity(std.DescriptorVector* vector)
@@ -765,13 +765,13 @@ internal static partial class Module1
         {
             return false;
         }
-        if (aco(vector) < _Capacity)
+        if (DescriptorVectorMaxSize(vector) < _Capacity)
         {
-            acr();
+            ThrowDescriptorVectorTooLong();
         }
         else
         {
-            *first = (int)acu((std.DescriptorAllocator*)((byte*)vector + 8), _Capacity);
+            *first = (int)DescriptorAllocatorAllocate((std.DescriptorAllocator*)((byte*)vector + 8), _Capacity);
             *last = *first;
             *end = *first + (int)_Capacity * 60;
         }
@@ -785,8 +785,8 @@ internal static partial class Module1
         int* end = (int*)((byte*)vector + 20);
         if (*first != 0)
         {
-            acp(vector, (ActionEventDescriptionDescriptor*)*first, (ActionEventDescriptionDescriptor*)*last);
-            act((std.DescriptorAllocator*)((byte*)vector + 8), (ActionEventDescriptionDescriptor*)*first, (uint)((*end - *first) / 60));
+            DescriptorVectorDestroy(vector, (ActionEventDescriptionDescriptor*)*first, (ActionEventDescriptionDescriptor*)*last);
+            DescriptorAllocatorDeallocate((std.DescriptorAllocator*)((byte*)vector + 8), (ActionEventDescriptionDescriptor*)*first, (uint)((*end - *first) / 60));
         }
         *first = 0;
         *last = 0;
@@ -795,7 +795,7 @@ internal static partial class Module1
 
     internal static unsafe ActionEventDescriptionDescriptor* DescriptorVectorFill(std.DescriptorVector* vector, ActionEventDescriptionDescriptor* _Ptr, uint _Count, ActionEventDescriptionDescriptor* _Val)
     {
-        ada(_Ptr, _Count, _Val, (std.DescriptorAllocator*)((byte*)vector + 8));
+        DescriptorUninitializedFill(_Ptr, _Count, _Val, (std.DescriptorAllocator*)((byte*)vector + 8));
         return (ActionEventDescriptionDescriptor*)((byte*)_Ptr + (int)(_Count * 60u));
     }
 
@@ -812,13 +812,13 @@ internal static partial class Module1
 
     internal static unsafe std.DescriptorIterator* DescriptorIteratorConstruct(std.DescriptorIterator* iterator, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
     {
-        aci((std.DescriptorConstIterator*)iterator, _Ptr, _Pvector);
+        DescriptorConstIteratorConstruct((std.DescriptorConstIterator*)iterator, _Ptr, _Pvector);
         return iterator;
     }
 
     internal static unsafe std.DescriptorConstIterator* DescriptorConstIteratorConstruct(std.DescriptorConstIterator* iterator)
     {
-        acm((std.DescriptorRanit*)iterator);
+        DescriptorRanitConstruct((std.DescriptorRanit*)iterator);
         *(int*)((byte*)iterator + 4) = 0;
         return iterator;
     }
@@ -830,7 +830,7 @@ internal static partial class Module1
             _invalid_parameter_noinfo();
         }
         uint current = (uint)*(int*)((byte*)iterator + 4);
-        if (current >= (uint)*(int*)((byte*)wf((std._Iterator_base_aux*)iterator) + 16))
+        if (current >= (uint)*(int*)((byte*)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 16))
         {
             _invalid_parameter_noinfo();
         }

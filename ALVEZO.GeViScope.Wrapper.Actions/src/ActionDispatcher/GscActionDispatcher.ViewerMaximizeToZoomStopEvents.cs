@@ -344,9 +344,9 @@ namespace std
 	{
 		/// <summary>
 		/// Both arguments are raw pointers, so callers need an unsafe context. The method adds no
-		/// checks and hands both pointers to Module1.agk in the order given.
+		/// checks and hands both pointers to Module1.ResolutionAllocatorConstruct in the order given.
 		/// </summary>
-		public static unsafe void CopyFrom(global::std.NativeCellA* _Left, global::std.NativeCellA* _Right) { Module1.agk((global::std.ResolutionAllocator*)_Left, (global::std.ResolutionAllocator*)_Right); }
+		public static unsafe void CopyFrom(global::std.NativeCellA* _Left, global::std.NativeCellA* _Right) { Module1.ResolutionAllocatorConstruct((global::std.ResolutionAllocator*)_Left, (global::std.ResolutionAllocator*)_Right); }
 	}
 	
 	/// <summary>
@@ -356,9 +356,9 @@ namespace std
 	internal struct NativeCellB
 	{
 		/// <summary>
-		/// Hands both pointers to Module1.agr unchanged and in the order given.
+		/// Hands both pointers to Module1.ByteAllocatorConstruct unchanged and in the order given.
 		/// </summary>
-		public static unsafe void CopyFrom(global::std.NativeCellB* _Left, global::std.NativeCellB* _Right) { Module1.agr((global::std.ByteAllocator*)_Left, (global::std.ByteAllocator*)_Right); }
+		public static unsafe void CopyFrom(global::std.NativeCellB* _Left, global::std.NativeCellB* _Right) { Module1.ByteAllocatorConstruct((global::std.ByteAllocator*)_Left, (global::std.ByteAllocator*)_Right); }
 	}
 }
 #pragma warning restore 1591
