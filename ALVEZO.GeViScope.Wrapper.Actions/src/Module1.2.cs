@@ -14,8 +14,7 @@ unsafe internal partial class Module1
             Module1._invalid_parameter_noinfo();
         }
         *(int*)((byte*)e + 4) += 60;
-        std.DescriptorConstIterator* result = e;
-        return result;
+        return e;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -25,8 +24,7 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        bool result = *(int*)((byte*)e + 4) == *(int*)((byte*)_Right + 4);
-        return result;
+        return *(int*)((byte*)e + 4) == *(int*)((byte*)_Right + 4);
     }
 
     internal static std.DescriptorRanit* DescriptorRanitConstruct(std.DescriptorRanit* e)
@@ -43,8 +41,7 @@ unsafe internal partial class Module1
 
     internal static uint DescriptorVectorMaxSize(std.DescriptorVector* e)
     {
-        uint result = Module1.DescriptorAllocatorMaxSize((std.DescriptorAllocator*)((byte*)e + 8));
-        return result;
+        return Module1.DescriptorAllocatorMaxSize((std.DescriptorAllocator*)((byte*)e + 8));
     }
 
     internal static void DescriptorVectorDestroy(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last)
@@ -59,8 +56,7 @@ unsafe internal partial class Module1
 
     internal static ActionEventDescriptionDescriptor* DescriptorAllocatorAllocate(std.DescriptorAllocator* e, uint _Count)
     {
-        ActionEventDescriptionDescriptor* result = Module1.DescriptorAllocate(_Count, 0);
-        return result;
+        return Module1.DescriptorAllocate(_Count, 0);
     }
 
     internal static std.DescriptorConstIterator* DescriptorConstIteratorConstruct(std.DescriptorConstIterator* e, ActionEventDescriptionDescriptor* _Ptr, std._Container_base_aux* _Pvector)
@@ -81,15 +77,13 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        int result = (*(int*)((byte*)e + 4) - *(int*)((byte*)_Right + 4)) / 60;
-        return result;
+        return (*(int*)((byte*)e + 4) - *(int*)((byte*)_Right + 4)) / 60;
     }
 
     internal static uint DescriptorAllocatorMaxSize(std.DescriptorAllocator* e)
     {
         uint maxCount = 71582788U;
-        uint result = (0U < maxCount) ? maxCount : 1U;
-        return result;
+        return (0U < maxCount) ? maxCount : 1U;
     }
 
     internal static std.DescriptorIterator* DescriptorIteratorAdvance(std.DescriptorIterator* e, int _Off)
@@ -104,8 +98,8 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        uint num = (uint)(*(int*)((byte*)e + 4) + _Off * 60);
-        if (num > (uint)*(int*)((byte*)Module1.IteratorBaseAuxGetContainer((std._Iterator_base_aux*)e) + 16) || num < (uint)*(int*)((byte*)Module1.IteratorBaseAuxGetContainer((std._Iterator_base_aux*)e) + 12))
+        uint target = (uint)(*(int*)((byte*)e + 4) + _Off * 60);
+        if (target > (uint)*(int*)((byte*)Module1.IteratorBaseAuxGetContainer((std._Iterator_base_aux*)e) + 16) || target < (uint)*(int*)((byte*)Module1.IteratorBaseAuxGetContainer((std._Iterator_base_aux*)e) + 12))
         {
             Module1._invalid_parameter_noinfo();
         }
@@ -115,8 +109,7 @@ unsafe internal partial class Module1
 
     internal static ActionEventDescriptionDescriptor* DescriptorVectorMove(std.DescriptorVector* e, ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Ptr)
     {
-        ActionEventDescriptionDescriptor* result = Module1.DescriptorUninitializedMove(_First, _Last, _Ptr, (std.DescriptorAllocator*)((byte*)e + 8));
-        return result;
+        return Module1.DescriptorUninitializedMove(_First, _Last, _Ptr, (std.DescriptorAllocator*)((byte*)e + 8));
     }
 
     internal static std.AuxAllocator* AuxAllocatorConstruct(std.AuxAllocator* e, std.DescriptorAllocator* n)
@@ -126,8 +119,7 @@ unsafe internal partial class Module1
 
     internal static std._Nonscalar_ptr_iterator_tag PointerCategory(ActionEventDescriptionDescriptor** e, ActionEventDescriptionDescriptor** n)
     {
-        std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-        return result;
+        return default(std._Nonscalar_ptr_iterator_tag);
     }
 
     internal static void DestroyRange(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, std.DescriptorAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
@@ -141,8 +133,7 @@ unsafe internal partial class Module1
 
     internal static ActionEventDescriptionDescriptor* Unchecked(ActionEventDescriptionDescriptor** _It)
     {
-        ActionEventDescriptionDescriptor* result = Module1.Unchecked(_It, default(std._Unchanged_checked_iterator_base_type_tag));
-        return result;
+        return Module1.Unchecked(_It, default(std._Unchanged_checked_iterator_base_type_tag));
     }
 
     internal static void FillRange(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Val)
@@ -161,8 +152,7 @@ unsafe internal partial class Module1
 
     internal static std._Undefined_move_tag MoveCategory(ActionEventDescriptionDescriptor** e)
     {
-        std._Undefined_move_tag result = default(std._Undefined_move_tag);
-        return result;
+        return default(std._Undefined_move_tag);
     }
 
     internal static ActionEventDescriptionDescriptor* DescriptorAssign(ActionEventDescriptionDescriptor* e, ActionEventDescriptionDescriptor* n)
@@ -170,8 +160,7 @@ unsafe internal partial class Module1
         *(int*)e = *(int*)n;
         Module1.WideStringAssign((std.WideString*)((byte*)e + 4), (std.WideString*)((byte*)n + 4));
         Module1.WideStringAssign((std.WideString*)((byte*)e + 32), (std.WideString*)((byte*)n + 32));
-        ActionEventDescriptionDescriptor* result = e;
-        return result;
+        return e;
     }
 
     internal static void DescriptorAllocatorConstructItem(std.DescriptorAllocator* e, ActionEventDescriptionDescriptor* _Ptr, ActionEventDescriptionDescriptor* _Val)
@@ -186,14 +175,12 @@ unsafe internal partial class Module1
 
     internal static ActionEventDescriptionDescriptor* UninitializedMove(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.DescriptorAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        ActionEventDescriptionDescriptor* result = Module1.DescriptorUninitializedCopy(_First, _Last, _Dest, _Al);
-        return result;
+        return Module1.DescriptorUninitializedCopy(_First, _Last, _Dest, _Al);
     }
 
     internal static ActionEventDescriptionDescriptor* Unchecked(ActionEventDescriptionDescriptor** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
     {
-        ActionEventDescriptionDescriptor* result = (ActionEventDescriptionDescriptor*)*(int*)_It;
-        return result;
+        return (ActionEventDescriptionDescriptor*)*(int*)_It;
     }
 
     internal static void DestroyItem(ActionEventDescriptionDescriptor* _Ptr)
@@ -208,8 +195,7 @@ unsafe internal partial class Module1
         {
             Module1.delete((void*)e);
         }
-        void* result = (void*)e;
-        return result;
+        return (void*)e;
     }
 
     internal static ActionEventDescriptionDescriptor* CopyBackward(ActionEventDescriptionDescriptor* _First, ActionEventDescriptionDescriptor* _Last, ActionEventDescriptionDescriptor* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -220,8 +206,7 @@ unsafe internal partial class Module1
             _Dest = (ActionEventDescriptionDescriptor*)((byte*)_Dest - 60);
             Module1.DescriptorAssign(_Dest, _Last);
         }
-        ActionEventDescriptionDescriptor* result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static GscPLC.TPlcMediaChannelID* MediaChannelIDConstruct(GscPLC.TPlcMediaChannelID* e, long* aChannelID, char* aChannelName, int aGlobalNo)
@@ -278,8 +263,7 @@ unsafe internal partial class Module1
         {
             Module1.delete((void*)e);
         }
-        void* result = (void*)e;
-        return result;
+        return (void*)e;
     }
 
     internal static void SystemExceptionDestruct(GLib.SystemException* e)
@@ -302,7 +286,7 @@ unsafe internal partial class Module1
 
     internal static void AssignBookmark(std.ByteVector* Bookmark, byte* BookmarkData, uint BookmarkLength)
     {
-        Module1.ByteVectorAssign(Bookmark, BookmarkData, (byte*)(BookmarkData + (int)BookmarkLength));
+        Module1.ByteVectorAssign(Bookmark, BookmarkData, BookmarkData + (int)BookmarkLength);
     }
 
     internal static void AssignAnsiString(std.AnsiString* StringObject, sbyte* StringData, uint StringLength)
@@ -318,15 +302,13 @@ unsafe internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool SetProcessPrivilege(sbyte* PrivilegeName, [MarshalAs(UnmanagedType.U1)] bool Enable, void* hProcess)
     {
-        bool result = Module1.DBI_SetProcessPrivilege(PrivilegeName, Enable, hProcess);
-        return result;
+        return Module1.DBI_SetProcessPrivilege(PrivilegeName, Enable, hProcess);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool SetProcessPrivilege(char* PrivilegeName, [MarshalAs(UnmanagedType.U1)] bool Enable, void* hProcess)
     {
-        bool result = Module1.DBI_SetProcessPrivilegeW(PrivilegeName, Enable, hProcess);
-        return result;
+        return Module1.DBI_SetProcessPrivilegeW(PrivilegeName, Enable, hProcess);
     }
 
     internal static void EasterSunday(uint Year, uint* MonthOut, uint* DayOut)
@@ -341,8 +323,7 @@ unsafe internal partial class Module1
 
     internal static uint ByteVectorSize(std.ByteVector* e)
     {
-        uint result = (uint)(*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12));
-        return result;
+        return (uint)(*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12));
     }
 
     internal static void agb(std.gz* e)
@@ -358,21 +339,18 @@ unsafe internal partial class Module1
     internal static std.ResolutionConstIterator* ResolutionVectorBegin(std.ResolutionVector* e, std.ResolutionConstIterator* n)
     {
         Module1.ResolutionConstIteratorConstruct(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.ResolutionConstIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static std.ResolutionConstIterator* ResolutionVectorEnd(std.ResolutionVector* e, std.ResolutionConstIterator* n)
     {
         Module1.ResolutionConstIteratorConstruct(n, (GscMediaImports.PluginSettingsResolution*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.ResolutionConstIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static uint ResolutionVectorSize(std.ResolutionVector* e)
     {
-        uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 24);
-        return result;
+        return (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 24);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -423,15 +401,13 @@ unsafe internal partial class Module1
     internal static std.ByteConstIterator* ByteVectorBegin(std.ByteVector* e, std.ByteConstIterator* n)
     {
         Module1.ByteConstIteratorConstruct(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.ByteConstIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static std.ByteConstIterator* ByteVectorEnd(std.ByteVector* e, std.ByteConstIterator* n)
     {
         Module1.ByteConstIteratorConstruct(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.ByteConstIterator* result = n;
-        return result;
+        return n;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -495,35 +471,30 @@ unsafe internal partial class Module1
         {
             value = (*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)) / 28;
         }
-        uint result = (uint)value;
-        return result;
+        return (uint)value;
     }
 
     internal static std.AnsiStringIterator* AnsiStringVectorBegin(std.AnsiStringVector* e, std.AnsiStringIterator* n)
     {
         Module1.AnsiStringIteratorConstruct(n, (std.AnsiString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.AnsiStringIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static std.AnsiStringIterator* AnsiStringVectorEnd(std.AnsiStringVector* e, std.AnsiStringIterator* n)
     {
         Module1.AnsiStringIteratorConstruct(n, (std.AnsiString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.AnsiStringIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static uint AnsiStringVectorSize(std.AnsiStringVector* e)
     {
-        uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
-        return result;
+        return (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
     }
 
     internal static std.AnsiString* AnsiStringVectorFill(std.AnsiStringVector* e, std.AnsiString* _Ptr, uint _Count, std.AnsiString* _Val)
     {
         Module1.AnsiStringUninitializedFill(_Ptr, _Count, _Val, (std.AnsiStringAllocator*)((byte*)e + 8));
-        std.AnsiString* result = (std.AnsiString*)((byte*)_Ptr + (int)(_Count * 28U));
-        return result;
+        return (std.AnsiString*)((byte*)_Ptr + (int)(_Count * 28U));
     }
 
     internal static uint WideStringVectorCapacity(std.WideStringVector* e)
@@ -537,41 +508,35 @@ unsafe internal partial class Module1
         {
             value = (*(int*)((byte*)e + 20) - *(int*)((byte*)e + 12)) / 28;
         }
-        uint result = (uint)value;
-        return result;
+        return (uint)value;
     }
 
     internal static std.WideStringIterator* WideStringVectorBegin(std.WideStringVector* e, std.WideStringIterator* n)
     {
         Module1.WideStringIteratorConstruct(n, (std.WideString*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.WideStringIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static std.WideStringIterator* WideStringVectorEnd(std.WideStringVector* e, std.WideStringIterator* n)
     {
         Module1.WideStringIteratorConstruct(n, (std.WideString*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.WideStringIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static uint WideStringVectorSize(std.WideStringVector* e)
     {
-        uint result = (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
-        return result;
+        return (uint)((*(int*)((byte*)e + 16) - *(int*)((byte*)e + 12)) / 28);
     }
 
     internal static std.WideString* WideStringVectorFill(std.WideStringVector* e, std.WideString* _Ptr, uint _Count, std.WideString* _Val)
     {
         Module1.WideStringUninitializedFill(_Ptr, _Count, _Val, (std.WideStringAllocator*)((byte*)e + 8));
-        std.WideString* result = (std.WideString*)((byte*)_Ptr + (int)(_Count * 28U));
-        return result;
+        return (std.WideString*)((byte*)_Ptr + (int)(_Count * 28U));
     }
 
     internal static uint ResolutionVectorMaxSize(std.ResolutionVector* e)
     {
-        uint result = Module1.ResolutionAllocatorMaxSize((std.ResolutionAllocator*)((byte*)e + 8));
-        return result;
+        return Module1.ResolutionAllocatorMaxSize((std.ResolutionAllocator*)((byte*)e + 8));
     }
 
     internal static void ResolutionVectorDestroy(std.ResolutionVector* e, GscMediaImports.PluginSettingsResolution* _First, GscMediaImports.PluginSettingsResolution* _Last)
@@ -586,8 +551,7 @@ unsafe internal partial class Module1
 
     internal static GscMediaImports.PluginSettingsResolution* ResolutionAllocatorAllocate(std.ResolutionAllocator* e, uint _Count)
     {
-        GscMediaImports.PluginSettingsResolution* result = Module1.ResolutionAllocate(_Count, 0);
-        return result;
+        return Module1.ResolutionAllocate(_Count, 0);
     }
 
     internal static uint ByteVectorCapacity(std.ByteVector* e)
@@ -601,28 +565,24 @@ unsafe internal partial class Module1
         {
             value = *(int*)((byte*)e + 20) - *(int*)((byte*)e + 12);
         }
-        uint result = (uint)value;
-        return result;
+        return (uint)value;
     }
 
     internal static std.ByteIterator* ByteVectorBegin(std.ByteVector* e, std.ByteIterator* n)
     {
         Module1.ByteIteratorConstruct(n, (byte*)*(int*)((byte*)e + 12), (std._Container_base_aux*)e);
-        std.ByteIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static std.ByteIterator* ByteVectorEnd(std.ByteVector* e, std.ByteIterator* n)
     {
         Module1.ByteIteratorConstruct(n, (byte*)*(int*)((byte*)e + 16), (std._Container_base_aux*)e);
-        std.ByteIterator* result = n;
-        return result;
+        return n;
     }
 
     internal static uint ByteVectorMaxSize(std.ByteVector* e)
     {
-        uint result = Module1.ByteAllocatorMaxSize((std.ByteAllocator*)((byte*)e + 8));
-        return result;
+        return Module1.ByteAllocatorMaxSize((std.ByteAllocator*)((byte*)e + 8));
     }
 
     internal static void ByteVectorDestroy(std.ByteVector* e, byte* _First, byte* _Last)
@@ -637,8 +597,7 @@ unsafe internal partial class Module1
 
     internal static byte* ByteAllocatorAllocate(std.ByteAllocator* e, uint _Count)
     {
-        byte* result = Module1.ByteAllocate(_Count, 0);
-        return result;
+        return Module1.ByteAllocate(_Count, 0);
     }
 
     internal static void AnsiStringVectorDestroy(std.AnsiStringVector* e, std.AnsiString* _First, std.AnsiString* _Last)
@@ -687,15 +646,13 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        int result = (*(int*)((byte*)e + 4) - *(int*)((byte*)_Right + 4)) / 28;
-        return result;
+        return (*(int*)((byte*)e + 4) - *(int*)((byte*)_Right + 4)) / 28;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool AnsiStringConstIteratorNotEquals(std.AnsiStringConstIterator* e, std.AnsiStringConstIterator* _Right)
     {
-        bool result = !Module1.AnsiStringConstIteratorEquals(e, _Right);
-        return result;
+        return !Module1.AnsiStringConstIteratorEquals(e, _Right);
     }
 
     internal static std.WideStringIterator* WideStringIteratorConstruct(std.WideStringIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
@@ -710,15 +667,13 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        int result = (*(int*)((byte*)e + 4) - *(int*)((byte*)_Right + 4)) / 28;
-        return result;
+        return (*(int*)((byte*)e + 4) - *(int*)((byte*)_Right + 4)) / 28;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool WideStringConstIteratorNotEquals(std.WideStringConstIterator* e, std.WideStringConstIterator* _Right)
     {
-        bool result = !Module1.WideStringConstIteratorEquals(e, _Right);
-        return result;
+        return !Module1.WideStringConstIteratorEquals(e, _Right);
     }
 
     internal static std.ResolutionRanit* ResolutionRanitConstruct(std.ResolutionRanit* e)
@@ -748,21 +703,18 @@ unsafe internal partial class Module1
     internal static uint ResolutionAllocatorMaxSize(std.ResolutionAllocator* e)
     {
         uint maxCount = 178956970U;
-        uint result = (0U < maxCount) ? maxCount : 1U;
-        return result;
+        return (0U < maxCount) ? maxCount : 1U;
     }
 
     internal static uint ByteAllocatorMaxSize(std.ByteAllocator* e)
     {
         uint maxCount = uint.MaxValue;
-        uint result = (0U < maxCount) ? maxCount : 1U;
-        return result;
+        return (0U < maxCount) ? maxCount : 1U;
     }
 
     internal static uint AnsiStringVectorMaxSize(std.AnsiStringVector* e)
     {
-        uint result = Module1.AnsiStringAllocatorMaxSize((std.AnsiStringAllocator*)((byte*)e + 8));
-        return result;
+        return Module1.AnsiStringAllocatorMaxSize((std.AnsiStringAllocator*)((byte*)e + 8));
     }
 
     internal static void AnsiStringAllocatorDeallocate(std.AnsiStringAllocator* e, std.AnsiString* _Ptr, uint __unnamed001)
@@ -772,14 +724,12 @@ unsafe internal partial class Module1
 
     internal static std.AnsiString* AnsiStringAllocatorAllocate(std.AnsiStringAllocator* e, uint _Count)
     {
-        std.AnsiString* result = Module1.AnsiStringAllocate(_Count, 0);
-        return result;
+        return Module1.AnsiStringAllocate(_Count, 0);
     }
 
     internal static uint WideStringVectorMaxSize(std.WideStringVector* e)
     {
-        uint result = Module1.WideStringAllocatorMaxSize((std.WideStringAllocator*)((byte*)e + 8));
-        return result;
+        return Module1.WideStringAllocatorMaxSize((std.WideStringAllocator*)((byte*)e + 8));
     }
 
     internal static void WideStringAllocatorDeallocate(std.WideStringAllocator* e, std.WideString* _Ptr, uint __unnamed001)
@@ -789,22 +739,19 @@ unsafe internal partial class Module1
 
     internal static std.WideString* WideStringAllocatorAllocate(std.WideStringAllocator* e, uint _Count)
     {
-        std.WideString* result = Module1.WideStringAllocate(_Count, 0);
-        return result;
+        return Module1.WideStringAllocate(_Count, 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ByteConstIteratorNotEquals(std.ByteConstIterator* e, std.ByteConstIterator* _Right)
     {
-        bool result = !Module1.ByteConstIteratorEquals(e, _Right);
-        return result;
+        return !Module1.ByteConstIteratorEquals(e, _Right);
     }
 
     internal static std.AnsiStringIterator* AnsiStringIteratorAdvance(std.AnsiStringIterator* e, int _Off)
     {
         Module1.AnsiStringConstIteratorAdvance((std.AnsiStringConstIterator*)e, _Off);
-        std.AnsiStringIterator* result = e;
-        return result;
+        return e;
     }
 
     internal static std.AnsiStringConstIterator* AnsiStringConstIteratorConstruct(std.AnsiStringConstIterator* e, std.AnsiString* _Ptr, std._Container_base_aux* _Pvector)
@@ -826,15 +773,13 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        bool result = *(int*)((byte*)e + 4) == *(int*)((byte*)_Right + 4);
-        return result;
+        return *(int*)((byte*)e + 4) == *(int*)((byte*)_Right + 4);
     }
 
     internal static std.WideStringIterator* WideStringIteratorAdvance(std.WideStringIterator* e, int _Off)
     {
         Module1.WideStringConstIteratorAdvance((std.WideStringConstIterator*)e, _Off);
-        std.WideStringIterator* result = e;
-        return result;
+        return e;
     }
 
     internal static std.WideStringConstIterator* WideStringConstIteratorConstruct(std.WideStringConstIterator* e, std.WideString* _Ptr, std._Container_base_aux* _Pvector)
@@ -856,8 +801,7 @@ unsafe internal partial class Module1
         {
             Module1._invalid_parameter_noinfo();
         }
-        bool result = *(int*)((byte*)e + 4) == *(int*)((byte*)_Right + 4);
-        return result;
+        return *(int*)((byte*)e + 4) == *(int*)((byte*)_Right + 4);
     }
 
     internal static std.ByteIterator* ByteIteratorConstruct(std.ByteIterator* e, byte* _Ptr, std._Container_base_aux* _Pvector)
