@@ -121,18 +121,18 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 			}
 			if (this._nativeEventString_A != null)
 			{
-				std.@string* ptr2 = this._nativeEventString_A;
-				if (ptr2 != null)
+				std.@string* stringA = this._nativeEventString_A;
+				if (stringA != null)
 				{
-					Module1.DeleteString(ptr2, 1U);
+					Module1.DeleteString(stringA, 1U);
 				}
 			}
 			if (this._nativeEventString_B != null)
 			{
-				std.@string* ptr3 = this._nativeEventString_B;
-				if (ptr3 != null)
+				std.@string* stringB = this._nativeEventString_B;
+				if (stringB != null)
 				{
-					Module1.DeleteString(ptr3, 1U);
+					Module1.DeleteString(stringB, 1U);
 				}
 			}
 		}
@@ -141,8 +141,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				long structSize = this._StructSize;
-				return structSize;
+				return this._StructSize;
 			}
 		}
 
@@ -150,8 +149,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				long eventDataKind = this._EventDataKind;
-				return eventDataKind;
+				return this._EventDataKind;
 			}
 			set
 			{
@@ -163,8 +161,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				long eventDataID = this._EventDataID;
-				return eventDataID;
+				return this._EventDataID;
 			}
 			set
 			{
@@ -176,8 +173,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				long eventID = this._EventID;
-				return eventID;
+				return this._EventID;
 			}
 			set
 			{
@@ -189,8 +185,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				DateTimeOffset eventDataTime = this._EventDataTime;
-				return eventDataTime;
+				return this._EventDataTime;
 			}
 			set
 			{
@@ -202,8 +197,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt32_A = this._EventInt32_A;
-				return eventInt32_A;
+				return this._EventInt32_A;
 			}
 			set
 			{
@@ -215,8 +209,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt32_B = this._EventInt32_B;
-				return eventInt32_B;
+				return this._EventInt32_B;
 			}
 			set
 			{
@@ -228,8 +221,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt32_C = this._EventInt32_C;
-				return eventInt32_C;
+				return this._EventInt32_C;
 			}
 			set
 			{
@@ -241,8 +233,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt32_D = this._EventInt32_D;
-				return eventInt32_D;
+				return this._EventInt32_D;
 			}
 			set
 			{
@@ -254,8 +245,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt64_A = this._EventInt64_A;
-				return eventInt64_A;
+				return this._EventInt64_A;
 			}
 			set
 			{
@@ -267,8 +257,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt64_B = this._EventInt64_B;
-				return eventInt64_B;
+				return this._EventInt64_B;
 			}
 			set
 			{
@@ -280,8 +269,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt64_C = this._EventInt64_C;
-				return eventInt64_C;
+				return this._EventInt64_C;
 			}
 			set
 			{
@@ -293,8 +281,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventInt64_D = this._EventInt64_D;
-				return eventInt64_D;
+				return this._EventInt64_D;
 			}
 			set
 			{
@@ -306,8 +293,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventDouble_A = this._EventDouble_A;
-				return eventDouble_A;
+				return this._EventDouble_A;
 			}
 			set
 			{
@@ -319,8 +305,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventDouble_B = this._EventDouble_B;
-				return eventDouble_B;
+				return this._EventDouble_B;
 			}
 			set
 			{
@@ -332,8 +317,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventTime_A = this._EventTime_A;
-				return eventTime_A;
+				return this._EventTime_A;
 			}
 			set
 			{
@@ -345,8 +329,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				ValueType eventTime_B = this._EventTime_B;
-				return eventTime_B;
+				return this._EventTime_B;
 			}
 			set
 			{
@@ -358,8 +341,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				string eventString_A = this._EventString_A;
-				return eventString_A;
+				return this._EventString_A;
 			}
 			set
 			{
@@ -371,8 +353,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				string eventString_B = this._EventString_B;
-				return eventString_B;
+				return this._EventString_B;
 			}
 			set
 			{
@@ -384,8 +365,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				long eventDataSize = this._EventDataSize;
-				return eventDataSize;
+				return this._EventDataSize;
 			}
 			set
 			{
@@ -397,8 +377,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				IntPtr eventData = this._EventData;
-				return eventData;
+				return this._EventData;
 			}
 			set
 			{
@@ -449,8 +428,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				int index = this._Index;
-				return index;
+				return this._Index;
 			}
 		}
 
@@ -458,8 +436,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				string name = this._Name;
-				return name;
+				return this._Name;
 			}
 		}
 
@@ -467,8 +444,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 		{
 			get
 			{
-				string value = this._Value;
-				return value;
+				return this._Value;
 			}
 		}
 
@@ -477,8 +453,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool doCancel = this._DoCancel;
-				return doCancel;
+				return this._DoCancel;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set

@@ -34,10 +34,10 @@ internal partial class Module1
 		int result = 0;
 		if (Module1.CanInitializeExitList())
 		{
-			IntPtr intPtr = Marshal.AllocHGlobal(128);
-			delegate*<void>* ptr = (delegate*<void>*)Module1._encode_pointer(intPtr.ToPointer());
-			Module1.__onexitbegin_m = ptr;
-			Module1.__onexitend_m = ptr;
+			IntPtr exitList = Marshal.AllocHGlobal(128);
+			delegate*<void>* encodedExitList = (delegate*<void>*)Module1._encode_pointer(exitList.ToPointer());
+			Module1.__onexitbegin_m = encodedExitList;
+			Module1.__onexitend_m = encodedExitList;
 			Module1.__exit_list_size = (uint)(128 / IntPtr.Size);
 			result = 1;
 		}
@@ -49,8 +49,8 @@ internal partial class Module1
 	{
 		if (Module1.CanInitializeExitList())
 		{
-			IntPtr intPtr = Marshal.AllocHGlobal(128);
-			Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(intPtr.ToPointer());
+			IntPtr exitList = Marshal.AllocHGlobal(128);
+			Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(exitList.ToPointer());
 			Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
 			Module1.__exit_list_size_app_domain = (uint)(128 / IntPtr.Size);
 		}
