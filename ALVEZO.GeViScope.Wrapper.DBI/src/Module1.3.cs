@@ -711,14 +711,14 @@ internal unsafe partial class Module1
     internal static GeviScope.TGscPlcEventHeader* ConstructPlcEventHeader(GeviScope.TGscPlcEventHeader* header)
     {
         DateTimeInit((GLib.TGLibDateTime*)((nint)header + 24));
-        bju(header);
+        ClearPlcEventHeader(header);
         return header;
     }
 
     internal static GeviScope.TGscPlcEventDataSet* ConstructPlcEventDataSet(GeviScope.TGscPlcEventDataSet* dataSet)
     {
         DateTimeInit((GLib.TGLibDateTime*)((nint)dataSet + 24));
-        bjw(dataSet);
+        ClearPlcEventDataSet(dataSet);
         return dataSet;
     }
 
@@ -731,8 +731,8 @@ internal unsafe partial class Module1
         *(int*)data = 168;
         *(int*)((nint)data + 4) = int.MaxValue;
         *(long*)((nint)data + 8) = 0L;
-        bju((GeviScope.TGscPlcEventHeader*)((nint)data + 16));
-        bjw((GeviScope.TGscPlcEventDataSet*)((nint)data + 64));
+        ClearPlcEventHeader((GeviScope.TGscPlcEventHeader*)((nint)data + 16));
+        ClearPlcEventDataSet((GeviScope.TGscPlcEventDataSet*)((nint)data + 64));
     }
 
     internal static GeviScope.TGscPlcEventData* ConstructPlcEventData(GeviScope.TGscPlcEventData* data)
@@ -778,7 +778,7 @@ internal unsafe partial class Module1
         *(int*)((nint)target + 4) = *(int*)((nint)source + 4);
         *(long*)((nint)target + 8) = *(long*)((nint)source + 8);
         *(long*)((nint)target + 16) = *(long*)((nint)source + 16);
-        aas((GLib.TGLibDateTime*)((nint)target + 24), (GLib.TGLibDateTime*)((nint)source + 24));
+        DateTimeAssign((GLib.TGLibDateTime*)((nint)target + 24), (GLib.TGLibDateTime*)((nint)source + 24));
         // The loop copies the 18 ints at offsets 32 through 100.
         for (int offset = 32; offset <= 100; offset += 4)
             *(int*)((nint)target + offset) = *(int*)((nint)source + offset);
@@ -791,7 +791,7 @@ internal unsafe partial class Module1
         *(int*)((nint)target + 4) = *(int*)((nint)source + 4);
         *(long*)((nint)target + 8) = *(long*)((nint)source + 8);
         *(long*)((nint)target + 16) = *(long*)((nint)source + 16);
-        aas((GLib.TGLibDateTime*)((nint)target + 24), (GLib.TGLibDateTime*)((nint)source + 24));
+        DateTimeAssign((GLib.TGLibDateTime*)((nint)target + 24), (GLib.TGLibDateTime*)((nint)source + 24));
         // The loop copies the 4 ints at offsets 32 through 44.
         for (int offset = 32; offset <= 44; offset += 4)
             *(int*)((nint)target + offset) = *(int*)((nint)source + offset);
@@ -862,8 +862,8 @@ internal unsafe partial class Module1
 
     internal static void LoadSharedInstance()
     {
-        // The result is stored in the static field wu for shared use.
-        wu = blq();
+        // The result is stored in the static field sharedInstance for shared use.
+        sharedInstance = GetSharedInstance();
     }
 
     internal static GscPLC.CGscMessage* CreateMessageFromBinBuffer(void* Buffer, uint BufferSize, GscPLC.GscMessageClass ExpectedClass, uint* ReadChars)

@@ -18,7 +18,7 @@ internal partial class Module1
 
     // --- server ---
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Server_Create"), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe TGscServer* adc(int reserved);
+    internal static extern unsafe TGscServer* Server_Create(int reserved);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void Server_Destroy(TGscServer* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -192,18 +192,18 @@ internal partial class Module1
         *(long*)self = (utcMilliseconds & 281474976710655L) | ((long)bias << 48);
     }
 
-    internal static unsafe void aas(TGLibDateTime* target, TGLibDateTime* source)
+    internal static unsafe void DateTimeAssign(TGLibDateTime* target, TGLibDateTime* source)
     {
         *(long*)target = *(long*)source;
     }
 
-    internal static unsafe void bju(TGscPlcEventHeader* header)
+    internal static unsafe void ClearPlcEventHeader(TGscPlcEventHeader* header)
     {
         NativeMemory.Clear(header, (nuint)sizeof(TGscPlcEventHeader));
         *(int*)header = sizeof(TGscPlcEventHeader);
     }
 
-    internal static unsafe void bjw(TGscPlcEventDataSet* dataSet)
+    internal static unsafe void ClearPlcEventDataSet(TGscPlcEventDataSet* dataSet)
     {
         NativeMemory.Clear(dataSet, (nuint)sizeof(TGscPlcEventDataSet));
         *(int*)dataSet = sizeof(TGscPlcEventDataSet);
@@ -211,9 +211,9 @@ internal partial class Module1
 
     // The global lock object of the module start-up code.
     private static object lockObject;
-    internal static void bvx(object value) => lockObject = value;
-    internal static object bvy() => lockObject;
-    internal static void bvz() => lockObject = null;
+    internal static void StoreLockObject(object value) => lockObject = value;
+    internal static object GetLockObject() => lockObject;
+    internal static void ReleaseLockObject() => lockObject = null;
 
     // --- declared only (not provided by the stand-in) ---
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -316,7 +316,7 @@ internal partial class Module1
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void bxf(std.at* p0, char* p1, uint p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe IntPtr blq();
+    internal static extern unsafe IntPtr GetSharedInstance();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe byte* ByteConstIteratorValue(ByteVectorConstIterator* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -514,19 +514,19 @@ internal partial class Module1
     internal static extern unsafe void bft(GeviScope.TGscArchiveLevelClassic* p0, uint p1, GeviScope.TGscArchiveLevelClassic* p2, std.la* p3);
 
     // Fields of the module start-up code (no job reaches it).
-    internal static unsafe void* zq;
-    internal static int zr;
-    internal static uint zn;
-    internal static unsafe delegate*<void>* zo;
-    internal static unsafe delegate*<void>* zp;
+    internal static unsafe void* lockHandle;
+    internal static int lockRefCount;
+    internal static uint exitListSize;
+    internal static unsafe delegate*<void>* exitListBegin;
+    internal static unsafe delegate*<void>* exitListEnd;
     internal static unsafe delegate*<void>* __onexitbegin_app_domain;
     internal static unsafe delegate*<void>* __onexitend_app_domain;
     internal static uint __exit_list_size_app_domain;
-    internal static object wu;
+    internal static object sharedInstance;
 }
 
 // The module anchor the start-up code names.
-internal static class b
+internal static class CrtDetails
 {
     internal class ThisModule { }
 }

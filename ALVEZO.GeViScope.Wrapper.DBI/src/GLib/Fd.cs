@@ -23,27 +23,27 @@ internal partial class Module1{ //Class Module1
     [DebuggerStepThrough]
     internal static unsafe ValueType __vcclrit_get_global_lock()
     {
-        if ((zq != null))
+        if ((lockHandle != null))
         {
-            IntPtr handle = new IntPtr(zq);
+            IntPtr handle = new IntPtr(lockHandle);
             return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(handle);
         }
         return (ValueType) null;
     }
 
     /// <summary>
-    /// Clears the stored handle pointer before handing the new object to bvx, so the getter never
+    /// Clears the stored handle pointer before handing the new object to StoreLockObject, so the getter never
     /// sees a pointer to a handle that is being replaced.
     /// </summary>
     [DebuggerStepThrough]
     internal static unsafe void __vcclrit_ensure_global_lock(object value)
     {
-        zq = null;
-        bvx(value);
+        lockHandle = null;
+        StoreLockObject(value);
     }
 
     /// <summary>
-    /// True only when bvy yields a lock object; the int-to-byte round trip keeps the result a
+    /// True only when GetLockObject yields a lock object; the int-to-byte round trip keeps the result a
     /// one-byte boolean to match the U1 marshalling.
     /// </summary>
     [DebuggerStepThrough]
@@ -51,7 +51,7 @@ internal partial class Module1{ //Class Module1
     internal static bool __try_vcclrit_get_global_lock_Check()
     {
         int num;
-        if ((bvy() == null))
+        if ((GetLockObject() == null))
         {
             num = 0;
         }
@@ -64,7 +64,7 @@ internal partial class Module1{ //Class Module1
 
     /// <summary>
     /// Reference-counted initialisation: the first caller creates the lock object and resets the
-    /// count to zero, and every caller, including the first, then adds one. Two calls leave zr at
+    /// count to zero, and every caller, including the first, then adds one. Two calls leave lockRefCount at
     /// 2.
     /// </summary>
     [DebuggerStepThrough]
@@ -75,37 +75,37 @@ internal partial class Module1{ //Class Module1
         if (!__try_vcclrit_get_global_lock_Check())
         {
             object newLock = new object();
-            zq = null;
-            bvx(newLock);
-            zr = 0;
+            lockHandle = null;
+            StoreLockObject(newLock);
+            lockRefCount = 0;
         }
-        zr++;
+        lockRefCount++;
     }
 
     /// <summary>
-    /// Each release must pair with one earlier __global_lock_init call. bvz runs only when the
+    /// Each release must pair with one earlier __global_lock_init call. ReleaseLockObject runs only when the
     /// count drops back to zero, so the last holder tears the lock down.
     /// </summary>
     [DebuggerStepThrough]
     internal static void __global_lock_release()
     {
         // The count is not checked before it is decremented; an unpaired release drives it below
-        // zero, and then bvz is not reached on later releases.
-        zr--;
-        if (zr == 0)
+        // zero, and then ReleaseLockObject is not reached on later releases.
+        lockRefCount--;
+        if (lockRefCount == 0)
         {
-            bvz();
+            ReleaseLockObject();
         }
     }
 
     /// <summary>
-    /// Enters the monitor on whatever bvy returns. Call this only after __global_lock_init, because
+    /// Enters the monitor on whatever GetLockObject returns. Call this only after __global_lock_init, because
     /// Monitor.Enter throws on a null object.
     /// </summary>
     [DebuggerStepThrough]
     internal static void __vcclrit_global_lock_acquire_Check()
     {
-        global::System.Threading. Monitor.Enter(bvy());
+        global::System.Threading. Monitor.Enter(GetLockObject());
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ internal partial class Module1{ //Class Module1
     [DebuggerStepThrough]
     internal static void __vcclrit_global_lock_release_Check()
     {
-        global::System.Threading. Monitor.Exit(bvy());
+        global::System.Threading. Monitor.Exit(GetLockObject());
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ internal partial class Module1{ //Class Module1
         bool flag = false;
         if (__try_vcclrit_get_global_lock_Check())
         {
-            global::System.Threading. Monitor.Enter(bvy());
+            global::System.Threading. Monitor.Enter(GetLockObject());
             flag = true;
         }
         return flag;
@@ -146,7 +146,7 @@ internal partial class Module1{ //Class Module1
         bool flag = false;
         if (__try_vcclrit_get_global_lock_Check())
         {
-            global::System.Threading. Monitor.Exit(bvy());
+            global::System.Threading. Monitor.Exit(GetLockObject());
             flag = true;
         }
         return flag;
@@ -171,10 +171,10 @@ internal partial class Module1{ //Class Module1
     [DebuggerStepThrough]
     internal static void __lock_release_Check()
     {
-        zr--;
-        if (zr == 0)
+        lockRefCount--;
+        if (lockRefCount == 0)
         {
-            bvz();
+            ReleaseLockObject();
         }
     }
 
@@ -185,20 +185,19 @@ internal partial class Module1{ //Class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        var flag1 = true;
         int num = 0;
-        if ((__try_vcclrit_global_lock_acquire_Check() == flag1))
+        if (__try_vcclrit_global_lock_acquire_Check())
         {
             // AllocHGlobal throws OutOfMemoryException on failure, so nothing below runs with a
             // null buffer.
             IntPtr memory = Marshal.AllocHGlobal(128);
             // The stored begin pointer is the encoded form from _encode_pointer, so it has to be
             // decoded before it is dereferenced.
-            zo = (delegate*<void>*) _encode_pointer(memory.ToPointer());
-            zp = zo;
+            exitListBegin = (delegate*<void>*) _encode_pointer(memory.ToPointer());
+            exitListEnd = exitListBegin;
             // Capacity counts entries, not bytes: 128 / 4 = 32 would hold only for 4-byte
             // pointers, while 128 / 8 = 16 applies to 8-byte ones.
-            zn = (uint)(128 / IntPtr.Size);
+            exitListSize = (uint)(128 / IntPtr.Size);
             num = 1;
         }
         return num;
@@ -211,8 +210,7 @@ internal partial class Module1{ //Class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool flag = true;
-        if ((__try_vcclrit_global_lock_acquire_Check() == flag))
+        if (__try_vcclrit_global_lock_acquire_Check())
         {
             IntPtr memory = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*) _encode_pointer(memory.ToPointer());
@@ -223,13 +221,13 @@ internal partial class Module1{ //Class Module1
     }
 
     /// <summary>
-    /// The handle of the module that defines b.ThisModule; method tokens passed to
+    /// The handle of the module that defines CrtDetails.ThisModule; method tokens passed to
     /// __vcclrit_get_method are resolved against it.
     /// </summary>
     [DebuggerStepThrough]
     internal static ModuleHandle __get_module_handle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtDetails.ThisModule).Module.ModuleHandle;
     }
 
     /// <summary>
@@ -262,7 +260,7 @@ namespace GLib
         [SpecialName]
         public static unsafe void __ctor(TGLibDateTime* target, TGLibDateTime* source)
         {
-            Module1.aas(target, source);
+            Module1.DateTimeAssign(target, source);
         }
     }
 }
@@ -365,8 +363,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result7 = _Address;
-                return result7;
+                return _Address;
             }
             set
             {
@@ -378,8 +375,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result11 = _Username;
-                return result11;
+                return _Username;
             }
             set
             {
@@ -391,8 +387,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result15 = _Password;
-                return result15;
+                return _Password;
             }
             set
             {
@@ -404,8 +399,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result19 = _ClientType;
-                return result19;
+                return _ClientType;
             }
             set
             {
@@ -496,8 +490,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result5 = _Filename;
-                return result5;
+                return _Filename;
             }
             set
             {
@@ -571,8 +564,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result5 = _DepthInMinutes;
-                return result5;
+                return _DepthInMinutes;
             }
         }
 
@@ -580,8 +572,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result9 = _Priority;
-                return result9;
+                return _Priority;
             }
         }
 
@@ -590,8 +581,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result13 = _AutoDelete;
-                return result13;
+                return _AutoDelete;
             }
         }
 
@@ -650,8 +640,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result5 = _FLTMEnabled;
-                return result5;
+                return _FLTMEnabled;
             }
         }
 
@@ -660,8 +649,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result9 = _KeepAudio;
-                return result9;
+                return _KeepAudio;
             }
         }
 
@@ -678,8 +666,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscFLTMShrinkMode result17 = _ShrinkMode;
-                return result17;
+                return _ShrinkMode;
             }
         }
 
@@ -687,8 +674,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result21 = _FrameDistance;
-                return result21;
+                return _FrameDistance;
             }
         }
 
@@ -696,8 +682,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result25 = _NthPicture;
-                return result25;
+                return _NthPicture;
             }
         }
     }
@@ -785,8 +770,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result5 = _StructSize;
-                return result5;
+                return _StructSize;
             }
         }
 
@@ -794,8 +778,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result9 = _EventTypeID;
-                return result9;
+                return _EventTypeID;
             }
         }
 
@@ -803,8 +786,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result13 = _OverrideEventRunTime;
-                return result13;
+                return _OverrideEventRunTime;
             }
         }
 
@@ -812,8 +794,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result17 = _EventRunTime;
-                return result17;
+                return _EventRunTime;
             }
         }
 
@@ -821,8 +802,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                int result21 = _Order;
-                return result21;
+                return _Order;
             }
         }
 
@@ -830,8 +810,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result25 = _RingBuffer;
-                return result25;
+                return _RingBuffer;
             }
         }
 
@@ -839,8 +818,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result29 = _ArchiveLevel;
-                return result29;
+                return _ArchiveLevel;
             }
         }
 
@@ -848,8 +826,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result33 = _EventPrehistory;
-                return result33;
+                return _EventPrehistory;
             }
         }
 
@@ -857,8 +834,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscEventRetriggerMode result37 = _RetriggerMode;
-                return result37;
+                return _RetriggerMode;
             }
         }
 
@@ -866,8 +842,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscOverrideEventRunTime result42 = _OverrideEventRunTimeMode;
-                return result42;
+                return _OverrideEventRunTimeMode;
             }
         }
 
@@ -876,8 +851,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result46 = _EventRunTimeActive;
-                return result46;
+                return _EventRunTimeActive;
             }
         }
 
@@ -886,8 +860,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result50 = _Active;
-                return result50;
+                return _Active;
             }
         }
 
@@ -896,8 +869,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result54 = _LinkEventPrehistory;
-                return result54;
+                return _LinkEventPrehistory;
             }
         }
 
@@ -906,8 +878,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result58 = _OnStopBackupToActive;
-                return result58;
+                return _OnStopBackupToActive;
             }
         }
 
@@ -916,8 +887,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result62 = _DontStoreEventToDatabase;
-                return result62;
+                return _DontStoreEventToDatabase;
             }
         }
 
@@ -926,8 +896,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result66 = _PersistentEvent;
-                return result66;
+                return _PersistentEvent;
             }
         }
 
@@ -935,8 +904,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                Guid result70 = _DefaultTask;
-                return result70;
+                return _DefaultTask;
             }
         }
 
@@ -944,8 +912,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                Guid result74 = _OnStopBackupTo;
-                return result74;
+                return _OnStopBackupTo;
             }
         }
 
@@ -954,8 +921,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result78 = _StoreEventStartedNotification;
-                return result78;
+                return _StoreEventStartedNotification;
             }
         }
 
@@ -964,8 +930,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result82 = _StoreEventRetriggeredNotification;
-                return result82;
+                return _StoreEventRetriggeredNotification;
             }
         }
 
@@ -974,8 +939,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result86 = _StoreEventStoppedNotification;
-                return result86;
+                return _StoreEventStoppedNotification;
             }
         }
 
@@ -984,8 +948,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result90 = _StoreEventAdditionalDataNotification;
-                return result90;
+                return _StoreEventAdditionalDataNotification;
             }
         }
 
@@ -994,8 +957,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result94 = _SendEventStartedNotification;
-                return result94;
+                return _SendEventStartedNotification;
             }
         }
 
@@ -1004,8 +966,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result98 = _SendEventRetriggeredNotification;
-                return result98;
+                return _SendEventRetriggeredNotification;
             }
         }
 
@@ -1014,8 +975,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result102 = _SendEventStoppedNotification;
-                return result102;
+                return _SendEventStoppedNotification;
             }
         }
 
@@ -1024,8 +984,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool result106 = _SendEventAdditionalDataNotification;
-                return result106;
+                return _SendEventAdditionalDataNotification;
             }
         }
 
@@ -1075,8 +1034,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                int result5 = _AudioProfileID;
-                return result5;
+                return _AudioProfileID;
             }
         }
 
@@ -1084,8 +1042,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                int result9 = _VideoProfileID;
-                return result9;
+                return _VideoProfileID;
             }
         }
 
@@ -1093,8 +1050,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result13 = _FrameDistanceInMilliseconds;
-                return result13;
+                return _FrameDistanceInMilliseconds;
             }
         }
 
@@ -1102,8 +1058,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscRecordingTaskFlags result17 = _TaskFlags;
-                return result17;
+                return _TaskFlags;
             }
         }
 
@@ -1124,8 +1079,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             {
                 num4 = 0;
             }
-            bool result12 = (byte)num4 != 0;
-            return result12;
+            return (byte)num4 != 0;
         }
 
         [SpecialName]
@@ -1141,8 +1095,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             {
                 num = 0;
             }
-            bool result8 = (byte)num != 0;
-            return result8;
+            return (byte)num != 0;
         }
     }
 
@@ -1166,8 +1119,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscRecordingTask result5 = _DefaultTask;
-                return result5;
+                return _DefaultTask;
             }
         }
 
@@ -1175,8 +1127,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscRecordingTask result9 = _ActivityTask;
-                return result9;
+                return _ActivityTask;
             }
         }
 
@@ -1184,8 +1135,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result13 = _UserParam;
-                return result13;
+                return _UserParam;
             }
         }
 
@@ -1193,8 +1143,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscPrivacyZonesMode result17 = _PrivacyZonesMode;
-                return result17;
+                return _PrivacyZonesMode;
             }
         }
 
@@ -1202,8 +1151,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                GscMediaTaskMode result21 = _MediaTaskMode;
-                return result21;
+                return _MediaTaskMode;
             }
         }
 
@@ -1248,8 +1196,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             {
                 num2 = 0;
             }
-            bool result10 = (byte)num2 != 0 && _MediaTaskMode == orig._MediaTaskMode;
-            return result10;
+            return (byte)num2 != 0 && _MediaTaskMode == orig._MediaTaskMode;
         }
 
         [SpecialName]
@@ -1265,8 +1212,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             {
                 num = 0;
             }
-            bool result8 = (byte)num != 0;
-            return result8;
+            return (byte)num != 0;
         }
     }
 
@@ -1319,8 +1265,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result5 = _StructSize;
-                return result5;
+                return _StructSize;
             }
         }
 
@@ -1328,8 +1273,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result9 = _EventName;
-                return result9;
+                return _EventName;
             }
         }
 
@@ -1337,8 +1281,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result13 = _EventID;
-                return result13;
+                return _EventID;
             }
         }
 
@@ -1346,8 +1289,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result17 = _EventTypeID;
-                return result17;
+                return _EventTypeID;
             }
         }
 
@@ -1355,8 +1297,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                DateTimeOffset result21 = _StartTime;
-                return result21;
+                return _StartTime;
             }
         }
 
@@ -1364,8 +1305,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result25 = _RetriggerTime;
-                return result25;
+                return _RetriggerTime;
             }
         }
 
@@ -1373,8 +1313,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result29 = _StopTime;
-                return result29;
+                return _StopTime;
             }
         }
 
@@ -1382,8 +1321,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result33 = _StopHintID;
-                return result33;
+                return _StopHintID;
             }
         }
 
@@ -1391,8 +1329,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result37 = _ForeignKey;
-                return result37;
+                return _ForeignKey;
             }
         }
 
@@ -1558,8 +1495,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result5 = _StructSize;
-                return result5;
+                return _StructSize;
             }
         }
 
@@ -1567,8 +1503,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result9 = _EventDataKind;
-                return result9;
+                return _EventDataKind;
             }
             set
             {
@@ -1580,8 +1515,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result13 = _EventDataID;
-                return result13;
+                return _EventDataID;
             }
             set
             {
@@ -1593,8 +1527,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result17 = _EventID;
-                return result17;
+                return _EventID;
             }
             set
             {
@@ -1606,8 +1539,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                DateTimeOffset result21 = _EventDataTime;
-                return result21;
+                return _EventDataTime;
             }
             set
             {
@@ -1619,8 +1551,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result25 = _EventInt32_A;
-                return result25;
+                return _EventInt32_A;
             }
             set
             {
@@ -1632,8 +1563,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result29 = _EventInt32_B;
-                return result29;
+                return _EventInt32_B;
             }
             set
             {
@@ -1645,8 +1575,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result33 = _EventInt32_C;
-                return result33;
+                return _EventInt32_C;
             }
             set
             {
@@ -1658,8 +1587,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result37 = _EventInt32_D;
-                return result37;
+                return _EventInt32_D;
             }
             set
             {
@@ -1671,8 +1599,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result41 = _EventInt64_A;
-                return result41;
+                return _EventInt64_A;
             }
             set
             {
@@ -1684,8 +1611,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result45 = _EventInt64_B;
-                return result45;
+                return _EventInt64_B;
             }
             set
             {
@@ -1697,8 +1623,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result49 = _EventInt64_C;
-                return result49;
+                return _EventInt64_C;
             }
             set
             {
@@ -1710,8 +1635,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result53 = _EventInt64_D;
-                return result53;
+                return _EventInt64_D;
             }
             set
             {
@@ -1723,8 +1647,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result57 = _EventDouble_A;
-                return result57;
+                return _EventDouble_A;
             }
             set
             {
@@ -1736,8 +1659,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result61 = _EventDouble_B;
-                return result61;
+                return _EventDouble_B;
             }
             set
             {
@@ -1749,8 +1671,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result65 = _EventTime_A;
-                return result65;
+                return _EventTime_A;
             }
             set
             {
@@ -1762,8 +1683,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                ValueType result69 = _EventTime_B;
-                return result69;
+                return _EventTime_B;
             }
             set
             {
@@ -1775,8 +1695,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result73 = _EventString_A;
-                return result73;
+                return _EventString_A;
             }
             set
             {
@@ -1788,8 +1707,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                string result77 = _EventString_B;
-                return result77;
+                return _EventString_B;
             }
             set
             {
@@ -1801,8 +1719,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                long result81 = _EventDataSize;
-                return result81;
+                return _EventDataSize;
             }
             set
             {
@@ -1814,8 +1731,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
         {
             get
             {
-                IntPtr result85 = _EventData;
-                return result85;
+                return _EventData;
             }
             set
             {

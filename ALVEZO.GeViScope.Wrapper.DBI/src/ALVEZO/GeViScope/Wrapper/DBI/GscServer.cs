@@ -189,7 +189,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             try
             {
                 // A native handle is created before any parameters are applied.
-                this.m_NativeGscServerHandle = Module1.adc(0);
+                this.m_NativeGscServerHandle = Module1.Server_Create(0);
                 this.SetConnectParams(connectParams);
                 this.disposed = false;
                 flag = true;
@@ -208,7 +208,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             bool flag = false;
             try
             {
-                this.m_NativeGscServerHandle = Module1.adc(0);
+                this.m_NativeGscServerHandle = Module1.Server_Create(0);
                 this.disposed = false;
                 flag = true;
             }
