@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    internal static long* atu(long* _First, long* _Last, long* _Dest, std.gd* _CopyCategory, std._Scalar_ptr_iterator_tag _PtrCategory, std._Range_checked_iterator_tag _RangeTag)
+    internal static long* Int64CopyOpt(long* _First, long* _Last, long* _Dest, std.gd* _CopyCategory, std._Scalar_ptr_iterator_tag _PtrCategory, std._Range_checked_iterator_tag _RangeTag)
     {
         // Element count of a range of 8-byte elements: byte distance shifted right by 3, so 40
         // bytes between _First and _Last gives 5. A _Last before _First wraps to a huge unsigned
@@ -22,17 +22,17 @@ internal unsafe partial class Module1
         return _Result;
     }
     
-    internal static GeviScope.TGscPlcNotification** atv(GeviScope.TGscPlcNotification*** _It)
+    internal static GeviScope.TGscPlcNotification** NotificationCheckedBase(GeviScope.TGscPlcNotification*** _It)
     {
-        return atv(_It, new std._Unchanged_checked_iterator_base_type_tag());
+        return NotificationCheckedBase(_It, new std._Unchanged_checked_iterator_base_type_tag());
     }
     
-    internal static std._Scalar_ptr_iterator_tag atw(GeviScope.TGscPlcNotification*** _First, GeviScope.TGscPlcNotification*** _Last)
+    internal static std._Scalar_ptr_iterator_tag NotificationPointerCategory(GeviScope.TGscPlcNotification*** _First, GeviScope.TGscPlcNotification*** _Last)
     {
         return new std._Scalar_ptr_iterator_tag();
     }
     
-    internal static GeviScope.TGscPlcNotification** atx(GeviScope.TGscPlcNotification** _First, GeviScope.TGscPlcNotification** _Last, GeviScope.TGscPlcNotification** _Dest, std.gl* _CopyCategory, std._Scalar_ptr_iterator_tag _PtrCategory, std._Range_checked_iterator_tag _RangeTag)
+    internal static GeviScope.TGscPlcNotification** NotificationCopyOpt(GeviScope.TGscPlcNotification** _First, GeviScope.TGscPlcNotification** _Last, GeviScope.TGscPlcNotification** _Dest, std.gl* _CopyCategory, std._Scalar_ptr_iterator_tag _PtrCategory, std._Range_checked_iterator_tag _RangeTag)
     {
         // Same as the 8-byte copy above, but for 4-byte pointer elements: 12 bytes between _First
         // and _Last gives a count of 3.
@@ -46,21 +46,21 @@ internal unsafe partial class Module1
         return _Result;
     }
     
-    internal static GeviScope.TGscServerVolumeInfo* atp(GeviScope.TGscServerVolumeInfo** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
+    internal static GeviScope.TGscServerVolumeInfo* VolumeInfoCheckedBase(GeviScope.TGscServerVolumeInfo** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
     {
         var _Result = *_It;
         
         return _Result;
     }
     
-    internal static long* ats(long** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
+    internal static long* Int64CheckedBase(long** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
     {
         var _Result = *_It;
         
         return _Result;
     }
     
-    internal static GeviScope.TGscPlcNotification** atv(GeviScope.TGscPlcNotification*** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
+    internal static GeviScope.TGscPlcNotification** NotificationCheckedBase(GeviScope.TGscPlcNotification*** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
     {
         var _Result = *_It;
         
@@ -69,48 +69,48 @@ internal unsafe partial class Module1
     
     /// <summary>
     /// Allocates a UTF-16 copy of s on the unmanaged heap and stores the pointer in the first word
-    /// of _Pthis; it must be released with aud or the block leaks.
+    /// of _Pthis; it must be released with StringToUnicodeDestroy or the block leaks.
     /// </summary>
-    internal static ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* auc(ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* _Pthis, string s)
+    internal static ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* StringToUnicodeInit(ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* _Pthis, string s)
     {
         IntPtr hglobalUni = Marshal.StringToHGlobalUni(s);
         *(void**)_Pthis = hglobalUni.ToPointer();
         return _Pthis;
     }
     
-    internal static void aud(ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* _Pthis)
+    internal static void StringToUnicodeDestroy(ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* _Pthis)
     {
-        // Frees the block stored by auc; calling this twice on the same object frees the same
+        // Frees the block stored by StringToUnicodeInit; calling this twice on the same object frees the same
         // pointer twice.
         IntPtr ptr = new IntPtr(*(void**)_Pthis);
         Marshal.FreeHGlobal(ptr);
     }
     
     /// <summary>
-    /// Returns the stored UTF-16 pointer without copying; it is valid only until aud runs.
+    /// Returns the stored UTF-16 pointer without copying; it is valid only until StringToUnicodeDestroy runs.
     /// </summary>
-    internal static char* aue(ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* _Pthis)
+    internal static char* StringToUnicodeValue(ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* _Pthis)
     {
         var _Result = *(char**)_Pthis;
         return _Result;
     }
     
-    internal static GscMediaImports.TADParams* auf(GscMediaImports.TADParams* _Pthis)
+    internal static GscMediaImports.TADParams* ADParamsInit(GscMediaImports.TADParams* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static GscMediaImports.TGscRecordingTask* aug(GscMediaImports.TGscRecordingTask* _Pthis)
+    internal static GscMediaImports.TGscRecordingTask* RecordingTaskInit(GscMediaImports.TGscRecordingTask* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static GscMediaImports.TGscMediaTask* auh(GscMediaImports.TGscMediaTask* _Pthis)
+    internal static GscMediaImports.TGscMediaTask* MediaTaskInit(GscMediaImports.TGscMediaTask* _Pthis)
     {
         // A TGscMediaTask holds two TGscRecordingTask parts, the second 16 bytes after the first,
         // and each is set up in turn.
-        aug((GscMediaImports.TGscRecordingTask*)_Pthis);
-        aug((GscMediaImports.TGscRecordingTask*)((uint)_Pthis + 16));
+        RecordingTaskInit((GscMediaImports.TGscRecordingTask*)_Pthis);
+        RecordingTaskInit((GscMediaImports.TGscRecordingTask*)((uint)_Pthis + 16));
         return _Pthis;
     }
     
@@ -118,20 +118,20 @@ internal unsafe partial class Module1
     /// The variant value is read as a date-time by reinterpreting the same memory, so the caller
     /// must already know the variant holds a date.
     /// </summary>
-    internal static GLib.TGLibDateTime* aui(GeviScope.TGscRegVariantValue* _Pthis)
+    internal static GLib.TGLibDateTime* RegVariantValueAsDateTime(GeviScope.TGscRegVariantValue* _Pthis)
     {
         var _Result = (GLib.TGLibDateTime*)_Pthis;
         return _Result;
     }
     
-    internal static GeviScope.TGscRegVariant* auj(GeviScope.TGscRegVariant* _Pthis)
+    internal static GeviScope.TGscRegVariant* RegVariantInit(GeviScope.TGscRegVariant* _Pthis)
     {
         *(int*)_Pthis = 0;
         *(long*)((uint)_Pthis + 4) = 0L;
         return _Pthis;
     }
     
-    internal static void auq(void* Ptr)
+    internal static void RegistryDestroy(void* Ptr)
     {
         // Untyped destroy callback: Ptr must point to a TGscRegistry, since it is cast without a
         // check.
@@ -139,208 +139,208 @@ internal unsafe partial class Module1
         Registry_Destroy(registry);
     }
     
-    internal static void aur(GeviScope.TGscRegistry* Registry, _GUID* RootID)
+    internal static void RegistryClear(GeviScope.TGscRegistry* Registry, _GUID* RootID)
     {
-        // Every native registry call below is passed through acm, which turns the native result
+        // Every native registry call below is passed through CheckDbiResult, which turns the native result
         // into an error check, so a failing call never returns silently.
         CheckDbiResult(Registry_Clear(Registry, RootID));
     }
     
-    internal static void aus(GeviScope.TGscRegistry* Registry, GeviScope.TGscSetupReadRequest* ReadRequest, uint RequestCount)
+    internal static void RegistryReadNodes(GeviScope.TGscRegistry* Registry, GeviScope.TGscSetupReadRequest* ReadRequest, uint RequestCount)
     {
         CheckDbiResult(Registry_ReadNodes(Registry, ReadRequest, RequestCount));
     }
     
-    internal static void aut(GeviScope.TGscRegistry* Registry, GeviScope.TGscSetupWriteRequest* WriteRequest, uint RequestCount, [MarshalAs(UnmanagedType.U1)] bool Reload)
+    internal static void RegistryWriteNodes(GeviScope.TGscRegistry* Registry, GeviScope.TGscSetupWriteRequest* WriteRequest, uint RequestCount, [MarshalAs(UnmanagedType.U1)] bool Reload)
     {
         CheckDbiResult(Registry_WriteNodes(Registry, WriteRequest, RequestCount, Reload));
     }
     
-    internal static void aut(GeviScope.TGscRegistry* Registry, GeviScope.TGscWriteNodesEx* Cmd)
+    internal static void RegistryWriteNodes(GeviScope.TGscRegistry* Registry, GeviScope.TGscWriteNodesEx* Cmd)
     {
         CheckDbiResult(Registry_WriteNodesEx(Registry, Cmd));
     }
     
-    internal static void auu(GeviScope.TGscRegistry* Registry, GeviScope.THardwareInfoType HardwareInfoType)
+    internal static void RegistryGetHardwareInfo(GeviScope.TGscRegistry* Registry, GeviScope.THardwareInfoType HardwareInfoType)
     {
         CheckDbiResult(Registry_GetHardwareInfo(Registry, HardwareInfoType));
     }
     
-    internal static void auv(GeviScope.TGscRegistry* Registry, char* Filename, uint* RegistryType, [MarshalAs(UnmanagedType.U1)] bool CheckModified)
+    internal static void RegistryLoadFile(GeviScope.TGscRegistry* Registry, char* Filename, uint* RegistryType, [MarshalAs(UnmanagedType.U1)] bool CheckModified)
     {
         CheckDbiResult(Registry_LoadFileW(Registry, Filename, RegistryType, CheckModified));
     }
     
-    internal static void auw(GeviScope.TGscRegistry* Registry, char* Filename, uint RegistryType)
+    internal static void RegistrySaveFile(GeviScope.TGscRegistry* Registry, char* Filename, uint RegistryType)
     {
         CheckDbiResult(Registry_SaveFileW(Registry, Filename, RegistryType));
     }
     
-    internal static void auz(GeviScope.TGscRegistry* Registry, sbyte* XMLString)
+    internal static void RegistryCreateFromXml(GeviScope.TGscRegistry* Registry, sbyte* XMLString)
     {
         CheckDbiResult(Registry_CreateFromGscXML(Registry, XMLString));
     }
     
-    internal static void axn(GeviScope.TGscRegNode* RegNode, sbyte* CurNodeName, sbyte* NewNodeName)
+    internal static void RegNodeRenameSubNode(GeviScope.TGscRegNode* RegNode, sbyte* CurNodeName, sbyte* NewNodeName)
     {
         CheckDbiResult(RegNode_RenameSubNode(RegNode, CurNodeName, NewNodeName));
     }
     
-    internal static void axs(GeviScope.TGscRegNode* RegNode, sbyte* CurValueName, sbyte* NewValueName)
+    internal static void RegNodeRenameValue(GeviScope.TGscRegNode* RegNode, sbyte* CurValueName, sbyte* NewValueName)
     {
         CheckDbiResult(RegNode_RenameValue(RegNode, CurValueName, NewValueName));
     }
     
-    internal static void aym(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, [MarshalAs(UnmanagedType.U1)] bool Value)
+    internal static void RegNodeWriteBool(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, [MarshalAs(UnmanagedType.U1)] bool Value)
     {
         CheckDbiResult(RegNode_WriteBool(RegNode, ValueName, Value));
     }
     
-    internal static void ayn(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, sbyte Value)
+    internal static void RegNodeWriteInt8(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, sbyte Value)
     {
         CheckDbiResult(RegNode_WriteInt8(RegNode, ValueName, Value));
     }
     
-    internal static void ayo(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, byte Value)
+    internal static void RegNodeWriteUInt8(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, byte Value)
     {
         CheckDbiResult(RegNode_WriteUInt8(RegNode, ValueName, Value));
     }
     
-    internal static void ayp(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, short Value)
+    internal static void RegNodeWriteInt16(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, short Value)
     {
         CheckDbiResult(RegNode_WriteInt16(RegNode, ValueName, Value));
     }
     
-    internal static void ayq(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, int Value)
+    internal static void RegNodeWriteInt32(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, int Value)
     {
         CheckDbiResult(RegNode_WriteInt32(RegNode, ValueName, Value));
     }
     
-    internal static void ayr(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, uint Value)
+    internal static void RegNodeWriteUInt32(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, uint Value)
     {
         CheckDbiResult(RegNode_WriteUInt32(RegNode, ValueName, Value));
     }
     
-    internal static void ays(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, long Value)
+    internal static void RegNodeWriteInt64(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, long Value)
     {
         CheckDbiResult(RegNode_WriteInt64(RegNode, ValueName, Value));
     }
     
-    internal static void ayt(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, GLib.TGLibDateTime* Value)
+    internal static void RegNodeWriteDateTime(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, GLib.TGLibDateTime* Value)
     {
         CheckDbiResult(RegNode_WriteDateTime(RegNode, ValueName, Value));
     }
     
-    internal static void ayu(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, float Value)
+    internal static void RegNodeWriteFloat(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, float Value)
     {
         CheckDbiResult(RegNode_WriteFloat(RegNode, ValueName, Value));
     }
     
-    internal static void ayv(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, double Value)
+    internal static void RegNodeWriteDouble(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, double Value)
     {
         CheckDbiResult(RegNode_WriteDouble(RegNode, ValueName, Value));
     }
     
-    internal static void ayw(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, sbyte* Value, int ValueLength)
+    internal static void RegNodeWriteString(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, sbyte* Value, int ValueLength)
     {
         CheckDbiResult(RegNode_WriteString(RegNode, ValueName, Value, ValueLength));
     }
     
-    internal static void ayx(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, char* Value, int ValueLength)
+    internal static void RegNodeWriteWideString(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, char* Value, int ValueLength)
     {
         CheckDbiResult(RegNode_WriteWideString(RegNode, ValueName, Value, ValueLength));
     }
     
-    internal static void ayy(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, std.ep* Vector, GeviScope.TGscNodeType NodeType)
+    internal static void RegNodeWriteBytes(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, std.UCharVector* Vector, GeviScope.TGscNodeType NodeType)
     {
         // An empty byte vector is passed as a null data pointer with length zero, so its buffer is
         // never read.
-        byte* value = afx(Vector) ? (byte*)null : afz(Vector);
-        CheckDbiResult(RegNode_WriteBytes(RegNode, ValueName, value, afw(Vector), NodeType));
+        byte* value = UCharVectorEmpty(Vector) ? (byte*)null : UCharVectorFront(Vector);
+        CheckDbiResult(RegNode_WriteBytes(RegNode, ValueName, value, UCharVectorSize(Vector), NodeType));
     }
     
-    internal static void ayz(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, GeviScope.TGscRegNode* LinkedNode, GeviScope.TGscLinkIntegrity LinkIntegrity)
+    internal static void RegNodeCreateLink(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, GeviScope.TGscRegNode* LinkedNode, GeviScope.TGscLinkIntegrity LinkIntegrity)
     {
         CheckDbiResult(RegNode_CreateLink(RegNode, ValueName, LinkedNode, LinkIntegrity));
     }
     
-    internal static void aza(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, long StartValue)
+    internal static void RegNodeCreateGenerator(GeviScope.TGscRegNode* RegNode, sbyte* ValueName, long StartValue)
     {
         CheckDbiResult(RegNode_CreateGenerator(RegNode, ValueName, StartValue));
     }
     
-    internal static void azd(GeviScope.TGscRegNode* RegNode, sbyte* XMLString, [MarshalAs(UnmanagedType.U1)] bool CopyPasteOperation)
+    internal static void RegNodeCreateFromXml(GeviScope.TGscRegNode* RegNode, sbyte* XMLString, [MarshalAs(UnmanagedType.U1)] bool CopyPasteOperation)
     {
         CheckDbiResult(RegNode_CreateFromGscXML(RegNode, XMLString, CopyPasteOperation));
     }
     
-    internal static void aze(std.ep* Vector, byte* First, byte* Last)
+    internal static void AssignUCharVector(std.UCharVector* Vector, byte* First, byte* Last)
     {
         // Null First clears the vector; a null Last with a non-null First hands only First on;
         // otherwise the whole range First to Last is assigned.
         if (First == null)
         {
-            aie(Vector);
+            UCharVectorClear(Vector);
         }
         else if (Last == null)
         {
-            aga(Vector, First);
+            UCharVectorAssignSingle(Vector, First);
         }
         else
         {
-            bey(Vector, First, Last);
+            UCharVectorAssignRange(Vector, First, Last);
         }
     }
     
-    internal static void azf(std.fj* Vector, _GUID* First, _GUID* Last)
+    internal static void AssignGuidVector(std.GuidVector* Vector, _GUID* First, _GUID* Last)
     {
         // Same three-way rule as aze, for a vector of GUIDs.
         if (First == null)
         {
-            ban(Vector);
+            GuidVectorClear(Vector);
         }
         else if (Last == null)
         {
-            bam(Vector, First);
+            GuidVectorAssignSingle(Vector, First);
         }
         else
         {
-            bez(Vector, First, Last);
+            GuidVectorAssignRange(Vector, First, Last);
         }
     }
     
-    internal static std.gz* azi(std.fj* _Pthis, std.gz* iterator)
+    internal static std.GuidVectorIterator* GuidVectorBegin(std.GuidVector* _Pthis, std.GuidVectorIterator* iterator)
     {
         // Begin iterator built from the first-element pointer at offset 12; offset 16 holds the
         // end pointer and offset 20 the end of capacity.
-        bbn(iterator, *(_GUID**)((uint)_Pthis + 12), (std._Container_base_aux*)_Pthis);
+        GuidIteratorConstruct(iterator, *(_GUID**)((uint)_Pthis + 12), (std._Container_base_aux*)_Pthis);
         return iterator;
     }
     
-    internal static std.gz* azj(std.fj* _Pthis, std.gz* iterator)
+    internal static std.GuidVectorIterator* GuidVectorEnd(std.GuidVector* _Pthis, std.GuidVectorIterator* iterator)
     {
-        bbn(iterator, *(_GUID**)((uint)_Pthis + 16), (std._Container_base_aux*)_Pthis);
+        GuidIteratorConstruct(iterator, *(_GUID**)((uint)_Pthis + 16), (std._Container_base_aux*)_Pthis);
         return iterator;
     }
     
-    internal static uint azk(std.fj* _Pthis)
+    internal static uint GuidVectorSize(std.GuidVector* _Pthis)
     {
         // Element count for 16-byte GUIDs: (end - first) >> 4, so 64 bytes gives 4.
         var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 4);
         return _Result;
     }
     
-    internal static uint azn(std.ki* _Pthis)
+    internal static uint SetupReadVectorSize(std.SetupReadVector* _Pthis)
     {
         var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 3);
         return _Result;
     }
     
-    internal static GeviScope.TGscSetupReadRequest* azo(std.ki* _Pthis, uint _Pos)
+    internal static GeviScope.TGscSetupReadRequest* SetupReadVectorAt(std.SetupReadVector* _Pthis, uint _Pos)
     {
         // Index is range-checked against size, not capacity; an index at or past the size calls
         // _invalid_parameter_noinfo.
-        if (_Pos >= azn(_Pthis))
+        if (_Pos >= SetupReadVectorSize(_Pthis))
         {
             _invalid_parameter_noinfo();
         }
@@ -349,28 +349,28 @@ internal unsafe partial class Module1
         return _Result;
     }
     
-    internal static std.ar* azr(std.kj* _Pthis, uint _Pos)
+    internal static std.StdString* StringVectorAt(std.StringVector* _Pthis, uint _Pos)
     {
-        if (_Pos >= bba(_Pthis))
+        if (_Pos >= StringVectorSize(_Pthis))
         {
             _invalid_parameter_noinfo();
         }
         
         // 28-byte elements cannot be addressed with a shift, so the offset is _Pos * 28 and the
-        // size in bba is divided by 28 (84 bytes gives 3).
-        var _Result = (std.ar*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 28u));
+        // size in StringVectorSize is divided by 28 (84 bytes gives 3).
+        var _Result = (std.StdString*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 28u));
         return _Result;
     }
     
-    internal static uint azv(std.kk* _Pthis)
+    internal static uint SetupWriteVectorSize(std.SetupWriteVector* _Pthis)
     {
         var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 3);
         return _Result;
     }
     
-    internal static GeviScope.TGscSetupWriteRequest* azw(std.kk* _Pthis, uint _Pos)
+    internal static GeviScope.TGscSetupWriteRequest* SetupWriteVectorAt(std.SetupWriteVector* _Pthis, uint _Pos)
     {
-        if (_Pos >= azv(_Pthis))
+        if (_Pos >= SetupWriteVectorSize(_Pthis))
         {
             _invalid_parameter_noinfo();
         }
@@ -379,30 +379,30 @@ internal unsafe partial class Module1
         return _Result;
     }
     
-    internal static _GUID* azx(std.gz* _Pthis)
+    internal static _GUID* GuidIteratorValue(std.GuidVectorIterator* _Pthis)
     {
-        var result = bbo((std.eg*)_Pthis);
+        var result = GuidConstIteratorValue((std.GuidVectorConstIterator*)_Pthis);
         return result;
     }
     
-    internal static std.gz* azy(std.gz* _Pthis)
+    internal static std.GuidVectorIterator* GuidIteratorNext(std.GuidVectorIterator* _Pthis)
     {
-        bbp((std.eg*)_Pthis);
+        GuidConstIteratorNext((std.GuidVectorConstIterator*)_Pthis);
         var result = _Pthis;
         return result;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool azz(std.eg* _Pthis, std.eg* _Right)
+    internal static bool GuidIteratorNotEqual(std.GuidVectorConstIterator* _Pthis, std.GuidVectorConstIterator* _Right)
     {
-        // Iterator inequality is the negation of bbq, so it inherits bbq's checks that both
+        // Iterator inequality is the negation of GuidConstIteratorEqual, so it inherits GuidConstIteratorEqual's checks that both
         // iterators belong to the same container.
-        return !bbq(_Pthis, _Right);
+        return !GuidConstIteratorEqual(_Pthis, _Right);
     }
     
-    internal static GeviScope.TGscArchiveLevelClassic* bac(std.kl* _Pthis, uint _Pos)
+    internal static GeviScope.TGscArchiveLevelClassic* ClassicVectorAt(std.ClassicVector* _Pthis, uint _Pos)
     {
-        if (_Pos >= bbs(_Pthis))
+        if (_Pos >= ClassicVectorSize(_Pthis))
         {
             _invalid_parameter_noinfo();
         }
@@ -411,9 +411,9 @@ internal unsafe partial class Module1
         return _Result;
     }
     
-    internal static GeviScope.TGscArchiveLevelFLTM* baf(std.km* _Pthis, uint _Pos)
+    internal static GeviScope.TGscArchiveLevelFLTM* FltmVectorAt(std.FltmVector* _Pthis, uint _Pos)
     {
-        if (_Pos >= bby(_Pthis))
+        if (_Pos >= FltmVectorSize(_Pthis))
         {
             _invalid_parameter_noinfo();
         }
@@ -453,7 +453,7 @@ internal unsafe partial class Module1
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool bao(std.fj* _Pthis, uint _Capacity)
+    internal static bool GuidVectorBuy(std.GuidVector* _Pthis, uint _Capacity)
     {
         *(int*)((uint)_Pthis + 12) = 0;
         *(int*)((uint)_Pthis + 16) = 0;
@@ -467,14 +467,14 @@ internal unsafe partial class Module1
         }
         else
         {
-            // A request above the allocator's maximum goes to bcj instead of allocating.
-            if (bce(_Pthis) < _Capacity)
+            // A request above the allocator's maximum goes to ThrowGuidVectorTooLong instead of allocating.
+            if (GuidVectorMaxSize(_Pthis) < _Capacity)
             {
-                bcj();
+                ThrowGuidVectorTooLong();
             }
             else
             {
-                *(_GUID**)((uint)_Pthis + 12) = bcm((std.ib*)((uint)_Pthis + 8), _Capacity);
+                *(_GUID**)((uint)_Pthis + 12) = GuidAllocatorAllocate((std.GuidAllocator*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 16;
             }
@@ -485,14 +485,14 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static void bap(std.fj* _Pthis)
+    internal static void GuidVectorTidy(std.GuidVector* _Pthis)
     {
         // Only a vector that owns a buffer destroys its elements and frees the buffer; the count
         // passed to free is the capacity, not the size.
         if (*(int*)((uint)_Pthis + 12) != 0)
         {
-            bch(_Pthis, *(_GUID**)((uint)_Pthis + 12), *(_GUID**)((uint)_Pthis + 16));
-            bcl((std.ib*)((uint)_Pthis + 8), *(_GUID**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 4));
+            GuidVectorDestroy(_Pthis, *(_GUID**)((uint)_Pthis + 12), *(_GUID**)((uint)_Pthis + 16));
+            GuidAllocatorDeallocate((std.GuidAllocator*)((uint)_Pthis + 8), *(_GUID**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 4));
         }
         
         *(int*)((uint)_Pthis + 12) = 0;
@@ -500,22 +500,22 @@ internal unsafe partial class Module1
         *(int*)((uint)_Pthis + 20) = 0;
     }
     
-    internal static std.ib* bas(std.ib* _Pthis)
+    internal static std.GuidAllocator* GuidAllocatorInit(std.GuidAllocator* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static std.ib* bas(std.ib* _Pthis, std.ib* _Right)
+    internal static std.GuidAllocator* GuidAllocatorInit(std.GuidAllocator* _Pthis, std.GuidAllocator* _Right)
     {
         return _Pthis;
     }
     
-    internal static void bau(std.ki* _Pthis)
+    internal static void SetupReadVectorTidy(std.SetupReadVector* _Pthis)
     {
         if (*(int*)((uint)_Pthis + 12) != 0)
         {
-            bco(_Pthis, *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12), *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 16));
-            bcr((std.ko*)((uint)_Pthis + 8), *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 3));
+            SetupReadVectorDestroy(_Pthis, *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12), *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 16));
+            SetupReadAllocatorDeallocate((std.SetupReadAllocator*)((uint)_Pthis + 8), *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 3));
         }
         
         *(int*)((uint)_Pthis + 12) = 0;
@@ -523,17 +523,17 @@ internal unsafe partial class Module1
         *(int*)((uint)_Pthis + 20) = 0;
     }
     
-    internal static std.ko* bax(std.ko* _Pthis)
+    internal static std.SetupReadAllocator* SetupReadAllocatorInit(std.SetupReadAllocator* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static std.ko* bax(std.ko* _Pthis, std.ko* _Right)
+    internal static std.SetupReadAllocator* SetupReadAllocatorInit(std.SetupReadAllocator* _Pthis, std.SetupReadAllocator* _Right)
     {
         return _Pthis;
     }
     
-    internal static uint bay(std.kj* _Pthis)
+    internal static uint StringVectorCapacity(std.StringVector* _Pthis)
     {
         uint result;
         // Capacity is reported as zero when there is no buffer; otherwise it is (capacity end -
@@ -550,20 +550,20 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static std.lk* baz(std.kj* _Pthis, std.lk* iterator)
+    internal static std.StringVectorIterator* StringVectorEnd(std.StringVector* _Pthis, std.StringVectorIterator* iterator)
     {
-        StringIteratorConstruct(iterator, *(std.ar**)((uint)_Pthis + 16), (std._Container_base_aux*)_Pthis);
+        StringIteratorConstruct(iterator, *(std.StdString**)((uint)_Pthis + 16), (std._Container_base_aux*)_Pthis);
         return iterator;
     }
     
-    internal static uint bba(std.kj* _Pthis)
+    internal static uint StringVectorSize(std.StringVector* _Pthis)
     {
         var _Result = (uint)((*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12)) / 28);
         return _Result;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool bbc(std.kj* _Pthis, uint _Capacity)
+    internal static bool StringVectorBuy(std.StringVector* _Pthis, uint _Capacity)
     {
         *(int*)((uint)_Pthis + 12) = 0;
         *(int*)((uint)_Pthis + 16) = 0;
@@ -575,13 +575,13 @@ internal unsafe partial class Module1
         }
         else
         {
-            if (bct(_Pthis) < _Capacity)
+            if (StringVectorMaxSize(_Pthis) < _Capacity)
             {
-                bcw();
+                ThrowStringVectorTooLong();
             }
             else
             {
-                *(std.ar**)((uint)_Pthis + 12) = bcz((std.ks*)((uint)_Pthis + 8), _Capacity);
+                *(std.StdString**)((uint)_Pthis + 12) = StringAllocatorAllocate((std.StringAllocator*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 28;
             }
@@ -592,12 +592,12 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static void bbd(std.kj* _Pthis)
+    internal static void StringVectorTidy(std.StringVector* _Pthis)
     {
         if (*(int*)((uint)_Pthis + 12) != 0)
         {
-            bcu(_Pthis, *(std.ar**)((uint)_Pthis + 12), *(std.ar**)((uint)_Pthis + 16));
-            bcy((std.ks*)((uint)_Pthis + 8), *(std.ar**)((uint)_Pthis + 12), (uint)((*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12)) / 28));
+            StringVectorDestroy(_Pthis, *(std.StdString**)((uint)_Pthis + 12), *(std.StdString**)((uint)_Pthis + 16));
+            StringAllocatorDeallocate((std.StringAllocator*)((uint)_Pthis + 8), *(std.StdString**)((uint)_Pthis + 12), (uint)((*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12)) / 28));
         }
         
         *(int*)((uint)_Pthis + 12) = 0;
@@ -605,30 +605,30 @@ internal unsafe partial class Module1
         *(int*)((uint)_Pthis + 20) = 0;
     }
     
-    internal static std.ar* bbe(std.kj* _Pthis, std.ar* _Ptr, uint _Count, std.ar* _Val)
+    internal static std.StdString* StringVectorUninitializedFill(std.StringVector* _Pthis, std.StdString* _Ptr, uint _Count, std.StdString* _Val)
     {
-        bfa(_Ptr, _Count, _Val, (std.ks*)((uint)_Pthis + 8));
+        StringUninitFill(_Ptr, _Count, _Val, (std.StringAllocator*)((uint)_Pthis + 8));
         // Returns one past the last filled element: _Ptr + _Count * 28 bytes.
-        var _Result = (std.ar*)((uint)_Ptr + _Count * 28u);
+        var _Result = (std.StdString*)((uint)_Ptr + _Count * 28u);
         return _Result;
     }
     
-    internal static std.ks* bbh(std.ks* _Pthis)
+    internal static std.StringAllocator* StringAllocatorInit(std.StringAllocator* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static std.ks* bbh(std.ks* _Pthis, std.ks* _Right)
+    internal static std.StringAllocator* StringAllocatorInit(std.StringAllocator* _Pthis, std.StringAllocator* _Right)
     {
         return _Pthis;
     }
     
-    internal static void bbj(std.kk* _Pthis)
+    internal static void SetupWriteVectorTidy(std.SetupWriteVector* _Pthis)
     {
         if (*(int*)((uint)_Pthis + 12) != 0)
         {
-            bdb(_Pthis, *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12), *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 16));
-            bde((std.kw*)((uint)_Pthis + 8), *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 3));
+            SetupWriteVectorDestroy(_Pthis, *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12), *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 16));
+            SetupWriteAllocatorDeallocate((std.SetupWriteAllocator*)((uint)_Pthis + 8), *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 3));
         }
         
         *(int*)((uint)_Pthis + 12) = 0;
@@ -636,23 +636,23 @@ internal unsafe partial class Module1
         *(int*)((uint)_Pthis + 20) = 0;
     }
     
-    internal static std.kw* bbm(std.kw* _Pthis)
+    internal static std.SetupWriteAllocator* SetupWriteAllocatorInit(std.SetupWriteAllocator* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static std.kw* bbm(std.kw* _Pthis, std.kw* _Right)
+    internal static std.SetupWriteAllocator* SetupWriteAllocatorInit(std.SetupWriteAllocator* _Pthis, std.SetupWriteAllocator* _Right)
     {
         return _Pthis;
     }
     
-    internal static std.gz* bbn(std.gz* _Pthis, _GUID* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.GuidVectorIterator* GuidIteratorConstruct(std.GuidVectorIterator* _Pthis, _GUID* _Ptr, std._Container_base_aux* _Pvector)
     {
-        bdf((std.eg*)_Pthis, _Ptr, _Pvector);
+        GuidConstIteratorConstruct((std.GuidVectorConstIterator*)_Pthis, _Ptr, _Pvector);
         return _Pthis;
     }
     
-    internal static _GUID* bbo(std.eg* _Pthis)
+    internal static _GUID* GuidConstIteratorValue(std.GuidVectorConstIterator* _Pthis)
     {
         // The iterator must be attached to a container, and its pointer must lie before the
         // container's end at offset 16; dereferencing the end calls _invalid_parameter_noinfo.
@@ -661,7 +661,7 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         
-        if ((uint)*(int*)((uint)_Pthis + 4) >= (uint)*(int*)((uint)abd((std._Iterator_base_aux*)_Pthis) + 16))
+        if ((uint)*(int*)((uint)_Pthis + 4) >= (uint)*(int*)((uint)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)_Pthis) + 16))
         {
             _invalid_parameter_noinfo();
         }
@@ -670,14 +670,14 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static std.eg* bbp(std.eg* _Pthis)
+    internal static std.GuidVectorConstIterator* GuidConstIteratorNext(std.GuidVectorConstIterator* _Pthis)
     {
         if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)_Pthis))
         {
             _invalid_parameter_noinfo();
         }
         
-        if ((uint)*(int*)((uint)_Pthis + 4) >= (uint)*(int*)((uint)abd((std._Iterator_base_aux*)_Pthis) + 16))
+        if ((uint)*(int*)((uint)_Pthis + 4) >= (uint)*(int*)((uint)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)_Pthis) + 16))
         {
             _invalid_parameter_noinfo();
         }
@@ -688,7 +688,7 @@ internal unsafe partial class Module1
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool bbq(std.eg* _Pthis, std.eg* _Right)
+    internal static bool GuidConstIteratorEqual(std.GuidVectorConstIterator* _Pthis, std.GuidVectorConstIterator* _Right)
     {
         // Comparing iterators from different containers, or a detached iterator, calls
         // _invalid_parameter_noinfo; equality then compares only the stored element pointers.
@@ -701,18 +701,18 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static uint bbs(std.kl* _Pthis)
+    internal static uint ClassicVectorSize(std.ClassicVector* _Pthis)
     {
         var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 4);
         return _Result;
     }
     
-    internal static void bbt(std.kl* _Pthis)
+    internal static void ClassicVectorTidy(std.ClassicVector* _Pthis)
     {
         if (*(int*)((uint)_Pthis + 12) != 0)
         {
-            bdh(_Pthis, *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12), *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 16));
-            bdk((std.la*)((uint)_Pthis + 8), *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 4));
+            ClassicVectorDestroy(_Pthis, *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12), *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 16));
+            ClassicAllocatorDeallocate((std.ClassicAllocator*)((uint)_Pthis + 8), *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 4));
         }
         
         *(int*)((uint)_Pthis + 12) = 0;
@@ -720,29 +720,29 @@ internal unsafe partial class Module1
         *(int*)((uint)_Pthis + 20) = 0;
     }
     
-    internal static std.la* bbw(std.la* _Pthis)
+    internal static std.ClassicAllocator* ClassicAllocatorInit(std.ClassicAllocator* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static std.la* bbw(std.la* _Pthis, std.la* _Right)
+    internal static std.ClassicAllocator* ClassicAllocatorInit(std.ClassicAllocator* _Pthis, std.ClassicAllocator* _Right)
     {
         return _Pthis;
     }
     
-    internal static uint bby(std.km* _Pthis)
+    internal static uint FltmVectorSize(std.FltmVector* _Pthis)
     {
         var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 5);
         // 32-byte elements, so the count shift is 5: 96 bytes gives 3.
         return _Result;
     }
     
-    internal static void bbz(std.km* _Pthis)
+    internal static void FltmVectorTidy(std.FltmVector* _Pthis)
     {
         if (*(int*)((uint)_Pthis + 12) != 0)
         {
             FltmVectorDestroy(_Pthis, *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 12), *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 16));
-            FltmAllocatorDeallocate((std.le*)((uint)_Pthis + 8), *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 5));
+            FltmAllocatorDeallocate((std.FltmAllocator*)((uint)_Pthis + 8), *(GeviScope.TGscArchiveLevelFLTM**)((uint)_Pthis + 12), (uint)(*(int*)((uint)_Pthis + 20) - *(int*)((uint)_Pthis + 12) >> 5));
         }
         
         *(int*)((uint)_Pthis + 12) = 0;
@@ -750,17 +750,17 @@ internal unsafe partial class Module1
         *(int*)((uint)_Pthis + 20) = 0;
     }
     
-    internal static std.le* bcc(std.le* _Pthis)
+    internal static std.FltmAllocator* FltmAllocatorInit(std.FltmAllocator* _Pthis)
     {
         return _Pthis;
     }
     
-    internal static std.le* bcc(std.le* _Pthis, std.le* _Right)
+    internal static std.FltmAllocator* FltmAllocatorInit(std.FltmAllocator* _Pthis, std.FltmAllocator* _Right)
     {
         return _Pthis;
     }
     
-    internal static uint bcd(std.fj* _Pthis)
+    internal static uint GuidVectorCapacity(std.GuidVector* _Pthis)
     {
         uint result;
         if (*(int*)((uint)_Pthis + 12) == 0)
@@ -775,38 +775,38 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static uint bce(std.fj* _Pthis)
+    internal static uint GuidVectorMaxSize(std.GuidVector* _Pthis)
     {
-        var result = GuidAllocatorMaxSize((std.ib*)((uint)_Pthis + 8));
+        var result = GuidAllocatorMaxSize((std.GuidAllocator*)((uint)_Pthis + 8));
         return result;
     }
     
-    internal static void bch(std.fj* _Pthis, _GUID* _First, _GUID* _Last)
+    internal static void GuidVectorDestroy(std.GuidVector* _Pthis, _GUID* _First, _GUID* _Last)
     {
-        bfc(_First, _Last, (std.ib*)((uint)_Pthis + 8));
+        GuidDestroyRange(_First, _Last, (std.GuidAllocator*)((uint)_Pthis + 8));
     }
     
-    internal static _GUID* bci(std.fj* _Pthis, _GUID* _Ptr, uint _Count, _GUID* _Val)
+    internal static _GUID* GuidVectorUninitializedFill(std.GuidVector* _Pthis, _GUID* _Ptr, uint _Count, _GUID* _Val)
     {
-        bfd(_Ptr, _Count, _Val, (std.ib*)((uint)_Pthis + 8));
+        GuidUninitFill(_Ptr, _Count, _Val, (std.GuidAllocator*)((uint)_Pthis + 8));
         var _Result = (_GUID*)((uint)_Ptr + _Count * 16u);
         return _Result;
     }
     
-    internal static void bcl(std.ib* _Al, _GUID* _Ptr, uint _Count)
+    internal static void GuidAllocatorDeallocate(std.GuidAllocator* _Al, _GUID* _Ptr, uint _Count)
     {
         // _Count is not used here; the whole block at _Ptr is released in one delete.
         delete(_Ptr);
     }
     
-    internal static _GUID* bcm(std.ib* _Al, uint _Count)
+    internal static _GUID* GuidAllocatorAllocate(std.GuidAllocator* _Al, uint _Count)
     {
-        // Allocation of _Count GUIDs goes through bff; with its second argument zero.
-        return bff(_Count, 0);
+        // Allocation of _Count GUIDs goes through AllocateGuids; with its second argument zero.
+        return AllocateGuids(_Count, 0);
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool bcn(std.ki* _Pthis, uint _Capacity)
+    internal static bool SetupReadVectorBuy(std.SetupReadVector* _Pthis, uint _Capacity)
     {
         *(int*)((uint)_Pthis + 12) = 0;
         *(int*)((uint)_Pthis + 16) = 0;
@@ -820,11 +820,11 @@ internal unsafe partial class Module1
         {
             if (SetupReadVectorMaxSize(_Pthis) < _Capacity)
             {
-                bdz();
+                ThrowSetupReadVectorTooLong();
             }
             else
             {
-                *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12) = SetupReadAllocatorAllocate((std.ko*)((uint)_Pthis + 8), _Capacity);
+                *(GeviScope.TGscSetupReadRequest**)((uint)_Pthis + 12) = SetupReadAllocatorAllocate((std.SetupReadAllocator*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 8;
             }
@@ -835,53 +835,53 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static void bco(std.ki* _Pthis, GeviScope.TGscSetupReadRequest* _First, GeviScope.TGscSetupReadRequest* _Last)
+    internal static void SetupReadVectorDestroy(std.SetupReadVector* _Pthis, GeviScope.TGscSetupReadRequest* _First, GeviScope.TGscSetupReadRequest* _Last)
     {
-        bfg(_First, _Last, (std.ko*)((uint)_Pthis + 8));
+        SetupReadDestroyRange(_First, _Last, (std.SetupReadAllocator*)((uint)_Pthis + 8));
     }
     
-    internal static GeviScope.TGscSetupReadRequest* bcp(std.ki* _Pthis, GeviScope.TGscSetupReadRequest* _Ptr, uint _Count, GeviScope.TGscSetupReadRequest* _Val)
+    internal static GeviScope.TGscSetupReadRequest* SetupReadVectorUninitializedFill(std.SetupReadVector* _Pthis, GeviScope.TGscSetupReadRequest* _Ptr, uint _Count, GeviScope.TGscSetupReadRequest* _Val)
     {
-        bfh(_Ptr, _Count, _Val, (std.ko*)((uint)_Pthis + 8));
+        SetupReadUninitFill(_Ptr, _Count, _Val, (std.SetupReadAllocator*)((uint)_Pthis + 8));
         var _Result = (GeviScope.TGscSetupReadRequest*)((uint)_Ptr + _Count * 8u);
         return _Result;
     }
     
-    internal static void bcr(std.ko* _Al, GeviScope.TGscSetupReadRequest* _Ptr, uint _Count)
+    internal static void SetupReadAllocatorDeallocate(std.SetupReadAllocator* _Al, GeviScope.TGscSetupReadRequest* _Ptr, uint _Count)
     {
         delete(_Ptr);
     }
     
-    internal static std.lk* bcs(std.kj* _Pthis, std.lk* iterator)
+    internal static std.StringVectorIterator* StringVectorBegin(std.StringVector* _Pthis, std.StringVectorIterator* iterator)
     {
-        StringIteratorConstruct(iterator, *(std.ar**)((uint)_Pthis + 12), (std._Container_base_aux*)_Pthis);
+        StringIteratorConstruct(iterator, *(std.StdString**)((uint)_Pthis + 12), (std._Container_base_aux*)_Pthis);
         return iterator;
     }
     
-    internal static uint bct(std.kj* _Pthis)
+    internal static uint StringVectorMaxSize(std.StringVector* _Pthis)
     {
-        var result = StringAllocatorMaxSize((std.ks*)((uint)_Pthis + 8));
+        var result = StringAllocatorMaxSize((std.StringAllocator*)((uint)_Pthis + 8));
         return result;
     }
     
-    internal static void bcu(std.kj* _Pthis, std.ar* _First, std.ar* _Last)
+    internal static void StringVectorDestroy(std.StringVector* _Pthis, std.StdString* _First, std.StdString* _Last)
     {
-        bfj(_First, _Last, (std.ks*)((uint)_Pthis + 8));
+        StringDestroyRange(_First, _Last, (std.StringAllocator*)((uint)_Pthis + 8));
     }
     
-    internal static void bcy(std.ks* _Al, std.ar* _Ptr, uint _Count)
+    internal static void StringAllocatorDeallocate(std.StringAllocator* _Al, std.StdString* _Ptr, uint _Count)
     {
         delete(_Ptr);
     }
     
-    internal static std.ar* bcz(std.ks* _Al, uint _Count)
+    internal static std.StdString* StringAllocatorAllocate(std.StringAllocator* _Al, uint _Count)
     {
-        var result = bfo(_Count, 0);
+        var result = AllocateStrings(_Count, 0);
         return result;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool bda(std.kk* _Pthis, uint _Capacity)
+    internal static bool SetupWriteVectorBuy(std.SetupWriteVector* _Pthis, uint _Capacity)
     {
         *(int*)((uint)_Pthis + 12) = 0;
         *(int*)((uint)_Pthis + 16) = 0;
@@ -895,11 +895,11 @@ internal unsafe partial class Module1
         {
             if (SetupWriteVectorMaxSize(_Pthis) < _Capacity)
             {
-                bed();
+                ThrowSetupWriteVectorTooLong();
             }
             else
             {
-                *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12) = SetupWriteAllocatorAllocate((std.kw*)((uint)_Pthis + 8), _Capacity);
+                *(GeviScope.TGscSetupWriteRequest**)((uint)_Pthis + 12) = SetupWriteAllocatorAllocate((std.SetupWriteAllocator*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 8;
             }
@@ -910,26 +910,26 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static void bdb(std.kk* _Pthis, GeviScope.TGscSetupWriteRequest* _First, GeviScope.TGscSetupWriteRequest* _Last)
+    internal static void SetupWriteVectorDestroy(std.SetupWriteVector* _Pthis, GeviScope.TGscSetupWriteRequest* _First, GeviScope.TGscSetupWriteRequest* _Last)
     {
-        bfp(_First, _Last, (std.kw*)((uint)_Pthis + 8));
+        SetupWriteDestroyRange(_First, _Last, (std.SetupWriteAllocator*)((uint)_Pthis + 8));
     }
     
-    internal static GeviScope.TGscSetupWriteRequest* bdc(std.kk* _Pthis, GeviScope.TGscSetupWriteRequest* _Ptr, uint _Count, GeviScope.TGscSetupWriteRequest* _Val)
+    internal static GeviScope.TGscSetupWriteRequest* SetupWriteVectorUninitializedFill(std.SetupWriteVector* _Pthis, GeviScope.TGscSetupWriteRequest* _Ptr, uint _Count, GeviScope.TGscSetupWriteRequest* _Val)
     {
-        bfq(_Ptr, _Count, _Val, (std.kw*)((uint)_Pthis + 8));
+        SetupWriteUninitFill(_Ptr, _Count, _Val, (std.SetupWriteAllocator*)((uint)_Pthis + 8));
         var _Result = (GeviScope.TGscSetupWriteRequest*)((uint)_Ptr + _Count * 8u);
         return _Result;
     }
     
-    internal static void bde(std.kw* _Al, GeviScope.TGscSetupWriteRequest* _Ptr, uint _Count)
+    internal static void SetupWriteAllocatorDeallocate(std.SetupWriteAllocator* _Al, GeviScope.TGscSetupWriteRequest* _Ptr, uint _Count)
     {
         delete(_Ptr);
     }
     
-    internal static std.eg* bdf(std.eg* _Pthis, _GUID* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.GuidVectorConstIterator* GuidConstIteratorConstruct(std.GuidVectorConstIterator* _Pthis, _GUID* _Ptr, std._Container_base_aux* _Pvector)
     {
-        DefaultIteratorConstruct((std.hm*)_Pthis);
+        DefaultIteratorConstruct((std.DefaultIterator*)_Pthis);
         // The target pointer must lie within the container's range from first to end, both
         // inclusive, so an end iterator is allowed but anything beyond is rejected, as is a null
         // container.
@@ -945,7 +945,7 @@ internal unsafe partial class Module1
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool bdg(std.kl* _Pthis, uint _Capacity)
+    internal static bool ClassicVectorBuy(std.ClassicVector* _Pthis, uint _Capacity)
     {
         *(int*)((uint)_Pthis + 12) = 0;
         *(int*)((uint)_Pthis + 16) = 0;
@@ -959,11 +959,11 @@ internal unsafe partial class Module1
         {
             if (ClassicVectorMaxSize(_Pthis) < _Capacity)
             {
-                bei();
+                ThrowClassicVectorTooLong();
             }
             else
             {
-                *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12) = ClassicAllocatorAllocate((std.la*)((uint)_Pthis + 8), _Capacity);
+                *(GeviScope.TGscArchiveLevelClassic**)((uint)_Pthis + 12) = ClassicAllocatorAllocate((std.ClassicAllocator*)((uint)_Pthis + 8), _Capacity);
                 *(int*)((uint)_Pthis + 16) = *(int*)((uint)_Pthis + 12);
                 *(int*)((uint)_Pthis + 20) = *(int*)((uint)_Pthis + 12) + (int)_Capacity * 16;
             }
@@ -974,19 +974,19 @@ internal unsafe partial class Module1
         return result;
     }
     
-    internal static void bdh(std.kl* _Pthis, GeviScope.TGscArchiveLevelClassic* _First, GeviScope.TGscArchiveLevelClassic* _Last)
+    internal static void ClassicVectorDestroy(std.ClassicVector* _Pthis, GeviScope.TGscArchiveLevelClassic* _First, GeviScope.TGscArchiveLevelClassic* _Last)
     {
-        bfs(_First, _Last, (std.la*)((uint)_Pthis + 8));
+        ClassicDestroyRange(_First, _Last, (std.ClassicAllocator*)((uint)_Pthis + 8));
     }
     
-    internal static GeviScope.TGscArchiveLevelClassic* bdi(std.kl* _Pthis, GeviScope.TGscArchiveLevelClassic* _Ptr, uint _Count, GeviScope.TGscArchiveLevelClassic* _Val)
+    internal static GeviScope.TGscArchiveLevelClassic* ClassicVectorUninitializedFill(std.ClassicVector* _Pthis, GeviScope.TGscArchiveLevelClassic* _Ptr, uint _Count, GeviScope.TGscArchiveLevelClassic* _Val)
     {
-        bft(_Ptr, _Count, _Val, (std.la*)((uint)_Pthis + 8));
+        ClassicUninitFill(_Ptr, _Count, _Val, (std.ClassicAllocator*)((uint)_Pthis + 8));
         var _Result = (GeviScope.TGscArchiveLevelClassic*)((uint)_Ptr + _Count * 16u);
         return _Result;
     }
     
-    internal static void bdk(std.la* _Al, GeviScope.TGscArchiveLevelClassic* _Ptr, uint _Count)
+    internal static void ClassicAllocatorDeallocate(std.ClassicAllocator* _Al, GeviScope.TGscArchiveLevelClassic* _Ptr, uint _Count)
     {
         delete(_Ptr);
     }

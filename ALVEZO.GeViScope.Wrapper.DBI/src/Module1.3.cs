@@ -4,10 +4,10 @@ internal unsafe partial class Module1
 {
     /// <summary>
     /// Sets up storage for a vector of 32-byte archive-level records. It returns false only for a
-    /// zero capacity. Any non-zero capacity returns true, including the path that calls bel().
+    /// zero capacity. Any non-zero capacity returns true, including the path that calls ThrowFltmVectorTooLong().
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool FltmVectorBuy(std.km* vector, uint _Capacity)
+    internal static bool FltmVectorBuy(std.FltmVector* vector, uint _Capacity)
     {
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
@@ -20,13 +20,13 @@ internal unsafe partial class Module1
             result = false;
         else
         {
-            // A capacity above the allocator limit of 134217727 elements is sent to bel() and no
+            // A capacity above the allocator limit of 134217727 elements is sent to ThrowFltmVectorTooLong() and no
             // allocation happens.
             if (FltmVectorMaxSize(vector) < _Capacity)
-                bel();
+                ThrowFltmVectorTooLong();
             else
             {
-                *(int*)((nint)vector + 12) = (int)FltmAllocatorAllocate((std.le*)((nint)vector + 8), _Capacity);
+                *(int*)((nint)vector + 12) = (int)FltmAllocatorAllocate((std.FltmAllocator*)((nint)vector + 8), _Capacity);
                 *(int*)((nint)vector + 16) = *(int*)((nint)vector + 12);
                 *(int*)((nint)vector + 20) = *(int*)((nint)vector + 12) + (int)_Capacity * 32;
             }
@@ -37,16 +37,16 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static void FltmVectorDestroy(std.km* vector, GeviScope.TGscArchiveLevelFLTM* _First, GeviScope.TGscArchiveLevelFLTM* _Last)
+    internal static void FltmVectorDestroy(std.FltmVector* vector, GeviScope.TGscArchiveLevelFLTM* _First, GeviScope.TGscArchiveLevelFLTM* _Last)
     {
         // The allocator lives at offset 8 inside the vector. Every vector-level helper here passes
         // that address on.
-        bfv(_First, _Last, (std.le*)((nint)vector + 8));
+        FltmDestroyRange(_First, _Last, (std.FltmAllocator*)((nint)vector + 8));
     }
 
-    internal static GeviScope.TGscArchiveLevelFLTM* FltmVectorUninitializedFill(std.km* vector, GeviScope.TGscArchiveLevelFLTM* _Ptr, uint _Count, GeviScope.TGscArchiveLevelFLTM* _Val)
+    internal static GeviScope.TGscArchiveLevelFLTM* FltmVectorUninitializedFill(std.FltmVector* vector, GeviScope.TGscArchiveLevelFLTM* _Ptr, uint _Count, GeviScope.TGscArchiveLevelFLTM* _Val)
     {
-        bfw(_Ptr, _Count, _Val, (std.le*)((nint)vector + 8));
+        FltmUninitFill(_Ptr, _Count, _Val, (std.FltmAllocator*)((nint)vector + 8));
         // Returns the first slot past the filled range. Filling 4 records moves the pointer 128
         // bytes.
         return (GeviScope.TGscArchiveLevelFLTM*)((nint)_Ptr + (int)(_Count * 32u));
@@ -55,18 +55,18 @@ internal unsafe partial class Module1
     /// <summary>
     /// The count is not used. The whole block is released through the single pointer.
     /// </summary>
-    internal static void FltmAllocatorDeallocate(std.le* allocator, GeviScope.TGscArchiveLevelFLTM* _Ptr, uint count)
+    internal static void FltmAllocatorDeallocate(std.FltmAllocator* allocator, GeviScope.TGscArchiveLevelFLTM* _Ptr, uint count)
     {
         delete(_Ptr);
     }
 
-    internal static std.lk* StringIteratorConstruct(std.lk* iterator, std.ar* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.StringVectorIterator* StringIteratorConstruct(std.StringVectorIterator* iterator, std.StdString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        StringConstIteratorConstruct((std.kf*)iterator, _Ptr, _Pvector);
+        StringConstIteratorConstruct((std.StringVectorConstIterator*)iterator, _Ptr, _Pvector);
         return iterator;
     }
 
-    internal static int StringConstIteratorDifference(std.kf* iterator, std.kf* _Right)
+    internal static int StringConstIteratorDifference(std.StringVectorConstIterator* iterator, std.StringVectorConstIterator* _Right)
     {
         // Both iterators must be valid and belong to the same container before their distance
         // means anything.
@@ -77,13 +77,13 @@ internal unsafe partial class Module1
         return (*(int*)((nint)iterator + 4) - *(int*)((nint)_Right + 4)) / 28;
     }
 
-    internal static std.hm* DefaultIteratorConstruct(std.hm* iterator)
+    internal static std.DefaultIterator* DefaultIteratorConstruct(std.DefaultIterator* iterator)
     {
-        DefaultConstIteratorConstruct((std.hw*)iterator);
+        DefaultConstIteratorConstruct((std.DefaultConstIterator*)iterator);
         return iterator;
     }
 
-    internal static std.hw* DefaultConstIteratorConstruct(std.hw* iterator)
+    internal static std.DefaultConstIterator* DefaultConstIteratorConstruct(std.DefaultConstIterator* iterator)
     {
         IteratorBaseAuxInit((std._Iterator_base_aux*)iterator);
         return iterator;
@@ -93,40 +93,40 @@ internal unsafe partial class Module1
     /// 268435455 is the largest count of 16-byte elements whose byte size still fits in 32 bits.
     /// The ternary keeps the limit at least 1.
     /// </summary>
-    internal static uint GuidAllocatorMaxSize(std.ib* allocator)
+    internal static uint GuidAllocatorMaxSize(std.GuidAllocator* allocator)
     {
         uint count = 268435455u;
         return 0u < count ? count : 1u;
     }
 
-    internal static uint SetupReadVectorMaxSize(std.ki* vector)
+    internal static uint SetupReadVectorMaxSize(std.SetupReadVector* vector)
     {
-        return SetupReadAllocatorMaxSize((std.ko*)((nint)vector + 8));
+        return SetupReadAllocatorMaxSize((std.SetupReadAllocator*)((nint)vector + 8));
     }
 
-    internal static GeviScope.TGscSetupReadRequest* SetupReadAllocatorAllocate(std.ko* allocator, uint _Count)
+    internal static GeviScope.TGscSetupReadRequest* SetupReadAllocatorAllocate(std.SetupReadAllocator* allocator, uint _Count)
     {
-        return bgb(_Count, 0);
+        return AllocateSetupReadRequests(_Count, 0);
     }
 
-    internal static uint StringAllocatorMaxSize(std.ks* allocator)
+    internal static uint StringAllocatorMaxSize(std.StringAllocator* allocator)
     {
         // 153391689 times 28 bytes stays within 32 bits, which is the limit for string elements.
         uint count = 153391689u;
         return 0u < count ? count : 1u;
     }
 
-    internal static uint SetupWriteVectorMaxSize(std.kk* vector)
+    internal static uint SetupWriteVectorMaxSize(std.SetupWriteVector* vector)
     {
-        return SetupWriteAllocatorMaxSize((std.kw*)((nint)vector + 8));
+        return SetupWriteAllocatorMaxSize((std.SetupWriteAllocator*)((nint)vector + 8));
     }
 
-    internal static GeviScope.TGscSetupWriteRequest* SetupWriteAllocatorAllocate(std.kw* allocator, uint _Count)
+    internal static GeviScope.TGscSetupWriteRequest* SetupWriteAllocatorAllocate(std.SetupWriteAllocator* allocator, uint _Count)
     {
-        return bgc(_Count, 0);
+        return AllocateSetupWriteRequests(_Count, 0);
     }
 
-    internal static int Stride16ConstIteratorDifference(std.eg* iterator, std.eg* _Right)
+    internal static int Stride16ConstIteratorDifference(std.GuidVectorConstIterator* iterator, std.GuidVectorConstIterator* _Right)
     {
         if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)iterator) || !IteratorBaseAuxSameContainer((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right))
             _invalid_parameter_noinfo();
@@ -136,35 +136,35 @@ internal unsafe partial class Module1
         return (*(int*)((nint)iterator + 4) - *(int*)((nint)_Right + 4)) >> 4;
     }
 
-    internal static uint ClassicVectorMaxSize(std.kl* vector)
+    internal static uint ClassicVectorMaxSize(std.ClassicVector* vector)
     {
-        return ClassicAllocatorMaxSize((std.la*)((nint)vector + 8));
+        return ClassicAllocatorMaxSize((std.ClassicAllocator*)((nint)vector + 8));
     }
 
-    internal static GeviScope.TGscArchiveLevelClassic* ClassicAllocatorAllocate(std.la* allocator, uint _Count)
+    internal static GeviScope.TGscArchiveLevelClassic* ClassicAllocatorAllocate(std.ClassicAllocator* allocator, uint _Count)
     {
-        return bgd(_Count, 0);
+        return AllocateClassicLevels(_Count, 0);
     }
 
-    internal static uint FltmVectorMaxSize(std.km* vector)
+    internal static uint FltmVectorMaxSize(std.FltmVector* vector)
     {
-        return FltmAllocatorMaxSize((std.le*)((nint)vector + 8));
+        return FltmAllocatorMaxSize((std.FltmAllocator*)((nint)vector + 8));
     }
 
-    internal static GeviScope.TGscArchiveLevelFLTM* FltmAllocatorAllocate(std.le* allocator, uint _Count)
+    internal static GeviScope.TGscArchiveLevelFLTM* FltmAllocatorAllocate(std.FltmAllocator* allocator, uint _Count)
     {
-        return bge(_Count, 0);
+        return AllocateFltmLevels(_Count, 0);
     }
 
-    internal static std.lk* StringIteratorAdvance(std.lk* iterator, int _Off)
+    internal static std.StringVectorIterator* StringIteratorAdvance(std.StringVectorIterator* iterator, int _Off)
     {
-        StringConstIteratorAdvance((std.kf*)iterator, _Off);
+        StringConstIteratorAdvance((std.StringVectorConstIterator*)iterator, _Off);
         return iterator;
     }
 
-    internal static std.kf* StringConstIteratorConstruct(std.kf* iterator, std.ar* _Ptr, std._Container_base_aux* _Pvector)
+    internal static std.StringVectorConstIterator* StringConstIteratorConstruct(std.StringVectorConstIterator* iterator, std.StdString* _Ptr, std._Container_base_aux* _Pvector)
     {
-        StringRanitConstruct((std.lp*)iterator);
+        StringRanitConstruct((std.StringRanit*)iterator);
         // The pointer must fall between the container's first element (offset 12) and its last
         // position (offset 16), inclusive. The one-past-end position is therefore allowed. A null
         // container always fails.
@@ -178,51 +178,51 @@ internal unsafe partial class Module1
         return iterator;
     }
 
-    internal static std.lp* StringRanitConstruct(std.lp* iterator)
+    internal static std.StringRanit* StringRanitConstruct(std.StringRanit* iterator)
     {
-        StringIteratorBaseConstruct((std.lq*)iterator);
+        StringIteratorBaseConstruct((std.StringIteratorBase*)iterator);
         return iterator;
     }
 
-    internal static std.lq* StringIteratorBaseConstruct(std.lq* iterator)
+    internal static std.StringIteratorBase* StringIteratorBaseConstruct(std.StringIteratorBase* iterator)
     {
         IteratorBaseAuxInit((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
-    internal static uint SetupReadAllocatorMaxSize(std.ko* allocator)
+    internal static uint SetupReadAllocatorMaxSize(std.SetupReadAllocator* allocator)
     {
         // 536870911 is the 32-bit limit for 8-byte request elements.
         uint count = 536870911u;
         return 0u < count ? count : 1u;
     }
 
-    internal static uint SetupWriteAllocatorMaxSize(std.kw* allocator)
+    internal static uint SetupWriteAllocatorMaxSize(std.SetupWriteAllocator* allocator)
     {
         uint count = 536870911u;
         return 0u < count ? count : 1u;
     }
 
-    internal static std.gz* Stride16IteratorAdvance(std.gz* iterator, int _Off)
+    internal static std.GuidVectorIterator* Stride16IteratorAdvance(std.GuidVectorIterator* iterator, int _Off)
     {
-        Stride16ConstIteratorAdvance((std.eg*)iterator, _Off);
+        Stride16ConstIteratorAdvance((std.GuidVectorConstIterator*)iterator, _Off);
         return iterator;
     }
 
-    internal static uint ClassicAllocatorMaxSize(std.la* allocator)
+    internal static uint ClassicAllocatorMaxSize(std.ClassicAllocator* allocator)
     {
         uint count = 268435455u;
         return 0u < count ? count : 1u;
     }
 
-    internal static uint FltmAllocatorMaxSize(std.le* allocator)
+    internal static uint FltmAllocatorMaxSize(std.FltmAllocator* allocator)
     {
         // 134217727 is the 32-bit limit for 32-byte FLTM elements.
         uint count = 134217727u;
         return 0u < count ? count : 1u;
     }
 
-    internal static std.kf* StringConstIteratorAdvance(std.kf* iterator, int _Off)
+    internal static std.StringVectorConstIterator* StringConstIteratorAdvance(std.StringVectorConstIterator* iterator, int _Off)
     {
         if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)iterator))
             _invalid_parameter_noinfo();
@@ -233,14 +233,14 @@ internal unsafe partial class Module1
         uint target = (uint)(*(int*)((nint)iterator + 4) + _Off * 28);
         // The target may equal the container's end position but may not pass it or fall before its
         // start.
-        if (target > (uint)(*(int*)((nint)abd((std._Iterator_base_aux*)iterator) + 16)) || target < (uint)(*(int*)((nint)abd((std._Iterator_base_aux*)iterator) + 12)))
+        if (target > (uint)(*(int*)((nint)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 16)) || target < (uint)(*(int*)((nint)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 12)))
             _invalid_parameter_noinfo();
 
         *(int*)((nint)iterator + 4) = *(int*)((nint)iterator + 4) + _Off * 28;
         return iterator;
     }
 
-    internal static std.eg* Stride16ConstIteratorAdvance(std.eg* iterator, int _Off)
+    internal static std.GuidVectorConstIterator* Stride16ConstIteratorAdvance(std.GuidVectorConstIterator* iterator, int _Off)
     {
         if (!IteratorBaseAuxHasContainer((std._Iterator_base_aux*)iterator))
             _invalid_parameter_noinfo();
@@ -248,7 +248,7 @@ internal unsafe partial class Module1
         // The same bounds rule applies with a 16-byte stride, so an offset of -1 moves back 16
         // bytes.
         uint target = (uint)(*(int*)((nint)iterator + 4) + _Off * 16);
-        if (target > (uint)(*(int*)((nint)abd((std._Iterator_base_aux*)iterator) + 16)) || target < (uint)(*(int*)((nint)abd((std._Iterator_base_aux*)iterator) + 12)))
+        if (target > (uint)(*(int*)((nint)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 16)) || target < (uint)(*(int*)((nint)IteratorBaseAuxGetContainer((std._Iterator_base_aux*)iterator) + 12)))
             _invalid_parameter_noinfo();
 
         *(int*)((nint)iterator + 4) = *(int*)((nint)iterator + 4) + _Off * 16;
@@ -259,44 +259,44 @@ internal unsafe partial class Module1
     /// Allocators here carry no state, so converting between element types just returns the same
     /// object.
     /// </summary>
-    internal static std.gx* AllocatorConvert(std.gx* allocator, std.ib* other)
+    internal static std.gx* AllocatorConvert(std.gx* allocator, std.GuidAllocator* other)
     {
         return allocator;
     }
 
-    internal static std.gx* AllocatorConvert(std.gx* allocator, std.ko* other)
+    internal static std.gx* AllocatorConvert(std.gx* allocator, std.SetupReadAllocator* other)
     {
         return allocator;
     }
 
-    internal static std.ar* StringVectorUninitializedCopy(std.kj* vector, std.ar* _First, std.ar* _Last, std.ar* _Ptr)
+    internal static std.StdString* StringVectorUninitializedCopy(std.StringVector* vector, std.StdString* _First, std.StdString* _Last, std.StdString* _Ptr)
     {
-        return bgs(_First, _Last, _Ptr, (std.ks*)((nint)vector + 8));
+        return StringUninitCopy(_First, _Last, _Ptr, (std.StringAllocator*)((nint)vector + 8));
     }
 
-    internal static std.gx* AllocatorConvert(std.gx* allocator, std.ks* other)
+    internal static std.gx* AllocatorConvert(std.gx* allocator, std.StringAllocator* other)
     {
         return allocator;
     }
 
-    internal static std.gx* AllocatorConvert(std.gx* allocator, std.kw* other)
+    internal static std.gx* AllocatorConvert(std.gx* allocator, std.SetupWriteAllocator* other)
     {
         return allocator;
     }
 
-    internal static std.gx* AllocatorConvert(std.gx* allocator, std.la* other)
+    internal static std.gx* AllocatorConvert(std.gx* allocator, std.ClassicAllocator* other)
     {
         return allocator;
     }
 
-    internal static std.gx* AllocatorConvert(std.gx* allocator, std.le* other)
+    internal static std.gx* AllocatorConvert(std.gx* allocator, std.FltmAllocator* other)
     {
         return allocator;
     }
 
-    internal static _GUID* GuidVectorUninitializedCopy(std.fj* vector, _GUID* _First, _GUID* _Last, _GUID* _Ptr)
+    internal static _GUID* GuidVectorUninitializedCopy(std.GuidVector* vector, _GUID* _First, _GUID* _Last, _GUID* _Ptr)
     {
-        return bhe(_First, _Last, _Ptr, (std.ib*)((nint)vector + 8));
+        return GuidUninitCopy(_First, _Last, _Ptr, (std.GuidAllocator*)((nint)vector + 8));
     }
 
     internal static std.random_access_iterator_tag* ByteIteratorCategory(std.random_access_iterator_tag* tag, byte** iterator)
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
         return tag;
     }
 
-    internal static std._Nonscalar_ptr_iterator_tag StringPointerCategory(std.ar** first, std.ar** second)
+    internal static std._Nonscalar_ptr_iterator_tag StringPointerCategory(std.StdString** first, std.StdString** second)
     {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
@@ -330,7 +330,7 @@ internal unsafe partial class Module1
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroyGuidRange(_GUID* _First, _GUID* _Last, std.ib* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroyGuidRange(_GUID* _First, _GUID* _Last, std.GuidAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         // The loop steps by the 16-byte GUID size. An empty range, where first equals last,
         // destroys nothing.
@@ -343,38 +343,38 @@ internal unsafe partial class Module1
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroySetupReadRange(GeviScope.TGscSetupReadRequest* _First, GeviScope.TGscSetupReadRequest* _Last, std.ko* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroySetupReadRange(GeviScope.TGscSetupReadRequest* _First, GeviScope.TGscSetupReadRequest* _Last, std.SetupReadAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         // Setup requests are 8 bytes apart.
         for (; (nint)_First != (nint)_Last; _First = (GeviScope.TGscSetupReadRequest*)((nint)_First + 8))
             SetupReadAllocatorDestroy(_Al, _First);
     }
 
-    internal static void DestroyStringRange(std.ar* _First, std.ar* _Last, std.ks* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroyStringRange(std.StdString* _First, std.StdString* _Last, std.StringAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         // Each string is destroyed in place. Its storage is not freed here.
-        for (; (nint)_First != (nint)_Last; _First = (std.ar*)((nint)_First + 28))
+        for (; (nint)_First != (nint)_Last; _First = (std.StdString*)((nint)_First + 28))
             StringAllocatorDestroy(_Al, _First);
     }
 
-    internal static std.ar* StringCheckedBase(std.ar** _It)
+    internal static std.StdString* StringCheckedBase(std.StdString** _It)
     {
         std._Unchanged_checked_iterator_base_type_tag tag = default(std._Unchanged_checked_iterator_base_type_tag);
         return StringCheckedBase(_It, tag);
     }
 
-    internal static void FillStrings(std.ar* _First, std.ar* _Last, std.ar* _Val)
+    internal static void FillStrings(std.StdString* _First, std.StdString* _Last, std.StdString* _Val)
     {
-        for (; (nint)_First != (nint)_Last; _First = (std.ar*)((nint)_First + 28))
-            bwy(_First, _Val);
+        for (; (nint)_First != (nint)_Last; _First = (std.StdString*)((nint)_First + 28))
+            StringAssign(_First, _Val);
     }
 
-    internal static std.random_access_iterator_tag* StringIteratorRangeCategory(std.random_access_iterator_tag* tag, std.ar** first, std.ar** second)
+    internal static std.random_access_iterator_tag* StringIteratorRangeCategory(std.random_access_iterator_tag* tag, std.StdString** first, std.StdString** second)
     {
         return tag;
     }
 
-    internal static std._Swap_move_tag StringMoveCategory(std.ar** iterator)
+    internal static std._Swap_move_tag StringMoveCategory(std.StdString** iterator)
     {
         return default(std._Swap_move_tag);
     }
@@ -384,7 +384,7 @@ internal unsafe partial class Module1
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroySetupWriteRange(GeviScope.TGscSetupWriteRequest* _First, GeviScope.TGscSetupWriteRequest* _Last, std.kw* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroySetupWriteRange(GeviScope.TGscSetupWriteRequest* _First, GeviScope.TGscSetupWriteRequest* _Last, std.SetupWriteAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; (nint)_First != (nint)_Last; _First = (GeviScope.TGscSetupWriteRequest*)((nint)_First + 8))
             SetupWriteAllocatorDestroy(_Al, _First);
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroyClassicRange(GeviScope.TGscArchiveLevelClassic* _First, GeviScope.TGscArchiveLevelClassic* _Last, std.la* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroyClassicRange(GeviScope.TGscArchiveLevelClassic* _First, GeviScope.TGscArchiveLevelClassic* _Last, std.ClassicAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; (nint)_First != (nint)_Last; _First = (GeviScope.TGscArchiveLevelClassic*)((nint)_First + 16))
             ClassicAllocatorDestroy(_Al, _First);
@@ -406,7 +406,7 @@ internal unsafe partial class Module1
         return default(std._Nonscalar_ptr_iterator_tag);
     }
 
-    internal static void DestroyFltmRange(GeviScope.TGscArchiveLevelFLTM* _First, GeviScope.TGscArchiveLevelFLTM* _Last, std.le* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroyFltmRange(GeviScope.TGscArchiveLevelFLTM* _First, GeviScope.TGscArchiveLevelFLTM* _Last, std.FltmAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         // FLTM records are 32 bytes apart, matching the stride used when allocating.
         for (; (nint)_First != (nint)_Last; _First = (GeviScope.TGscArchiveLevelFLTM*)((nint)_First + 32))
@@ -418,62 +418,62 @@ internal unsafe partial class Module1
         return default(std._Undefined_move_tag);
     }
 
-    internal static void GuidAllocatorConstruct(std.ib* allocator, _GUID* _Ptr, _GUID* _Val)
+    internal static void GuidAllocatorConstruct(std.GuidAllocator* allocator, _GUID* _Ptr, _GUID* _Val)
     {
-        bib(_Ptr, _Val);
+        GuidCopyConstruct(_Ptr, _Val);
     }
 
-    internal static void GuidAllocatorDestroy(std.ib* allocator, _GUID* _Ptr)
+    internal static void GuidAllocatorDestroy(std.GuidAllocator* allocator, _GUID* _Ptr)
     {
         DestroyGuid(_Ptr);
     }
 
-    internal static void SetupReadAllocatorConstruct(std.ko* allocator, GeviScope.TGscSetupReadRequest* _Ptr, GeviScope.TGscSetupReadRequest* _Val)
+    internal static void SetupReadAllocatorConstruct(std.SetupReadAllocator* allocator, GeviScope.TGscSetupReadRequest* _Ptr, GeviScope.TGscSetupReadRequest* _Val)
     {
-        bid(_Ptr, _Val);
+        SetupReadCopyConstruct(_Ptr, _Val);
     }
 
-    internal static void SetupReadAllocatorDestroy(std.ko* allocator, GeviScope.TGscSetupReadRequest* _Ptr)
+    internal static void SetupReadAllocatorDestroy(std.SetupReadAllocator* allocator, GeviScope.TGscSetupReadRequest* _Ptr)
     {
         DestroySetupRead(_Ptr);
     }
 
-    internal static void StringAllocatorConstruct(std.ks* allocator, std.ar* _Ptr, std.ar* _Val)
+    internal static void StringAllocatorConstruct(std.StringAllocator* allocator, std.StdString* _Ptr, std.StdString* _Val)
     {
-        bif(_Ptr, _Val);
+        StringCopyConstruct(_Ptr, _Val);
     }
 
-    internal static void StringAllocatorDestroy(std.ks* allocator, std.ar* _Ptr)
+    internal static void StringAllocatorDestroy(std.StringAllocator* allocator, std.StdString* _Ptr)
     {
         DestroyString(_Ptr);
     }
 
-    internal static void SetupWriteAllocatorConstruct(std.kw* allocator, GeviScope.TGscSetupWriteRequest* _Ptr, GeviScope.TGscSetupWriteRequest* _Val)
+    internal static void SetupWriteAllocatorConstruct(std.SetupWriteAllocator* allocator, GeviScope.TGscSetupWriteRequest* _Ptr, GeviScope.TGscSetupWriteRequest* _Val)
     {
-        bih(_Ptr, _Val);
+        SetupWriteCopyConstruct(_Ptr, _Val);
     }
 
-    internal static void SetupWriteAllocatorDestroy(std.kw* allocator, GeviScope.TGscSetupWriteRequest* _Ptr)
+    internal static void SetupWriteAllocatorDestroy(std.SetupWriteAllocator* allocator, GeviScope.TGscSetupWriteRequest* _Ptr)
     {
         DestroySetupWrite(_Ptr);
     }
 
-    internal static void ClassicAllocatorConstruct(std.la* allocator, GeviScope.TGscArchiveLevelClassic* _Ptr, GeviScope.TGscArchiveLevelClassic* _Val)
+    internal static void ClassicAllocatorConstruct(std.ClassicAllocator* allocator, GeviScope.TGscArchiveLevelClassic* _Ptr, GeviScope.TGscArchiveLevelClassic* _Val)
     {
-        bij(_Ptr, _Val);
+        ClassicCopyConstruct(_Ptr, _Val);
     }
 
-    internal static void ClassicAllocatorDestroy(std.la* allocator, GeviScope.TGscArchiveLevelClassic* _Ptr)
+    internal static void ClassicAllocatorDestroy(std.ClassicAllocator* allocator, GeviScope.TGscArchiveLevelClassic* _Ptr)
     {
         DestroyClassic(_Ptr);
     }
 
-    internal static void FltmAllocatorConstruct(std.le* allocator, GeviScope.TGscArchiveLevelFLTM* _Ptr, GeviScope.TGscArchiveLevelFLTM* _Val)
+    internal static void FltmAllocatorConstruct(std.FltmAllocator* allocator, GeviScope.TGscArchiveLevelFLTM* _Ptr, GeviScope.TGscArchiveLevelFLTM* _Val)
     {
-        bil(_Ptr, _Val);
+        FltmCopyConstruct(_Ptr, _Val);
     }
 
-    internal static void FltmAllocatorDestroy(std.le* allocator, GeviScope.TGscArchiveLevelFLTM* _Ptr)
+    internal static void FltmAllocatorDestroy(std.FltmAllocator* allocator, GeviScope.TGscArchiveLevelFLTM* _Ptr)
     {
         DestroyFltm(_Ptr);
     }
@@ -483,7 +483,7 @@ internal unsafe partial class Module1
         return *_It;
     }
 
-    internal static std.ar* StringCheckedBase(std.ar** _It, std._Unchanged_checked_iterator_base_type_tag tag)
+    internal static std.StdString* StringCheckedBase(std.StdString** _It, std._Unchanged_checked_iterator_base_type_tag tag)
     {
         return *_It;
     }
@@ -493,20 +493,20 @@ internal unsafe partial class Module1
     /// unread elements. Swapping moves each string's contents rather than copying them. The return
     /// value is the start of the filled destination.
     /// </summary>
-    internal static std.ar* StringCopyBackward(std.ar* _First, std.ar* _Last, std.ar* _Dest, std.forward_iterator_tag iteratorTag, std._Swap_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+    internal static std.StdString* StringCopyBackward(std.StdString* _First, std.StdString* _Last, std.StdString* _Dest, std.forward_iterator_tag iteratorTag, std._Swap_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
     {
         while ((nint)_First != (nint)_Last)
         {
-            _Last = (std.ar*)((nint)_Last - 28);
-            _Dest = (std.ar*)((nint)_Dest - 28);
+            _Last = (std.StdString*)((nint)_Last - 28);
+            _Dest = (std.StdString*)((nint)_Dest - 28);
             SwapStringsForMove(_Dest, _Last);
         }
         return _Dest;
     }
 
-    internal static _GUID* GuidUninitializedMove(_GUID* _First, _GUID* _Last, _GUID* _Dest, std.ib* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+    internal static _GUID* GuidUninitializedMove(_GUID* _First, _GUID* _Last, _GUID* _Dest, std.GuidAllocator* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
     {
-        return bir(_First, _Last, _Dest, _Al);
+        return GuidUninitMove(_First, _Last, _Dest, _Al);
     }
 
     /// <summary>
@@ -520,7 +520,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static void DestroyString(std.ar* _Ptr)
+    internal static void DestroyString(std.StdString* _Ptr)
     {
         // Flag 0 runs the string destructor without freeing the memory, as element destruction
         // inside a vector requires.
@@ -539,16 +539,16 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static void* StringScalarDeletingDestructor(std.ar* stringObject, uint flags)
+    internal static void* StringScalarDeletingDestructor(std.StdString* stringObject, uint flags)
     {
-        bwm(stringObject);
+        StringDestruct(stringObject);
         // Bit 1 of the flags decides whether the memory is freed after destruction.
         if ((flags & 1u) != 0u)
             delete(stringObject);
         return stringObject;
     }
 
-    internal static void SwapStringsForMove(std.ar* _Left, std.ar* _Right)
+    internal static void SwapStringsForMove(std.StdString* _Left, std.StdString* _Right)
     {
         SwapStrings(_Left, _Right);
     }
@@ -556,7 +556,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Reverses a range in place. Last is stepped back first so that it points at a real element.
     /// </summary>
-    internal static void ReverseBytes(std.ep* vector, byte* _First, byte* _Last)
+    internal static void ReverseBytes(std.UCharVector* vector, byte* _First, byte* _Last)
     {
         while ((nint)_First != (nint)_Last)
         {
@@ -570,7 +570,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ReverseGuids(std.fj* vector, _GUID* _First, _GUID* _Last)
+    internal static void ReverseGuids(std.GuidVector* vector, _GUID* _First, _GUID* _Last)
     {
         while ((nint)_First != (nint)_Last)
         {
@@ -582,19 +582,19 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static byte* ByteVectorUninitializedCopy(std.ep* vector, byte* _First, byte* _Last, byte* _Ptr)
+    internal static byte* ByteVectorUninitializedCopy(std.UCharVector* vector, byte* _First, byte* _Last, byte* _Ptr)
     {
-        return bje(_First, _Last, _Ptr, (std.fz*)((nint)vector + 8));
+        return UCharUninitCopy(_First, _Last, _Ptr, (std.UCharAllocator*)((nint)vector + 8));
     }
 
-    internal static _GUID* GuidVectorUninitializedMove(std.fj* vector, _GUID* _First, _GUID* _Last, _GUID* _Ptr)
+    internal static _GUID* GuidVectorUninitializedMove(std.GuidVector* vector, _GUID* _First, _GUID* _Last, _GUID* _Ptr)
     {
-        return bjg(_First, _Last, _Ptr, (std.ib*)((nint)vector + 8));
+        return bjg(_First, _Last, _Ptr, (std.GuidAllocator*)((nint)vector + 8));
     }
 
-    internal static void SwapStrings(std.ar* _Left, std.ar* _Right)
+    internal static void SwapStrings(std.StdString* _Left, std.StdString* _Right)
     {
-        bxa(_Left, _Right);
+        StringSwap(_Left, _Right);
     }
 
     internal static void SwapBytes(byte* _Left, byte* _Right)
@@ -604,7 +604,7 @@ internal unsafe partial class Module1
 
     internal static void SwapGuids(_GUID* _Left, _GUID* _Right)
     {
-        bji(_Left, _Right);
+        GuidSwap(_Left, _Right);
     }
 
     internal static void AddByteDistance(byte* _First, byte* _Last, uint* _Off, std.random_access_iterator_tag tag)
@@ -760,9 +760,9 @@ internal unsafe partial class Module1
         CheckDbiResult(PLC_Notification_GetEventData(notification, Data));
     }
 
-    internal static void* WStringScalarDeletingDestructor(std.at* stringObject, uint flags)
+    internal static void* WStringScalarDeletingDestructor(std.StdWString* stringObject, uint flags)
     {
-        bwp(stringObject);
+        WStringDestruct(stringObject);
         if ((flags & 1u) != 0u)
             delete(stringObject);
         return stringObject;
@@ -821,21 +821,21 @@ internal unsafe partial class Module1
         GLibExceptionDestroy((GLib.GLibException*)exception);
     }
 
-    internal static void AssignBookmark(std.ep* Bookmark, byte* BookmarkData, uint BookmarkLength)
+    internal static void AssignBookmark(std.UCharVector* Bookmark, byte* BookmarkData, uint BookmarkLength)
     {
         // The end pointer is the data pointer plus the length, so a length of 0 assigns an empty
         // bookmark.
-        bey(Bookmark, BookmarkData, (byte*)((nint)BookmarkData + (int)BookmarkLength));
+        UCharVectorAssignRange(Bookmark, BookmarkData, (byte*)((nint)BookmarkData + (int)BookmarkLength));
     }
 
-    internal static void AssignString(std.ar* StringObject, sbyte* StringData, uint StringLength)
+    internal static void AssignString(std.StdString* StringObject, sbyte* StringData, uint StringLength)
     {
-        bxe(StringObject, StringData, StringLength);
+        StringAssignChars(StringObject, StringData, StringLength);
     }
 
-    internal static void AssignWString(std.at* WStringObject, char* StringData, uint StringLength)
+    internal static void AssignWString(std.StdWString* WStringObject, char* StringData, uint StringLength)
     {
-        bxf(WStringObject, StringData, StringLength);
+        WStringAssignChars(WStringObject, StringData, StringLength);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -855,7 +855,7 @@ internal unsafe partial class Module1
 
     internal static void EasterSunday(uint Year, uint* MonthOut, uint* DayOut)
     {
-        // The native status is passed to acm. The month and day are written through the out
+        // The native status is passed to CheckDbiResult. The month and day are written through the out
         // pointers.
         CheckDbiResult(GLibDateTime_EasterSunday(Year, MonthOut, DayOut));
     }

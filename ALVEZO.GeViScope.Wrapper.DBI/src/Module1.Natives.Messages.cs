@@ -22,11 +22,11 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern unsafe bool GscAct_StoreToTextBufferW(CGscMessage* p0, char* p1, uint p2, [MarshalAs(UnmanagedType.U1)] bool p3, [MarshalAs(UnmanagedType.U1)] bool p4, uint* p5);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bnl(CGscMessage* p0, std.ep* p1, int p2);
+    internal static extern unsafe uint bnl(CGscMessage* p0, std.UCharVector* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bnm(CGscMessage* p0, std.mw* p1, int p2);
+    internal static extern unsafe uint bnm(CGscMessage* p0, std.CharVector* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bnn(CGscMessage* p0, std.mx* p1, int p2);
+    internal static extern unsafe uint bnn(CGscMessage* p0, std.WCharVector* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint bno(CGscMessage* p0, fs* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -34,67 +34,67 @@ internal partial class Module1
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint bnq(CGscMessage* p0, mz* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bnr(CGscMessage* p0, std.mw* p1, int p2);
+    internal static extern unsafe uint bnr(CGscMessage* p0, std.CharVector* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bns(CGscMessage* p0, std.mx* p1, int p2);
+    internal static extern unsafe uint bns(CGscMessage* p0, std.WCharVector* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint bnt(CGscMessage* p0, my* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint bnu(CGscMessage* p0, mz* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bnv(CGscMessage* p0, std.ar* p1, int p2);
+    internal static extern unsafe uint bnv(CGscMessage* p0, std.StdString* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bnw(CGscMessage* p0, std.at* p1, int p2);
+    internal static extern unsafe uint bnw(CGscMessage* p0, std.StdWString* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bnx(CGscMessage* p0, std.ar* p1, int p2);
+    internal static extern unsafe uint bnx(CGscMessage* p0, std.StdString* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bny(CGscMessage* p0, std.at* p1, int p2);
+    internal static extern unsafe uint bny(CGscMessage* p0, std.StdWString* p1, int p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe sbyte* bwn(std.ar* p0);
+    internal static extern unsafe sbyte* StringCStr(std.StdString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bxd(std.ar* p0);
+    internal static extern unsafe uint StringSize(std.StdString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe sbyte* bxj(std.ar* p0, uint p1);
+    internal static extern unsafe sbyte* StringAt(std.StdString* p0, uint p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bxo(std.ar* p0, uint p1);
+    internal static extern unsafe void StringResize(std.StdString* p0, uint p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe char* bwv(std.at* p0);
+    internal static extern unsafe char* WStringCStr(std.StdWString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bxg(std.at* p0);
+    internal static extern unsafe uint WStringSize(std.StdWString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe char* bxq(std.at* p0, uint p1);
+    internal static extern unsafe char* WStringAt(std.StdWString* p0, uint p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bxp(std.at* p0, uint p1);
+    internal static extern unsafe void WStringResize(std.StdWString* p0, uint p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bwz(std.at* p0, std.at* p1);
+    internal static extern unsafe void WStringAssign(std.StdWString* p0, std.StdWString* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bsi(std.at* p0, std.at* p1);
+    internal static extern unsafe void WStringCopyConstruct(std.StdWString* p0, std.StdWString* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bsj(std.at* p0);
+    internal static extern unsafe void bsj(std.StdWString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.at* bov(uint p0, int p1);
+    internal static extern unsafe std.StdWString* AllocateWStrings(uint p0, int p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void boq(std.at* p0, uint p1, std.at* p2, std.ng* p3);
+    internal static extern unsafe void WStringUninitFill(std.StdWString* p0, uint p1, std.StdWString* p2, std.WStringAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.at* bpw(std.at* p0, std.at* p1, std.at* p2, std.ng* p3);
+    internal static extern unsafe std.StdWString* WStringUninitCopy(std.StdWString* p0, std.StdWString* p1, std.StdWString* p2, std.WStringAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bor(std.at* p0, std.at* p1, std.ng* p2);
+    internal static extern unsafe void WStringDestroyRange(std.StdWString* p0, std.StdWString* p1, std.WStringAllocator* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.at* bpr(std.at** p0, std._Unchanged_checked_iterator_base_type_tag p1);
+    internal static extern unsafe std.StdWString* WStringCheckedBase(std.StdWString** p0, std._Unchanged_checked_iterator_base_type_tag p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bqa(std.ep* p0, uint p1, byte p2);
+    internal static extern unsafe void UCharVectorResize(std.UCharVector* p0, uint p1, byte p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bqe(std.mw* p0);
+    internal static extern unsafe uint CharVectorSize(std.CharVector* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe sbyte* bqf(std.mw* p0, uint p1);
+    internal static extern unsafe sbyte* CharVectorAt(std.CharVector* p0, uint p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bqd(std.mw* p0, uint p1, sbyte p2);
+    internal static extern unsafe void CharVectorResize(std.CharVector* p0, uint p1, sbyte p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint bqh(std.mx* p0);
+    internal static extern unsafe uint WCharVectorSize(std.WCharVector* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe char* bqi(std.mx* p0, uint p1);
+    internal static extern unsafe char* WCharVectorAt(std.WCharVector* p0, uint p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bqg(std.mx* p0, uint p1);
+    internal static extern unsafe void WCharVectorResize(std.WCharVector* p0, uint p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe uint bqk(fs* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -258,63 +258,63 @@ internal partial class Module1
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe sbyte* AnsiStringCStr(AnsiString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe _Container_base_aux* abd(_Iterator_base_aux* p0);
+    internal static extern unsafe _Container_base_aux* IteratorBaseAuxGetContainer(_Iterator_base_aux* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void bvu(bs* p0, bs* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void bwq(bu* p0, bu* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bel();
+    internal static extern unsafe void ThrowFltmVectorTooLong();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfv(GeviScope.TGscArchiveLevelFLTM* p0, GeviScope.TGscArchiveLevelFLTM* p1, std.le* p2);
+    internal static extern unsafe void FltmDestroyRange(GeviScope.TGscArchiveLevelFLTM* p0, GeviScope.TGscArchiveLevelFLTM* p1, std.FltmAllocator* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfw(GeviScope.TGscArchiveLevelFLTM* p0, uint p1, GeviScope.TGscArchiveLevelFLTM* p2, std.le* p3);
+    internal static extern unsafe void FltmUninitFill(GeviScope.TGscArchiveLevelFLTM* p0, uint p1, GeviScope.TGscArchiveLevelFLTM* p2, std.FltmAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe GeviScope.TGscSetupReadRequest* bgb(uint p0, int p1);
+    internal static extern unsafe GeviScope.TGscSetupReadRequest* AllocateSetupReadRequests(uint p0, int p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe GeviScope.TGscSetupWriteRequest* bgc(uint p0, int p1);
+    internal static extern unsafe GeviScope.TGscSetupWriteRequest* AllocateSetupWriteRequests(uint p0, int p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe GeviScope.TGscArchiveLevelClassic* bgd(uint p0, int p1);
+    internal static extern unsafe GeviScope.TGscArchiveLevelClassic* AllocateClassicLevels(uint p0, int p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe GeviScope.TGscArchiveLevelFLTM* bge(uint p0, int p1);
+    internal static extern unsafe GeviScope.TGscArchiveLevelFLTM* AllocateFltmLevels(uint p0, int p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.ar* bgs(std.ar* p0, std.ar* p1, std.ar* p2, std.ks* p3);
+    internal static extern unsafe std.StdString* StringUninitCopy(std.StdString* p0, std.StdString* p1, std.StdString* p2, std.StringAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe _GUID* bhe(_GUID* p0, _GUID* p1, _GUID* p2, std.ib* p3);
+    internal static extern unsafe _GUID* GuidUninitCopy(_GUID* p0, _GUID* p1, _GUID* p2, std.GuidAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bwy(std.ar* p0, std.ar* p1);
+    internal static extern unsafe void StringAssign(std.StdString* p0, std.StdString* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bib(_GUID* p0, _GUID* p1);
+    internal static extern unsafe void GuidCopyConstruct(_GUID* p0, _GUID* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bid(GeviScope.TGscSetupReadRequest* p0, GeviScope.TGscSetupReadRequest* p1);
+    internal static extern unsafe void SetupReadCopyConstruct(GeviScope.TGscSetupReadRequest* p0, GeviScope.TGscSetupReadRequest* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bif(std.ar* p0, std.ar* p1);
+    internal static extern unsafe void StringCopyConstruct(std.StdString* p0, std.StdString* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bih(GeviScope.TGscSetupWriteRequest* p0, GeviScope.TGscSetupWriteRequest* p1);
+    internal static extern unsafe void SetupWriteCopyConstruct(GeviScope.TGscSetupWriteRequest* p0, GeviScope.TGscSetupWriteRequest* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bij(GeviScope.TGscArchiveLevelClassic* p0, GeviScope.TGscArchiveLevelClassic* p1);
+    internal static extern unsafe void ClassicCopyConstruct(GeviScope.TGscArchiveLevelClassic* p0, GeviScope.TGscArchiveLevelClassic* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bil(GeviScope.TGscArchiveLevelFLTM* p0, GeviScope.TGscArchiveLevelFLTM* p1);
+    internal static extern unsafe void FltmCopyConstruct(GeviScope.TGscArchiveLevelFLTM* p0, GeviScope.TGscArchiveLevelFLTM* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe _GUID* bir(_GUID* p0, _GUID* p1, _GUID* p2, std.ib* p3);
+    internal static extern unsafe _GUID* GuidUninitMove(_GUID* p0, _GUID* p1, _GUID* p2, std.GuidAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bwm(std.ar* p0);
+    internal static extern unsafe void StringDestruct(std.StdString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bwp(std.at* p0);
+    internal static extern unsafe void WStringDestruct(std.StdWString* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe byte* bje(byte* p0, byte* p1, byte* p2, std.fz* p3);
+    internal static extern unsafe byte* UCharUninitCopy(byte* p0, byte* p1, byte* p2, std.UCharAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe _GUID* bjg(_GUID* p0, _GUID* p1, _GUID* p2, std.ib* p3);
+    internal static extern unsafe _GUID* bjg(_GUID* p0, _GUID* p1, _GUID* p2, std.GuidAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bxa(std.ar* p0, std.ar* p1);
+    internal static extern unsafe void StringSwap(std.StdString* p0, std.StdString* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bji(_GUID* p0, _GUID* p1);
+    internal static extern unsafe void GuidSwap(_GUID* p0, _GUID* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bey(std.ep* p0, byte* p1, byte* p2);
+    internal static extern unsafe void UCharVectorAssignRange(std.UCharVector* p0, byte* p1, byte* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bxe(std.ar* p0, sbyte* p1, uint p2);
+    internal static extern unsafe void StringAssignChars(std.StdString* p0, sbyte* p1, uint p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bxf(std.at* p0, char* p1, uint p2);
+    internal static extern unsafe void WStringAssignChars(std.StdWString* p0, char* p1, uint p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe IntPtr GetSharedInstance();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -450,22 +450,22 @@ internal partial class Module1
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void memmove_s(void* p0, uint p1, void* p2, uint p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe uint afw(std.ep* p0);
+    internal static extern unsafe uint UCharVectorSize(std.UCharVector* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern unsafe bool afx(std.ep* p0);
+    internal static extern unsafe bool UCharVectorEmpty(std.UCharVector* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe byte* afz(std.ep* p0);
+    internal static extern unsafe byte* UCharVectorFront(std.UCharVector* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void aga(std.ep* p0, byte* p1);
+    internal static extern unsafe void UCharVectorAssignSingle(std.UCharVector* p0, byte* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void aie(std.ep* p0);
+    internal static extern unsafe void UCharVectorClear(std.UCharVector* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void ban(std.fj* p0);
+    internal static extern unsafe void GuidVectorClear(std.GuidVector* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bam(std.fj* p0, _GUID* p1);
+    internal static extern unsafe void GuidVectorAssignSingle(std.GuidVector* p0, _GUID* p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bez(std.fj* p0, _GUID* p1, _GUID* p2);
+    internal static extern unsafe void GuidVectorAssignRange(std.GuidVector* p0, _GUID* p1, _GUID* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void bar(std.li* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -479,39 +479,39 @@ internal partial class Module1
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void bcb(std.lo* p0);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bcj();
+    internal static extern unsafe void ThrowGuidVectorTooLong();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bcw();
+    internal static extern unsafe void ThrowStringVectorTooLong();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bdz();
+    internal static extern unsafe void ThrowSetupReadVectorTooLong();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bed();
+    internal static extern unsafe void ThrowSetupWriteVectorTooLong();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bei();
+    internal static extern unsafe void ThrowClassicVectorTooLong();
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfa(std.ar* p0, uint p1, std.ar* p2, std.ks* p3);
+    internal static extern unsafe void StringUninitFill(std.StdString* p0, uint p1, std.StdString* p2, std.StringAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfc(_GUID* p0, _GUID* p1, std.ib* p2);
+    internal static extern unsafe void GuidDestroyRange(_GUID* p0, _GUID* p1, std.GuidAllocator* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfd(_GUID* p0, uint p1, _GUID* p2, std.ib* p3);
+    internal static extern unsafe void GuidUninitFill(_GUID* p0, uint p1, _GUID* p2, std.GuidAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe _GUID* bff(uint p0, int p1);
+    internal static extern unsafe _GUID* AllocateGuids(uint p0, int p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfg(GeviScope.TGscSetupReadRequest* p0, GeviScope.TGscSetupReadRequest* p1, std.ko* p2);
+    internal static extern unsafe void SetupReadDestroyRange(GeviScope.TGscSetupReadRequest* p0, GeviScope.TGscSetupReadRequest* p1, std.SetupReadAllocator* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfh(GeviScope.TGscSetupReadRequest* p0, uint p1, GeviScope.TGscSetupReadRequest* p2, std.ko* p3);
+    internal static extern unsafe void SetupReadUninitFill(GeviScope.TGscSetupReadRequest* p0, uint p1, GeviScope.TGscSetupReadRequest* p2, std.SetupReadAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfj(std.ar* p0, std.ar* p1, std.ks* p2);
+    internal static extern unsafe void StringDestroyRange(std.StdString* p0, std.StdString* p1, std.StringAllocator* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe std.ar* bfo(uint p0, int p1);
+    internal static extern unsafe std.StdString* AllocateStrings(uint p0, int p1);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfp(GeviScope.TGscSetupWriteRequest* p0, GeviScope.TGscSetupWriteRequest* p1, std.kw* p2);
+    internal static extern unsafe void SetupWriteDestroyRange(GeviScope.TGscSetupWriteRequest* p0, GeviScope.TGscSetupWriteRequest* p1, std.SetupWriteAllocator* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfq(GeviScope.TGscSetupWriteRequest* p0, uint p1, GeviScope.TGscSetupWriteRequest* p2, std.kw* p3);
+    internal static extern unsafe void SetupWriteUninitFill(GeviScope.TGscSetupWriteRequest* p0, uint p1, GeviScope.TGscSetupWriteRequest* p2, std.SetupWriteAllocator* p3);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bfs(GeviScope.TGscArchiveLevelClassic* p0, GeviScope.TGscArchiveLevelClassic* p1, std.la* p2);
+    internal static extern unsafe void ClassicDestroyRange(GeviScope.TGscArchiveLevelClassic* p0, GeviScope.TGscArchiveLevelClassic* p1, std.ClassicAllocator* p2);
     [DllImport(Lib, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bft(GeviScope.TGscArchiveLevelClassic* p0, uint p1, GeviScope.TGscArchiveLevelClassic* p2, std.la* p3);
+    internal static extern unsafe void ClassicUninitFill(GeviScope.TGscArchiveLevelClassic* p0, uint p1, GeviScope.TGscArchiveLevelClassic* p2, std.ClassicAllocator* p3);
 
     // Fields of the module start-up code (no job reaches it).
     internal static unsafe void* lockHandle;

@@ -701,7 +701,7 @@ internal partial class Module1 {
         // sets the new end.
         next = (byte*)(*(int*)((nint)_Right + 12) + (int)ByteVectorSize(self));
         CopyBytes((byte*)*(int*)((nint)_Right + 12), next, (byte*)*(int*)((nint)self + 12));
-        *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy((std.ep*)self, next, (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 16));
+        *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy((std.UCharVector*)self, next, (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 16));
       }
       else
       {
@@ -714,7 +714,7 @@ internal partial class Module1 {
           ByteAllocatorDeallocate((ByteAllocator*)((nint)self + 8), (byte*)*(int*)((nint)self + 12), (uint)(*(int*)((nint)self + 20) - *(int*)((nint)self + 12)));
         }
         if ( ByteVectorAllocate(self, ByteVectorSize(_Right)) )
-          *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy((std.ep*)self, (byte*)*(int*)((nint)_Right + 12), (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 12));
+          *(int*)((nint)self + 16) = (int)ByteVectorUninitializedCopy((std.UCharVector*)self, (byte*)*(int*)((nint)_Right + 12), (byte*)*(int*)((nint)_Right + 16), (byte*)*(int*)((nint)self + 12));
       }
     }
     result = self;

@@ -1404,9 +1404,9 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
 
         private unsafe GLib.TGLibDateTime* _nativeEventTime_B;
 
-        private unsafe std.at* _nativeEventString_A;
+        private unsafe std.StdWString* _nativeEventString_A;
 
-        private unsafe std.at* _nativeEventString_B;
+        private unsafe std.StdWString* _nativeEventString_B;
 
         private bool disposed;
 
@@ -1456,7 +1456,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
 
         /// <summary>
         /// Each pointer is freed at most once and then nulled, so a later Dispose or the finalizer
-        /// skips it. The string pointers are released through bke with flag 1 and the time pointers
+        /// skips it. The string pointers are released through WStringScalarDeletingDestructor with flag 1 and the time pointers
         /// through delete; this pairing of release call and pointer kind must stay as it is.
         /// </summary>
         private unsafe void Cleanup()
@@ -1473,7 +1473,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             }
             if (_nativeEventString_A != null)
             {
-                std.at* nativeStringA = _nativeEventString_A;
+                std.StdWString* nativeStringA = _nativeEventString_A;
                 if (nativeStringA != null)
                 {
                     Module1.WStringScalarDeletingDestructor(nativeStringA, 1u);
@@ -1482,7 +1482,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
             }
             if (_nativeEventString_B != null)
             {
-                std.at* nativeStringB = _nativeEventString_B;
+                std.StdWString* nativeStringB = _nativeEventString_B;
                 if (nativeStringB != null)
                 {
                     Module1.WStringScalarDeletingDestructor(nativeStringB, 1u);

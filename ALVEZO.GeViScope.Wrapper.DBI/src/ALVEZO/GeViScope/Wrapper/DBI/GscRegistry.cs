@@ -30,7 +30,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
     /// <summary>The server's setup registry.</summary>
     public unsafe class GscRegistry : GscServerObject
     {
-        public GscRegistry(GscServerBase server) : base(Module1.Server_CreateRegistry(NativeServer(server)), &Module1.auq)
+        public GscRegistry(GscServerBase server) : base(Module1.Server_CreateRegistry(NativeServer(server)), &Module1.RegistryDestroy)
         {
         }
     }
