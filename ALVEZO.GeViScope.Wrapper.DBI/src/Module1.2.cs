@@ -48,23 +48,17 @@ internal unsafe partial class Module1
     
     internal static GeviScope.TGscServerVolumeInfo* VolumeInfoCheckedBase(GeviScope.TGscServerVolumeInfo** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
     {
-        var _Result = *_It;
-        
-        return _Result;
+        return *_It;
     }
     
     internal static long* Int64CheckedBase(long** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
     {
-        var _Result = *_It;
-        
-        return _Result;
+        return *_It;
     }
     
     internal static GeviScope.TGscPlcNotification** NotificationCheckedBase(GeviScope.TGscPlcNotification*** _It, std._Unchanged_checked_iterator_base_type_tag _Tag)
     {
-        var _Result = *_It;
-        
-        return _Result;
+        return *_It;
     }
     
     /// <summary>
@@ -91,8 +85,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static char* StringToUnicodeValue(ALVEZO.GeViScope.Wrapper.Shared.StringToUnicode* _Pthis)
     {
-        var _Result = *(char**)_Pthis;
-        return _Result;
+        return *(char**)_Pthis;
     }
     
     internal static GscMediaImports.TADParams* ADParamsInit(GscMediaImports.TADParams* _Pthis)
@@ -120,8 +113,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static GLib.TGLibDateTime* RegVariantValueAsDateTime(GeviScope.TGscRegVariantValue* _Pthis)
     {
-        var _Result = (GLib.TGLibDateTime*)_Pthis;
-        return _Result;
+        return (GLib.TGLibDateTime*)_Pthis;
     }
     
     internal static GeviScope.TGscRegVariant* RegVariantInit(GeviScope.TGscRegVariant* _Pthis)
@@ -326,14 +318,12 @@ internal unsafe partial class Module1
     internal static uint GuidVectorSize(std.GuidVector* _Pthis)
     {
         // Element count for 16-byte GUIDs: (end - first) >> 4, so 64 bytes gives 4.
-        var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 4);
-        return _Result;
+        return (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 4);
     }
     
     internal static uint SetupReadVectorSize(std.SetupReadVector* _Pthis)
     {
-        var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 3);
-        return _Result;
+        return (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 3);
     }
     
     internal static GeviScope.TGscSetupReadRequest* SetupReadVectorAt(std.SetupReadVector* _Pthis, uint _Pos)
@@ -345,8 +335,7 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         
-        var _Result = (GeviScope.TGscSetupReadRequest*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 8u));
-        return _Result;
+        return (GeviScope.TGscSetupReadRequest*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 8u));
     }
     
     internal static std.StdString* StringVectorAt(std.StringVector* _Pthis, uint _Pos)
@@ -358,14 +347,12 @@ internal unsafe partial class Module1
         
         // 28-byte elements cannot be addressed with a shift, so the offset is _Pos * 28 and the
         // size in StringVectorSize is divided by 28 (84 bytes gives 3).
-        var _Result = (std.StdString*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 28u));
-        return _Result;
+        return (std.StdString*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 28u));
     }
     
     internal static uint SetupWriteVectorSize(std.SetupWriteVector* _Pthis)
     {
-        var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 3);
-        return _Result;
+        return (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 3);
     }
     
     internal static GeviScope.TGscSetupWriteRequest* SetupWriteVectorAt(std.SetupWriteVector* _Pthis, uint _Pos)
@@ -375,21 +362,18 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         
-        var _Result = (GeviScope.TGscSetupWriteRequest*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 8u));
-        return _Result;
+        return (GeviScope.TGscSetupWriteRequest*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 8u));
     }
     
     internal static _GUID* GuidIteratorValue(std.GuidVectorIterator* _Pthis)
     {
-        var result = GuidConstIteratorValue((std.GuidVectorConstIterator*)_Pthis);
-        return result;
+        return GuidConstIteratorValue((std.GuidVectorConstIterator*)_Pthis);
     }
     
     internal static std.GuidVectorIterator* GuidIteratorNext(std.GuidVectorIterator* _Pthis)
     {
         GuidConstIteratorNext((std.GuidVectorConstIterator*)_Pthis);
-        var result = _Pthis;
-        return result;
+        return _Pthis;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -407,8 +391,7 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         
-        var _Result = (GeviScope.TGscArchiveLevelClassic*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 16u));
-        return _Result;
+        return (GeviScope.TGscArchiveLevelClassic*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 16u));
     }
     
     internal static GeviScope.TGscArchiveLevelFLTM* FltmVectorAt(std.FltmVector* _Pthis, uint _Pos)
@@ -418,8 +401,7 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         
-        var _Result = (GeviScope.TGscArchiveLevelFLTM*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 32u));
-        return _Result;
+        return (GeviScope.TGscArchiveLevelFLTM*)(*(int*)((uint)_Pthis + 12) + (int)(_Pos * 32u));
     }
     
     internal static void bag(std.kn* _Pthis)
@@ -558,8 +540,7 @@ internal unsafe partial class Module1
     
     internal static uint StringVectorSize(std.StringVector* _Pthis)
     {
-        var _Result = (uint)((*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12)) / 28);
-        return _Result;
+        return (uint)((*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12)) / 28);
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -609,8 +590,7 @@ internal unsafe partial class Module1
     {
         StringUninitFill(_Ptr, _Count, _Val, (std.StringAllocator*)((uint)_Pthis + 8));
         // Returns one past the last filled element: _Ptr + _Count * 28 bytes.
-        var _Result = (std.StdString*)((uint)_Ptr + _Count * 28u);
-        return _Result;
+        return (std.StdString*)((uint)_Ptr + _Count * 28u);
     }
     
     internal static std.StringAllocator* StringAllocatorInit(std.StringAllocator* _Pthis)
@@ -666,8 +646,7 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         
-        var result = *(_GUID**)((uint)_Pthis + 4);
-        return result;
+        return *(_GUID**)((uint)_Pthis + 4);
     }
     
     internal static std.GuidVectorConstIterator* GuidConstIteratorNext(std.GuidVectorConstIterator* _Pthis)
@@ -683,8 +662,7 @@ internal unsafe partial class Module1
         }
         
         *(int*)((uint)_Pthis + 4) += 16;
-        var result = _Pthis;
-        return result;
+        return _Pthis;
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -697,14 +675,12 @@ internal unsafe partial class Module1
             _invalid_parameter_noinfo();
         }
         
-        bool result = *(int*)((uint)_Pthis + 4) == *(int*)((uint)_Right + 4);
-        return result;
+        return *(int*)((uint)_Pthis + 4) == *(int*)((uint)_Right + 4);
     }
     
     internal static uint ClassicVectorSize(std.ClassicVector* _Pthis)
     {
-        var _Result = (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 4);
-        return _Result;
+        return (uint)(*(int*)((uint)_Pthis + 16) - *(int*)((uint)_Pthis + 12) >> 4);
     }
     
     internal static void ClassicVectorTidy(std.ClassicVector* _Pthis)
@@ -777,8 +753,7 @@ internal unsafe partial class Module1
     
     internal static uint GuidVectorMaxSize(std.GuidVector* _Pthis)
     {
-        var result = GuidAllocatorMaxSize((std.GuidAllocator*)((uint)_Pthis + 8));
-        return result;
+        return GuidAllocatorMaxSize((std.GuidAllocator*)((uint)_Pthis + 8));
     }
     
     internal static void GuidVectorDestroy(std.GuidVector* _Pthis, _GUID* _First, _GUID* _Last)
@@ -789,8 +764,7 @@ internal unsafe partial class Module1
     internal static _GUID* GuidVectorUninitializedFill(std.GuidVector* _Pthis, _GUID* _Ptr, uint _Count, _GUID* _Val)
     {
         GuidUninitFill(_Ptr, _Count, _Val, (std.GuidAllocator*)((uint)_Pthis + 8));
-        var _Result = (_GUID*)((uint)_Ptr + _Count * 16u);
-        return _Result;
+        return (_GUID*)((uint)_Ptr + _Count * 16u);
     }
     
     internal static void GuidAllocatorDeallocate(std.GuidAllocator* _Al, _GUID* _Ptr, uint _Count)
@@ -843,8 +817,7 @@ internal unsafe partial class Module1
     internal static GeviScope.TGscSetupReadRequest* SetupReadVectorUninitializedFill(std.SetupReadVector* _Pthis, GeviScope.TGscSetupReadRequest* _Ptr, uint _Count, GeviScope.TGscSetupReadRequest* _Val)
     {
         SetupReadUninitFill(_Ptr, _Count, _Val, (std.SetupReadAllocator*)((uint)_Pthis + 8));
-        var _Result = (GeviScope.TGscSetupReadRequest*)((uint)_Ptr + _Count * 8u);
-        return _Result;
+        return (GeviScope.TGscSetupReadRequest*)((uint)_Ptr + _Count * 8u);
     }
     
     internal static void SetupReadAllocatorDeallocate(std.SetupReadAllocator* _Al, GeviScope.TGscSetupReadRequest* _Ptr, uint _Count)
@@ -860,8 +833,7 @@ internal unsafe partial class Module1
     
     internal static uint StringVectorMaxSize(std.StringVector* _Pthis)
     {
-        var result = StringAllocatorMaxSize((std.StringAllocator*)((uint)_Pthis + 8));
-        return result;
+        return StringAllocatorMaxSize((std.StringAllocator*)((uint)_Pthis + 8));
     }
     
     internal static void StringVectorDestroy(std.StringVector* _Pthis, std.StdString* _First, std.StdString* _Last)
@@ -876,8 +848,7 @@ internal unsafe partial class Module1
     
     internal static std.StdString* StringAllocatorAllocate(std.StringAllocator* _Al, uint _Count)
     {
-        var result = AllocateStrings(_Count, 0);
-        return result;
+        return AllocateStrings(_Count, 0);
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
@@ -918,8 +889,7 @@ internal unsafe partial class Module1
     internal static GeviScope.TGscSetupWriteRequest* SetupWriteVectorUninitializedFill(std.SetupWriteVector* _Pthis, GeviScope.TGscSetupWriteRequest* _Ptr, uint _Count, GeviScope.TGscSetupWriteRequest* _Val)
     {
         SetupWriteUninitFill(_Ptr, _Count, _Val, (std.SetupWriteAllocator*)((uint)_Pthis + 8));
-        var _Result = (GeviScope.TGscSetupWriteRequest*)((uint)_Ptr + _Count * 8u);
-        return _Result;
+        return (GeviScope.TGscSetupWriteRequest*)((uint)_Ptr + _Count * 8u);
     }
     
     internal static void SetupWriteAllocatorDeallocate(std.SetupWriteAllocator* _Al, GeviScope.TGscSetupWriteRequest* _Ptr, uint _Count)
@@ -982,8 +952,7 @@ internal unsafe partial class Module1
     internal static GeviScope.TGscArchiveLevelClassic* ClassicVectorUninitializedFill(std.ClassicVector* _Pthis, GeviScope.TGscArchiveLevelClassic* _Ptr, uint _Count, GeviScope.TGscArchiveLevelClassic* _Val)
     {
         ClassicUninitFill(_Ptr, _Count, _Val, (std.ClassicAllocator*)((uint)_Pthis + 8));
-        var _Result = (GeviScope.TGscArchiveLevelClassic*)((uint)_Ptr + _Count * 16u);
-        return _Result;
+        return (GeviScope.TGscArchiveLevelClassic*)((uint)_Ptr + _Count * 16u);
     }
     
     internal static void ClassicAllocatorDeallocate(std.ClassicAllocator* _Al, GeviScope.TGscArchiveLevelClassic* _Ptr, uint _Count)

@@ -2,134 +2,113 @@ internal partial class Module1
 {
     internal static unsafe GscPLC.CGscMessage* CreateMessageFromTextBuffer(sbyte* Buffer, uint BufferSize, GscPLC.GscMessageClass ExpectedClass, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* ReadChars)
     {
-        GscPLC.CGscMessage* result = GscAct_CreateFromTextBufferA(Buffer, BufferSize, ExpectedClass, UseUTF8Encoding, ReadChars);
-        return result;
+        return GscAct_CreateFromTextBufferA(Buffer, BufferSize, ExpectedClass, UseUTF8Encoding, ReadChars);
     }
 
     internal static unsafe GscPLC.CGscMessage* CreateMessageFromTextBuffer(char* Buffer, uint BufferSize, GscPLC.GscMessageClass ExpectedClass, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* ReadChars)
     {
-        GscPLC.CGscMessage* result = GscAct_CreateFromTextBufferW(Buffer, BufferSize, ExpectedClass, UseUTF8Encoding, ReadChars);
-        return result;
+        return GscAct_CreateFromTextBufferW(Buffer, BufferSize, ExpectedClass, UseUTF8Encoding, ReadChars);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreMessageToBinBuffer(GscPLC.CGscMessage* Message, void* Buffer, uint BufferSize, uint* BytesWritten)
     {
-        bool result = GscAct_StoreToBinBuffer(Message, Buffer, BufferSize, BytesWritten);
-        return result;
+        return GscAct_StoreToBinBuffer(Message, Buffer, BufferSize, BytesWritten);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreMessageToTextBuffer(GscPLC.CGscMessage* Message, sbyte* Buffer, uint BufferSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool OutputAsPlainText, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* CharsWritten)
     {
-        bool result = GscAct_StoreToTextBufferA(Message, Buffer, BufferSize, OutputAsPlainText, UseUTF8Encoding, CharsWritten);
-        return result;
+        return GscAct_StoreToTextBufferA(Message, Buffer, BufferSize, OutputAsPlainText, UseUTF8Encoding, CharsWritten);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreMessageToTextBuffer(GscPLC.CGscMessage* Message, char* Buffer, uint BufferSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool OutputAsPlainText, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* CharsWritten)
     {
-        bool result = GscAct_StoreToTextBufferW(Message, Buffer, BufferSize, OutputAsPlainText, UseUTF8Encoding, CharsWritten);
-        return result;
+        return GscAct_StoreToTextBufferW(Message, Buffer, BufferSize, OutputAsPlainText, UseUTF8Encoding, CharsWritten);
     }
 
     internal static unsafe GscPLC.CGscAction* CreateActionFromBinBuffer(void* Buffer, uint BufferSize, uint* ReadChars)
     {
         // The class is fixed to action before the cast, so the pointer is only reinterpreted after
         // the parser was told which class to expect.
-        GscPLC.CGscAction* result = (GscPLC.CGscAction*)CreateMessageFromBinBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, ReadChars);
-        return result;
+        return (GscPLC.CGscAction*)CreateMessageFromBinBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, ReadChars);
     }
 
     internal static unsafe GscPLC.CGscAction* CreateActionFromTextBuffer(sbyte* Buffer, uint BufferSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* ReadChars)
     {
-        GscPLC.CGscAction* result = (GscPLC.CGscAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, UseUTF8Encoding, ReadChars);
-        return result;
+        return (GscPLC.CGscAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, UseUTF8Encoding, ReadChars);
     }
 
     internal static unsafe GscPLC.CGscAction* CreateActionFromTextBuffer(char* Buffer, uint BufferSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* ReadChars)
     {
-        GscPLC.CGscAction* result = (GscPLC.CGscAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, UseUTF8Encoding, ReadChars);
-        return result;
+        return (GscPLC.CGscAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Action, UseUTF8Encoding, ReadChars);
     }
 
     internal static unsafe GscPLC.CGscMatchAction* CreateMatchActionFromBinBuffer(void* Buffer, uint BufferSize, uint* ReadChars)
     {
         // Same as the action form but requests the match-action class before casting.
-        GscPLC.CGscMatchAction* result = (GscPLC.CGscMatchAction*)CreateMessageFromBinBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, ReadChars);
-        return result;
+        return (GscPLC.CGscMatchAction*)CreateMessageFromBinBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, ReadChars);
     }
 
     internal static unsafe GscPLC.CGscMatchAction* CreateMatchActionFromTextBuffer(sbyte* Buffer, uint BufferSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* ReadChars)
     {
-        GscPLC.CGscMatchAction* result = (GscPLC.CGscMatchAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, UseUTF8Encoding, ReadChars);
-        return result;
+        return (GscPLC.CGscMatchAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, UseUTF8Encoding, ReadChars);
     }
 
     internal static unsafe GscPLC.CGscMatchAction* CreateMatchActionFromTextBuffer(char* Buffer, uint BufferSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool UseUTF8Encoding, uint* ReadChars)
     {
-        GscPLC.CGscMatchAction* result = (GscPLC.CGscMatchAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, UseUTF8Encoding, ReadChars);
-        return result;
+        return (GscPLC.CGscMatchAction*)CreateMessageFromTextBuffer(Buffer, BufferSize, GscPLC.GscMessageClass.GscMessageClass_MatchAction, UseUTF8Encoding, ReadChars);
     }
 
     internal static unsafe uint StoreToBuffer(std.UCharVector* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnl(Message, Buffer, 0);
-        return result;
+        return bnl(Message, Buffer, 0);
     }
 
     internal static unsafe uint StoreToBuffer(std.CharVector* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnm(Message, Buffer, 0);
-        return result;
+        return bnm(Message, Buffer, 0);
     }
 
     internal static unsafe uint StoreToBuffer(std.WCharVector* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnn(Message, Buffer, 0);
-        return result;
+        return bnn(Message, Buffer, 0);
     }
 
     internal static unsafe uint StoreToBuffer(GscPLC.fs* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bno(Message, Buffer, 0);
-        return result;
+        return bno(Message, Buffer, 0);
     }
 
     internal static unsafe uint StoreToBuffer(GscPLC.my* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnp(Message, Buffer, 0);
-        return result;
+        return bnp(Message, Buffer, 0);
     }
 
     internal static unsafe uint StoreToBuffer(GscPLC.mz* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnq(Message, Buffer, 0);
-        return result;
+        return bnq(Message, Buffer, 0);
     }
 
     internal static unsafe uint StorePlainTextToBuffer(std.CharVector* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnr(Message, Buffer, 0);
-        return result;
+        return bnr(Message, Buffer, 0);
     }
 
     internal static unsafe uint StorePlainTextToBuffer(std.WCharVector* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bns(Message, Buffer, 0);
-        return result;
+        return bns(Message, Buffer, 0);
     }
 
     internal static unsafe uint StorePlainTextToBuffer(GscPLC.my* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnt(Message, Buffer, 0);
-        return result;
+        return bnt(Message, Buffer, 0);
     }
 
     internal static unsafe uint StorePlainTextToBuffer(GscPLC.mz* Buffer, GscPLC.CGscMessage* Message)
     {
-        uint result = bnu(Message, Buffer, 0);
-        return result;
+        return bnu(Message, Buffer, 0);
     }
 
     internal static unsafe std.StdString* StoreToBuffer(std.StdString* Buffer, GscPLC.CGscMessage* Message)
@@ -142,8 +121,7 @@ internal partial class Module1
             StringResize(Buffer, written - 1u);
         }
 
-        std.StdString* result = Buffer;
-        return result;
+        return Buffer;
     }
 
     internal static unsafe std.StdWString* StoreToBuffer(std.StdWString* Buffer, GscPLC.CGscMessage* Message)
@@ -155,8 +133,7 @@ internal partial class Module1
             WStringResize(Buffer, written - 1u);
         }
 
-        std.StdWString* result = Buffer;
-        return result;
+        return Buffer;
     }
 
     internal static unsafe std.StdString* StorePlainTextToBuffer(std.StdString* Buffer, GscPLC.CGscMessage* Message)
@@ -168,8 +145,7 @@ internal partial class Module1
             StringResize(Buffer, written - 1u);
         }
 
-        std.StdString* result = Buffer;
-        return result;
+        return Buffer;
     }
 
     internal static unsafe std.StdWString* StorePlainTextToBuffer(std.StdWString* Buffer, GscPLC.CGscMessage* Message)
@@ -180,114 +156,96 @@ internal partial class Module1
             WStringResize(Buffer, written - 1u);
         }
 
-        std.StdWString* result = Buffer;
-        return result;
+        return Buffer;
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadFromBuffer(std.StdString* Buffer, GscPLC.CGscMessage** Message)
     {
-        GscPLC.CGscMessage** result = LoadMessageFromText(Buffer, Message);
-        return result;
+        return LoadMessageFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadFromBuffer(std.StdWString* Buffer, GscPLC.CGscMessage** Message)
     {
-        GscPLC.CGscMessage** result = LoadMessageFromText(Buffer, Message);
-        return result;
+        return LoadMessageFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscAction** LoadFromBuffer(std.StdString* Buffer, GscPLC.CGscAction** Message)
     {
-        GscPLC.CGscAction** result = LoadActionFromText(Buffer, Message);
-        return result;
+        return LoadActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscAction** LoadFromBuffer(std.StdWString* Buffer, GscPLC.CGscAction** Message)
     {
-        GscPLC.CGscAction** result = LoadActionFromText(Buffer, Message);
-        return result;
+        return LoadActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadFromBuffer(std.StdString* Buffer, GscPLC.CGscMatchAction** Message)
     {
-        GscPLC.CGscMatchAction** result = LoadMatchActionFromText(Buffer, Message);
-        return result;
+        return LoadMatchActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadFromBuffer(std.StdWString* Buffer, GscPLC.CGscMatchAction** Message)
     {
-        GscPLC.CGscMatchAction** result = LoadMatchActionFromText(Buffer, Message);
-        return result;
+        return LoadMatchActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadFromBuffer(GscPLC.na* Buffer, GscPLC.CGscMessage** Message)
     {
-        GscPLC.CGscMessage** result = LoadMessageFromText(Buffer, Message);
-        return result;
+        return LoadMessageFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadFromBuffer(GscPLC.nb* Buffer, GscPLC.CGscMessage** Message)
     {
-        GscPLC.CGscMessage** result = LoadMessageFromText(Buffer, Message);
-        return result;
+        return LoadMessageFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscAction** LoadFromBuffer(GscPLC.na* Buffer, GscPLC.CGscAction** Message)
     {
-        GscPLC.CGscAction** result = LoadActionFromText(Buffer, Message);
-        return result;
+        return LoadActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscAction** LoadFromBuffer(GscPLC.nb* Buffer, GscPLC.CGscAction** Message)
     {
-        GscPLC.CGscAction** result = LoadActionFromText(Buffer, Message);
-        return result;
+        return LoadActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadFromBuffer(GscPLC.na* Buffer, GscPLC.CGscMatchAction** Message)
     {
-        GscPLC.CGscMatchAction** result = LoadMatchActionFromText(Buffer, Message);
-        return result;
+        return LoadMatchActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadFromBuffer(GscPLC.nb* Buffer, GscPLC.CGscMatchAction** Message)
     {
-        GscPLC.CGscMatchAction** result = LoadMatchActionFromText(Buffer, Message);
-        return result;
+        return LoadMatchActionFromText(Buffer, Message);
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadFromBuffer(GscPLC.nc* Buffer, GscPLC.CGscMessage** Message)
     {
-        GscPLC.CGscMessage** result = LoadMessageFromBin(BinBufferData(Buffer), BinBufferSize(Buffer), Message);
-        return result;
+        return LoadMessageFromBin(BinBufferData(Buffer), BinBufferSize(Buffer), Message);
     }
 
     internal static unsafe GscPLC.CGscAction** LoadFromBuffer(GscPLC.nc* Buffer, GscPLC.CGscAction** Message)
     {
-        GscPLC.CGscAction** result = LoadActionFromBin(BinBufferData(Buffer), BinBufferSize(Buffer), Message);
-        return result;
+        return LoadActionFromBin(BinBufferData(Buffer), BinBufferSize(Buffer), Message);
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadFromBuffer(GscPLC.nc* Buffer, GscPLC.CGscMatchAction** Message)
     {
-        GscPLC.CGscMatchAction** result = LoadMatchActionFromBin(BinBufferData(Buffer), BinBufferSize(Buffer), Message);
-        return result;
+        return LoadMatchActionFromBin(BinBufferData(Buffer), BinBufferSize(Buffer), Message);
     }
 
     internal static unsafe byte* BinBufferData(GscPLC.nc* self)
     {
         // The first 32-bit field holds the data pointer; the field at offset 4 holds its length.
         // This layout is read directly, so it must not change.
-        byte* result = (byte*)*((int*)self);
-        return result;
+        return (byte*)*((int*)self);
     }
 
     internal static unsafe uint BinBufferSize(GscPLC.nc* self)
     {
         // Length in bytes at offset 4; read as signed and cast, so the sign bit becomes a large
         // unsigned size.
-        uint result = (uint)(*((int*)((nint)self + 4)));
-        return result;
+        return (uint)(*((int*)((nint)self + 4)));
     }
 
     internal static unsafe uint WStringVectorCapacity(std.WStringVector* self)
@@ -302,32 +260,28 @@ internal partial class Module1
             capacity = (*(int*)((nint)self + 20) - *(int*)((nint)self + 12)) / 28;
         }
 
-        uint result = (uint)capacity;
-        return result;
+        return (uint)capacity;
     }
 
     internal static unsafe std.WStringVectorIterator* WStringVectorBegin(std.WStringVector* self, std.WStringVectorIterator* iterator)
     {
         WStringIteratorConstruct(iterator, (std.StdWString*)*(int*)((nint)self + 12), (std._Container_base_aux*)self);
 
-        std.WStringVectorIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe std.WStringVectorIterator* WStringVectorEnd(std.WStringVector* self, std.WStringVectorIterator* iterator)
     {
         WStringIteratorConstruct(iterator, (std.StdWString*)*(int*)((nint)self + 16), (std._Container_base_aux*)self);
 
-        std.WStringVectorIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe uint WStringVectorSize(std.WStringVector* self)
     {
         // Size uses the used end at offset 16 instead of the storage end, so size never exceeds
         // capacity. A 56-byte span gives 2 elements. Both pointers are read as 32-bit values.
-        uint result = (uint)((*(int*)((nint)self + 16) - *(int*)((nint)self + 12)) / 28);
-        return result;
+        return (uint)((*(int*)((nint)self + 16) - *(int*)((nint)self + 12)) / 28);
     }
 
     internal static unsafe std.StdWString* WStringVectorUninitializedFill(std.WStringVector* self, std.StdWString* _Ptr, uint _Count, std.StdWString* _Val)
@@ -337,8 +291,7 @@ internal partial class Module1
 
         // Returns the position just past the filled run: 3 elements from a pointer give that
         // pointer plus 84 bytes.
-        std.StdWString* result = (std.StdWString*)((nint)_Ptr + (int)(_Count * 28u));
-        return result;
+        return (std.StdWString*)((nint)_Ptr + (int)(_Count * 28u));
     }
 
     internal static unsafe void WStringVectorDestroy(std.WStringVector* self, std.StdWString* _First, std.StdWString* _Last)
@@ -357,8 +310,7 @@ internal partial class Module1
             flag = 0;
         }
 
-        bool result = flag != 0;
-        return result;
+        return flag != 0;
     }
 
     internal static unsafe std.WStringVectorIterator* WStringIteratorConstruct(std.WStringVectorIterator* self, std.StdWString* _Ptr, std._Container_base_aux* _Pvector)
@@ -375,8 +327,7 @@ internal partial class Module1
 
         // Both iterators must belong to the same container; the result is in elements, not bytes.
         // Positions 84 bytes apart give 3, and the sign follows the order of the arguments.
-        int result = (*(int*)((nint)self + 4) - *(int*)((nint)_Right + 4)) / 28;
-        return result;
+        return (*(int*)((nint)self + 4) - *(int*)((nint)_Right + 4)) / 28;
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -390,14 +341,12 @@ internal partial class Module1
             flag = 0;
         }
 
-        bool result = flag != 0;
-        return result;
+        return flag != 0;
     }
 
     internal static unsafe uint WStringVectorMaxSize(std.WStringVector* self)
     {
-        uint result = WStringAllocatorMaxSize((std.WStringAllocator*)((nint)self + 8));
-        return result;
+        return WStringAllocatorMaxSize((std.WStringAllocator*)((nint)self + 8));
     }
 
     internal static unsafe void WStringAllocatorDeallocate(std.WStringAllocator* self, std.StdWString* _Ptr, uint _Count)
@@ -408,8 +357,7 @@ internal partial class Module1
 
     internal static unsafe std.StdWString* WStringAllocatorAllocate(std.WStringAllocator* self, uint _Count)
     {
-        std.StdWString* result = AllocateWStrings(_Count, 0);
-        return result;
+        return AllocateWStrings(_Count, 0);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -430,16 +378,14 @@ internal partial class Module1
             flag = 0;
         }
 
-        bool result = flag != 0;
-        return result;
+        return flag != 0;
     }
 
     internal static unsafe std.WStringVectorIterator* WStringIteratorAdvance(std.WStringVectorIterator* self, int _Off)
     {
         WStringConstIteratorAdvance((std.WStringVectorConstIterator*)self, _Off);
 
-        std.WStringVectorIterator* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std.WStringVectorConstIterator* WStringConstIteratorConstruct(std.WStringVectorConstIterator* self, std.StdWString* _Ptr, std._Container_base_aux* _Pvector)
@@ -475,8 +421,7 @@ internal partial class Module1
             flag = 0;
         }
 
-        bool result = flag != 0;
-        return result;
+        return flag != 0;
     }
 
     internal static unsafe std.WStringRanit* WStringRanitConstruct(std.WStringRanit* self)
@@ -506,8 +451,7 @@ internal partial class Module1
             clamped = 1u;
         }
 
-        uint result = clamped;
-        return result;
+        return clamped;
     }
 
     internal static unsafe std.WStringVectorConstIterator* WStringConstIteratorAdvance(std.WStringVectorConstIterator* self, int _Off)
@@ -527,161 +471,140 @@ internal partial class Module1
 
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + _Off * 28;
 
-        std.WStringVectorConstIterator* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadMessageFromText(std.StdString* Buffer, GscPLC.CGscMessage** Message)
     {
         *(int*)Message = (int)CreateMessageFromTextBuffer(StringCStr(Buffer), StringSize(Buffer), GscPLC.GscMessageClass.GscMessageClass_Any, false, null);
 
-        GscPLC.CGscMessage** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadMessageFromText(std.StdWString* Buffer, GscPLC.CGscMessage** Message)
     {
         *(int*)Message = (int)CreateMessageFromTextBuffer(WStringCStr(Buffer), WStringSize(Buffer), GscPLC.GscMessageClass.GscMessageClass_Any, false, null);
 
-        GscPLC.CGscMessage** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscAction** LoadActionFromText(std.StdString* Buffer, GscPLC.CGscAction** Message)
     {
         *(int*)Message = (int)CreateActionFromTextBuffer(StringCStr(Buffer), StringSize(Buffer), false, null);
 
-        GscPLC.CGscAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscAction** LoadActionFromText(std.StdWString* Buffer, GscPLC.CGscAction** Message)
     {
         *(int*)Message = (int)CreateActionFromTextBuffer(WStringCStr(Buffer), WStringSize(Buffer), false, null);
 
-        GscPLC.CGscAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadMatchActionFromText(std.StdString* Buffer, GscPLC.CGscMatchAction** Message)
     {
         *(int*)Message = (int)CreateMatchActionFromTextBuffer(StringCStr(Buffer), StringSize(Buffer), false, null);
 
-        GscPLC.CGscMatchAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadMatchActionFromText(std.StdWString* Buffer, GscPLC.CGscMatchAction** Message)
     {
         *(int*)Message = (int)CreateMatchActionFromTextBuffer(WStringCStr(Buffer), WStringSize(Buffer), false, null);
 
-        GscPLC.CGscMatchAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadMessageFromText(GscPLC.na* Buffer, GscPLC.CGscMessage** Message)
     {
         *(int*)Message = (int)CreateMessageFromTextBuffer(TextBufferData(Buffer), TextBufferSize(Buffer), GscPLC.GscMessageClass.GscMessageClass_Any, false, null);
 
-        GscPLC.CGscMessage** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadMessageFromText(GscPLC.nb* Buffer, GscPLC.CGscMessage** Message)
     {
         *(int*)Message = (int)CreateMessageFromTextBuffer(TextBufferData(Buffer), TextBufferSize(Buffer), GscPLC.GscMessageClass.GscMessageClass_Any, false, null);
 
-        GscPLC.CGscMessage** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscAction** LoadActionFromText(GscPLC.na* Buffer, GscPLC.CGscAction** Message)
     {
         *(int*)Message = (int)CreateActionFromTextBuffer(TextBufferData(Buffer), TextBufferSize(Buffer), false, null);
 
-        GscPLC.CGscAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscAction** LoadActionFromText(GscPLC.nb* Buffer, GscPLC.CGscAction** Message)
     {
         *(int*)Message = (int)CreateActionFromTextBuffer(TextBufferData(Buffer), TextBufferSize(Buffer), false, null);
 
-        GscPLC.CGscAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadMatchActionFromText(GscPLC.na* Buffer, GscPLC.CGscMatchAction** Message)
     {
         *(int*)Message = (int)CreateMatchActionFromTextBuffer(TextBufferData(Buffer), TextBufferSize(Buffer), false, null);
 
-        GscPLC.CGscMatchAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadMatchActionFromText(GscPLC.nb* Buffer, GscPLC.CGscMatchAction** Message)
     {
         *(int*)Message = (int)CreateMatchActionFromTextBuffer(TextBufferData(Buffer), TextBufferSize(Buffer), false, null);
 
-        GscPLC.CGscMatchAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMessage** LoadMessageFromBin(byte* BufferPtr, uint BufferSize, GscPLC.CGscMessage** Message)
     {
         *(int*)Message = (int)CreateMessageFromBinBuffer(BufferPtr, BufferSize, GscPLC.GscMessageClass.GscMessageClass_Any, null);
 
-        GscPLC.CGscMessage** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscAction** LoadActionFromBin(byte* BufferPtr, uint BufferSize, GscPLC.CGscAction** Message)
     {
         *(int*)Message = (int)CreateActionFromBinBuffer(BufferPtr, BufferSize, null);
 
-        GscPLC.CGscAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe GscPLC.CGscMatchAction** LoadMatchActionFromBin(byte* BufferPtr, uint BufferSize, GscPLC.CGscMatchAction** Message)
     {
         *(int*)Message = (int)CreateMatchActionFromBinBuffer(BufferPtr, BufferSize, null);
 
-        GscPLC.CGscMatchAction** result = Message;
-        return result;
+        return Message;
     }
 
     internal static unsafe std.StdWString* WStringVectorUninitializedCopy(std.WStringVector* self, std.StdWString* _First, std.StdWString* _Last, std.StdWString* _Ptr)
     {
-        std.StdWString* result = WStringUninitCopy(_First, _Last, _Ptr, (std.WStringAllocator*)((nint)self + 8));
-        return result;
+        return WStringUninitCopy(_First, _Last, _Ptr, (std.WStringAllocator*)((nint)self + 8));
     }
 
     internal static unsafe sbyte* TextBufferData(GscPLC.na* self)
     {
         // Same layout as the byte buffer: pointer at offset 0, length at offset 4.
-        sbyte* result = (sbyte*)*((int*)self);
-        return result;
+        return (sbyte*)*((int*)self);
     }
 
     internal static unsafe uint TextBufferSize(GscPLC.na* self)
     {
-        uint result = (uint)(*((int*)((nint)self + 4)));
-        return result;
+        return (uint)(*((int*)((nint)self + 4)));
     }
 
     internal static unsafe char* TextBufferData(GscPLC.nb* self)
     {
         // Pointer at offset 0 read as a wide-character pointer; the length at offset 4 is taken as
         // given.
-        char* result = (char*)*((int*)self);
-        return result;
+        return (char*)*((int*)self);
     }
 
     internal static unsafe uint TextBufferSize(GscPLC.nb* self)
     {
-        uint result = (uint)(*((int*)((nint)self + 4)));
-        return result;
+        return (uint)(*((int*)((nint)self + 4)));
     }
 
     internal static unsafe void GrowBuffer(std.UCharVector* Buffer, uint Size)
@@ -697,8 +620,7 @@ internal partial class Module1
     {
         // The message is written from element 0 up to the current size; callers must size the
         // buffer first, or the store gets too little room.
-        bool result = StoreMessageToBinBuffer(Message, (void*)ByteVectorAt((std.ByteVector*)Buffer, 0u), UCharVectorSize(Buffer), Written);
-        return result;
+        return StoreMessageToBinBuffer(Message, (void*)ByteVectorAt((std.ByteVector*)Buffer, 0u), UCharVectorSize(Buffer), Written);
     }
 
     internal static unsafe void GrowBuffer(std.CharVector* Buffer, uint Size)
@@ -713,8 +635,7 @@ internal partial class Module1
     {
         // The unused tag argument only selects this overload; the byte-valued tag gives non-plain
         // output, the pointer-valued one gives plain text.
-        bool result = StoreMessageToTextBuffer(Message, CharVectorAt(Buffer, 0u), CharVectorSize(Buffer), false, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, CharVectorAt(Buffer, 0u), CharVectorSize(Buffer), false, false, Written);
     }
 
     internal static unsafe void GrowBuffer(std.WCharVector* Buffer, uint Size)
@@ -727,8 +648,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, std.WCharVector* Buffer, uint* Written, sbyte _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, WCharVectorAt(Buffer, 0u), WCharVectorSize(Buffer), false, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, WCharVectorAt(Buffer, 0u), WCharVectorSize(Buffer), false, false, Written);
     }
 
     internal static unsafe void GrowBuffer(GscPLC.fs* Buffer, uint Size)
@@ -741,8 +661,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, GscPLC.fs* Buffer, uint* Written, byte _Tag)
     {
-        bool result = StoreMessageToBinBuffer(Message, (void*)bqj(Buffer, 0u), bqk(Buffer), Written);
-        return result;
+        return StoreMessageToBinBuffer(Message, (void*)bqj(Buffer, 0u), bqk(Buffer), Written);
     }
 
     internal static unsafe void GrowBuffer(GscPLC.my* Buffer, uint Size)
@@ -755,8 +674,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, GscPLC.my* Buffer, uint* Written, sbyte _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, bqm(Buffer, 0u), bqn(Buffer), false, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, bqm(Buffer, 0u), bqn(Buffer), false, false, Written);
     }
 
     internal static unsafe void GrowBuffer(GscPLC.mz* Buffer, uint Size)
@@ -769,8 +687,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, GscPLC.mz* Buffer, uint* Written, sbyte _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, bqp(Buffer, 0u), bqq(Buffer), false, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, bqp(Buffer, 0u), bqq(Buffer), false, false, Written);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -778,29 +695,25 @@ internal partial class Module1
     {
         // Pointer-tag overload: same as above but with plain-text output on. UTF-8 stays off in
         // every text store here.
-        bool result = StoreMessageToTextBuffer(Message, CharVectorAt(Buffer, 0u), CharVectorSize(Buffer), true, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, CharVectorAt(Buffer, 0u), CharVectorSize(Buffer), true, false, Written);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, std.WCharVector* Buffer, uint* Written, sbyte* _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, WCharVectorAt(Buffer, 0u), WCharVectorSize(Buffer), true, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, WCharVectorAt(Buffer, 0u), WCharVectorSize(Buffer), true, false, Written);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, GscPLC.my* Buffer, uint* Written, sbyte* _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, bqm(Buffer, 0u), bqn(Buffer), true, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, bqm(Buffer, 0u), bqn(Buffer), true, false, Written);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, GscPLC.mz* Buffer, uint* Written, sbyte* _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, bqp(Buffer, 0u), bqq(Buffer), true, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, bqp(Buffer, 0u), bqq(Buffer), true, false, Written);
     }
 
     internal static unsafe void GrowBuffer(std.StdString* Buffer, uint Size)
@@ -813,8 +726,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, std.StdString* Buffer, uint* Written, sbyte _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, StringAt(Buffer, 0u), StringSize(Buffer), false, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, StringAt(Buffer, 0u), StringSize(Buffer), false, false, Written);
     }
 
     internal static unsafe void GrowBuffer(std.StdWString* Buffer, uint Size)
@@ -827,8 +739,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, std.StdWString* Buffer, uint* Written, sbyte _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, WStringAt(Buffer, 0u), WStringSize(Buffer), false, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, WStringAt(Buffer, 0u), WStringSize(Buffer), false, false, Written);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -836,15 +747,13 @@ internal partial class Module1
     {
         // Plain-text form for the narrow string; the size passed is the current length, so the
         // string must already be resized.
-        bool result = StoreMessageToTextBuffer(Message, StringAt(Buffer, 0u), StringSize(Buffer), true, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, StringAt(Buffer, 0u), StringSize(Buffer), true, false, Written);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool StoreIntoBuffer(GscPLC.CGscMessage* Message, std.StdWString* Buffer, uint* Written, sbyte* _Tag)
     {
-        bool result = StoreMessageToTextBuffer(Message, WStringAt(Buffer, 0u), WStringSize(Buffer), true, false, Written);
-        return result;
+        return StoreMessageToTextBuffer(Message, WStringAt(Buffer, 0u), WStringSize(Buffer), true, false, Written);
     }
 
     internal static unsafe std.StdWString* WStringCheckedBase(std.StdWString** _It)
@@ -858,8 +767,7 @@ internal partial class Module1
 
     internal static unsafe std.random_access_iterator_tag* WStringIteratorRangeCategory(std.random_access_iterator_tag* self, std.StdWString** _First, std.StdWString** _Dest_base)
     {
-        std.random_access_iterator_tag* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag WStringPointerCategory(std.StdWString** _First1, std.StdWString** _First2)
