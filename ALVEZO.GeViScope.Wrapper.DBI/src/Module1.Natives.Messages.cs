@@ -1,4 +1,4 @@
-// Natives that only the message buffer code of Module1.4.cs calls (text and binary parse/store
+// Natives that only the message buffer code of Module1.MessageBuffers.cs calls (text and binary parse/store
 // of messages, "store into buffer" templates and the string, wide-string and char-buffer internals
 // they use): declared only, so the class compiles. No job reaches them; of these the stand-in
 // library provides only GscAct_StoreToBinBuffer (see README).

@@ -70,7 +70,7 @@ namespace GscMediaImports
 namespace GscPLC
 {
     [StructLayout(LayoutKind.Sequential, Size = 104)] internal struct TPlcActionEventDataRecord { }
-    // Declared only (message buffer code of Module1.4.cs; no job reaches it).
+    // Declared only (message buffer code of Module1.MessageBuffers.cs; no job reaches it).
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct CGscMatchAction { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fs { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct my { }
