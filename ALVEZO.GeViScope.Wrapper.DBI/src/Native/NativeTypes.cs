@@ -70,7 +70,7 @@ namespace GscMediaImports
 namespace GscPLC
 {
     [StructLayout(LayoutKind.Sequential, Size = 104)] internal struct TPlcActionEventDataRecord { }
-    // Declared only (message buffer code of Module1.4.cs; no job reaches it).
+    // Declared only (message buffer code of Module1.MessageBuffers.cs; no job reaches it).
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct CGscMatchAction { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fs { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct my { }
@@ -130,31 +130,31 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Undefined_move_tag { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct forward_iterator_tag { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct random_access_iterator_tag { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ar { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct at { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct eg { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ep { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fj { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct fz { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StdString { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StdWString { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct GuidVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct UCharVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct GuidVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct UCharAllocator { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gx { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gz { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct hm { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct hw { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ib { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct kf { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ki { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct kj { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct kk { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct kl { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct km { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ko { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ks { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct kw { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct la { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct le { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lk { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lp { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lq { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct GuidVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct DefaultIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct DefaultConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct GuidAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StringVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct SetupReadVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StringVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct SetupWriteVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ClassicVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct FltmVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct SetupReadAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StringAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct SetupWriteAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ClassicAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct FltmAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StringVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StringRanit { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct StringIteratorBase { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gd { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gl { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct kn { }
@@ -169,14 +169,14 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lm { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ln { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct lo { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mo { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mv { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mw { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct mx { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nf { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ng { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nj { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct nk { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WStringVectorConstIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WStringVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct CharVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WCharVector { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WStringVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WStringAllocator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WStringRanit { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WStringIteratorBase { }
 }
 
 // Delegate roots and callback wrappers: the GCHandle (as a pointer) at +0 of a root; a wrapper
