@@ -47,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSName = _acsName;
-                return aCSName;
+                return _acsName;
             }
             set
             {
@@ -60,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSNo = _acsNo;
-                return aCSNo;
+                return _acsNo;
             }
             set
             {
@@ -73,8 +71,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var account = _account;
-                return account;
+                return _account;
             }
             set
             {
@@ -86,8 +83,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var bancCode = _bancCode;
-                return bancCode;
+                return _bancCode;
             }
             set
             {
@@ -99,8 +95,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var cardNo = _cardNo;
-                return cardNo;
+                return _cardNo;
             }
             set
             {
@@ -112,8 +107,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var timeStamp = _timeStamp;
-                return timeStamp;
+                return _timeStamp;
             }
             set
             {
@@ -125,8 +119,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var reason = _reason;
-                return reason;
+                return _reason;
             }
             set
             {

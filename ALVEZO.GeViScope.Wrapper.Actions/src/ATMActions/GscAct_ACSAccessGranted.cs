@@ -44,8 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSName = _acsName;
-                return aCSName;
+                return _acsName;
             }
             set
             {
@@ -57,8 +56,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSNo = _acsNo;
-                return aCSNo;
+                return _acsNo;
             }
             set
             {
@@ -70,8 +68,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var account = _account;
-                return account;
+                return _account;
             }
             set
             {
@@ -83,8 +80,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var bancCode = _bancCode;
-                return bancCode;
+                return _bancCode;
             }
             set
             {
@@ -96,8 +92,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var cardNo = _cardNo;
-                return cardNo;
+                return _cardNo;
             }
             set
             {
@@ -109,8 +104,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var timeStamp = _timeStamp;
-                return timeStamp;
+                return _timeStamp;
             }
             set
             {

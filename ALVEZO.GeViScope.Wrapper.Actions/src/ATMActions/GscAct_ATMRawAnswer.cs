@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aTMName = _atmName;
-                return aTMName;
+                return _atmName;
             }
             set
             {
@@ -48,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var timeStamp = _timeStamp;
-                return timeStamp;
+                return _timeStamp;
             }
             set
             {
@@ -61,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aTMData = _atmData;
-                return aTMData;
+                return _atmData;
             }
             set
             {

@@ -66,8 +66,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aTMName = _atmName;
-                return aTMName;
+                return _atmName;
             }
             set
             {
@@ -80,8 +79,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                var newTransaction = _newTransaction;
-                return newTransaction;
+                return _newTransaction;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
@@ -94,8 +92,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var photostep = _photostep;
-                return photostep;
+                return _photostep;
             }
             set
             {
@@ -107,8 +104,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aTMNo = _atmNo;
-                return aTMNo;
+                return _atmNo;
             }
             set
             {
@@ -120,8 +116,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var account = _account;
-                return account;
+                return _account;
             }
             set
             {
@@ -133,8 +128,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var bancCode = _bancCode;
-                return bancCode;
+                return _bancCode;
             }
             set
             {
@@ -146,8 +140,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var cardNo = _cardNo;
-                return cardNo;
+                return _cardNo;
             }
             set
             {
@@ -159,8 +152,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var tAN1 = _tan1;
-                return tAN1;
+                return _tan1;
             }
             set
             {
@@ -172,8 +164,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var tAN2 = _tan2;
-                return tAN2;
+                return _tan2;
             }
             set
             {
@@ -185,8 +176,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var timeStamp1 = _timeStamp1;
-                return timeStamp1;
+                return _timeStamp1;
             }
             set
             {
@@ -198,8 +188,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var timeStamp2 = _timeStamp2;
-                return timeStamp2;
+                return _timeStamp2;
             }
             set
             {
@@ -211,8 +200,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var amount = _amount;
-                return amount;
+                return _amount;
             }
             set
             {
@@ -224,8 +212,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var currency = _currency;
-                return currency;
+                return _currency;
             }
             set
             {
