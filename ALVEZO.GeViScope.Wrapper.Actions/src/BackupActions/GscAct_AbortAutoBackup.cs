@@ -27,8 +27,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var schedule = _schedule;
-                return schedule;
+                return _schedule;
             }
             set
             {

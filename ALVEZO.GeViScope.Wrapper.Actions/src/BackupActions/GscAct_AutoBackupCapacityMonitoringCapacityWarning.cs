@@ -50,8 +50,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var warning = _warning;
-                return warning;
+                return _warning;
             }
             set
             {
@@ -63,8 +62,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var destination = _destination;
-                return destination;
+                return _destination;
             }
             set
             {
@@ -76,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var totalCapacity = _totalCapacity;
-                return totalCapacity;
+                return _totalCapacity;
             }
             set
             {
@@ -89,8 +86,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var freeCapacity = _freeCapacity;
-                return freeCapacity;
+                return _freeCapacity;
             }
             set
             {
@@ -102,8 +98,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var allocatedByGbf = _allocatedByGbf;
-                return allocatedByGbf;
+                return _allocatedByGbf;
             }
             set
             {
@@ -115,8 +110,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var percentFree = _percentFree;
-                return percentFree;
+                return _percentFree;
             }
             set
             {
@@ -128,8 +122,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var percentAllocated = _percentAllocated;
-                return percentAllocated;
+                return _percentAllocated;
             }
             set
             {
@@ -141,8 +134,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var percentAllocatedByGbf = _percentAllocatedByGbf;
-                return percentAllocatedByGbf;
+                return _percentAllocatedByGbf;
             }
             set
             {

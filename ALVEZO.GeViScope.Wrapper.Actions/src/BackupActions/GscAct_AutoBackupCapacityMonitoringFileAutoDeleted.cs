@@ -56,8 +56,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var warning = _warning;
-                return warning;
+                return _warning;
             }
             set
             {
@@ -69,8 +68,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var destination = _destination;
-                return destination;
+                return _destination;
             }
             set
             {
@@ -82,8 +80,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var totalCapacity = _totalCapacity;
-                return totalCapacity;
+                return _totalCapacity;
             }
             set
             {
@@ -95,8 +92,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var freeCapacity = _freeCapacity;
-                return freeCapacity;
+                return _freeCapacity;
             }
             set
             {
@@ -108,8 +104,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var allocatedByGbf = _allocatedByGbf;
-                return allocatedByGbf;
+                return _allocatedByGbf;
             }
             set
             {
@@ -121,8 +116,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var percentFree = _percentFree;
-                return percentFree;
+                return _percentFree;
             }
             set
             {
@@ -134,8 +128,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var percentAllocated = _percentAllocated;
-                return percentAllocated;
+                return _percentAllocated;
             }
             set
             {
@@ -147,8 +140,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var percentAllocatedByGbf = _percentAllocatedByGbf;
-                return percentAllocatedByGbf;
+                return _percentAllocatedByGbf;
             }
             set
             {
@@ -160,8 +152,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var fileSize = _fileSize;
-                return fileSize;
+                return _fileSize;
             }
             set
             {
@@ -173,8 +164,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         {
             get
             {
-                var fileName = _fileName;
-                return fileName;
+                return _fileName;
             }
             set
             {

@@ -148,8 +148,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSchedule;
-						return ret;
+						return __aSchedule;
 					}
 					set
 					{
@@ -169,8 +168,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<DateTimeOffset> ret = __aStartTime;
-						return ret;
+						return __aStartTime;
 					}
 					set
 					{
@@ -189,8 +187,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aEffectiveStartTime;
-						return ret;
+						return __aEffectiveStartTime;
 					}
 					set
 					{
@@ -209,8 +206,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationCount;
-						return ret;
+						return __aOperationCount;
 					}
 					set
 					{
@@ -229,8 +225,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						bool ret = __aTimerStart;
-						return ret;
+						return __aTimerStart;
 					}
 					set
 					{
@@ -249,8 +244,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationIndex;
-						return ret;
+						return __aOperationIndex;
 					}
 					set
 					{
@@ -269,8 +263,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aOperationStartTime;
-						return ret;
+						return __aOperationStartTime;
 					}
 					set
 					{
@@ -291,8 +284,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSource;
-						return ret;
+						return __aSource;
 					}
 					set
 					{
@@ -311,8 +303,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aDestination;
-						return ret;
+						return __aDestination;
 					}
 					set
 					{
@@ -332,8 +323,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aFileSizeLimit;
-						return ret;
+						return __aFileSizeLimit;
 					}
 					set
 					{
@@ -352,8 +342,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aBandWidthLimit;
-						return ret;
+						return __aBandWidthLimit;
 					}
 					set
 					{
@@ -372,8 +361,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aFileIndex;
-						return ret;
+						return __aFileIndex;
 					}
 					set
 					{
@@ -392,8 +380,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						string ret = __aFileName;
-						return ret;
+						return __aFileName;
 					}
 					set
 					{
@@ -412,8 +399,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aFileSize;
-						return ret;
+						return __aFileSize;
 					}
 					set
 					{

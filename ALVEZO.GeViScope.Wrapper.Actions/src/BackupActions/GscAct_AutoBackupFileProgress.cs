@@ -147,8 +147,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSchedule;
-						return ret;
+						return __aSchedule;
 					}
 					set
 					{
@@ -168,8 +167,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<DateTimeOffset> ret = __aStartTime;
-						return ret;
+						return __aStartTime;
 					}
 					set
 					{
@@ -188,8 +186,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aEffectiveStartTime;
-						return ret;
+						return __aEffectiveStartTime;
 					}
 					set
 					{
@@ -208,8 +205,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationCount;
-						return ret;
+						return __aOperationCount;
 					}
 					set
 					{
@@ -228,8 +224,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						bool ret = __aTimerStart;
-						return ret;
+						return __aTimerStart;
 					}
 					set
 					{
@@ -248,8 +243,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationIndex;
-						return ret;
+						return __aOperationIndex;
 					}
 					set
 					{
@@ -268,8 +262,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aOperationStartTime;
-						return ret;
+						return __aOperationStartTime;
 					}
 					set
 					{
@@ -290,8 +283,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSource;
-						return ret;
+						return __aSource;
 					}
 					set
 					{
@@ -310,8 +302,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aDestination;
-						return ret;
+						return __aDestination;
 					}
 					set
 					{
@@ -331,8 +322,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aFileSizeLimit;
-						return ret;
+						return __aFileSizeLimit;
 					}
 					set
 					{
@@ -351,8 +341,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aBandWidthLimit;
-						return ret;
+						return __aBandWidthLimit;
 					}
 					set
 					{
@@ -371,8 +360,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aFileIndex;
-						return ret;
+						return __aFileIndex;
 					}
 					set
 					{
@@ -391,8 +379,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						string ret = __aFileName;
-						return ret;
+						return __aFileName;
 					}
 					set
 					{
@@ -411,8 +398,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aFileSize;
-						return ret;
+						return __aFileSize;
 					}
 					set
 					{

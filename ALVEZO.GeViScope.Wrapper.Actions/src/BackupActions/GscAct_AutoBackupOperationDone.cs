@@ -140,8 +140,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSchedule;
-						return ret;
+						return __aSchedule;
 					}
 					set
 					{
@@ -161,8 +160,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<DateTimeOffset> ret = __aStartTime;
-						return ret;
+						return __aStartTime;
 					}
 					set
 					{
@@ -181,8 +179,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aEffectiveStartTime;
-						return ret;
+						return __aEffectiveStartTime;
 					}
 					set
 					{
@@ -201,8 +198,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationCount;
-						return ret;
+						return __aOperationCount;
 					}
 					set
 					{
@@ -221,8 +217,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						bool ret = __aTimerStart;
-						return ret;
+						return __aTimerStart;
 					}
 					set
 					{
@@ -241,8 +236,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationIndex;
-						return ret;
+						return __aOperationIndex;
 					}
 					set
 					{
@@ -261,8 +255,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aOperationStartTime;
-						return ret;
+						return __aOperationStartTime;
 					}
 					set
 					{
@@ -281,8 +274,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aOperationStopTime;
-						return ret;
+						return __aOperationStopTime;
 					}
 					set
 					{
@@ -303,8 +295,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSource;
-						return ret;
+						return __aSource;
 					}
 					set
 					{
@@ -323,8 +314,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aDestination;
-						return ret;
+						return __aDestination;
 					}
 					set
 					{
@@ -344,8 +334,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aFileSizeLimit;
-						return ret;
+						return __aFileSizeLimit;
 					}
 					set
 					{
@@ -364,8 +353,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aBandWidthLimit;
-						return ret;
+						return __aBandWidthLimit;
 					}
 					set
 					{
@@ -384,8 +372,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<Int32> ret = __aOperationErrorCode;
-						return ret;
+						return __aOperationErrorCode;
 					}
 					set
 					{

@@ -126,8 +126,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSchedule;
-						return ret;
+						return __aSchedule;
 					}
 					set
 					{
@@ -147,8 +146,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<DateTimeOffset> ret = __aStartTime;
-						return ret;
+						return __aStartTime;
 					}
 					set
 					{
@@ -167,8 +165,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aEffectiveStartTime;
-						return ret;
+						return __aEffectiveStartTime;
 					}
 					set
 					{
@@ -187,8 +184,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationCount;
-						return ret;
+						return __aOperationCount;
 					}
 					set
 					{
@@ -207,8 +203,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						bool ret = __aTimerStart;
-						return ret;
+						return __aTimerStart;
 					}
 					set
 					{
@@ -227,8 +222,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationIndex;
-						return ret;
+						return __aOperationIndex;
 					}
 					set
 					{
@@ -247,8 +241,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aOperationStartTime;
-						return ret;
+						return __aOperationStartTime;
 					}
 					set
 					{
@@ -269,8 +262,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSource;
-						return ret;
+						return __aSource;
 					}
 					set
 					{
@@ -289,8 +281,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aDestination;
-						return ret;
+						return __aDestination;
 					}
 					set
 					{
@@ -310,8 +301,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aFileSizeLimit;
-						return ret;
+						return __aFileSizeLimit;
 					}
 					set
 					{
@@ -330,8 +320,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aBandWidthLimit;
-						return ret;
+						return __aBandWidthLimit;
 					}
 					set
 					{

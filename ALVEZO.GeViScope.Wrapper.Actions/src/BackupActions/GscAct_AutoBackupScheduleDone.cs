@@ -89,8 +89,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aSchedule;
-						return ret;
+						return __aSchedule;
 					}
 					set
 					{
@@ -110,8 +109,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<DateTimeOffset> ret = __aStartTime;
-						return ret;
+						return __aStartTime;
 					}
 					set
 					{
@@ -130,8 +128,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aEffectiveStartTime;
-						return ret;
+						return __aEffectiveStartTime;
 					}
 					set
 					{
@@ -150,8 +147,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aStopTime;
-						return ret;
+						return __aStopTime;
 					}
 					set
 					{
@@ -170,8 +166,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int32 ret = __aOperationCount;
-						return ret;
+						return __aOperationCount;
 					}
 					set
 					{
@@ -190,8 +185,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						bool ret = __aTimerStart;
-						return ret;
+						return __aTimerStart;
 					}
 					set
 					{

@@ -87,8 +87,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aEventID;
-						return ret;
+						return __aEventID;
 					}
 					set
 					{
@@ -107,8 +106,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscEventTypeID ret = __aTypeID;
-						return ret;
+						return __aTypeID;
 					}
 					set
 					{
@@ -127,8 +125,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aDestination;
-						return ret;
+						return __aDestination;
 					}
 					set
 					{
@@ -147,8 +144,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<Int64> ret = __aStartHintID;
-						return ret;
+						return __aStartHintID;
 					}
 					set
 					{
@@ -167,8 +163,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<Int64> ret = __aStopHintID;
-						return ret;
+						return __aStopHintID;
 					}
 					set
 					{
@@ -187,8 +182,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						string ret = __aSubfolder;
-						return ret;
+						return __aSubfolder;
 					}
 					set
 					{

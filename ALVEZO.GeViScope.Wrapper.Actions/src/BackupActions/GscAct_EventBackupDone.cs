@@ -111,8 +111,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Guid ret = __aJobID;
-						return ret;
+						return __aJobID;
 					}
 					set
 					{
@@ -131,8 +130,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscEventTypeID ret = __aEventTypeID;
-						return ret;
+						return __aEventTypeID;
 					}
 					set
 					{
@@ -151,8 +149,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aEventID;
-						return ret;
+						return __aEventID;
 					}
 					set
 					{
@@ -171,8 +168,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						GscResourceID ret = __aDestination;
-						return ret;
+						return __aDestination;
 					}
 					set
 					{
@@ -192,8 +188,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aFileSizeLimit;
-						return ret;
+						return __aFileSizeLimit;
 					}
 					set
 					{
@@ -212,8 +207,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Int64 ret = __aBandWidthLimit;
-						return ret;
+						return __aBandWidthLimit;
 					}
 					set
 					{
@@ -232,8 +226,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aStartTime;
-						return ret;
+						return __aStartTime;
 					}
 					set
 					{
@@ -252,8 +245,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						DateTimeOffset ret = __aStopTime;
-						return ret;
+						return __aStopTime;
 					}
 					set
 					{
@@ -272,8 +264,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 				{
 					get
 					{
-						Nullable<Int32> ret = __aOperationErrorCode;
-						return ret;
+						return __aOperationErrorCode;
 					}
 					set
 					{

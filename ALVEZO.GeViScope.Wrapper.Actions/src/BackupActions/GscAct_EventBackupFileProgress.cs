@@ -57,8 +57,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				System.Guid tTemp = this.fJobID;
-				return tTemp;
+				return this.fJobID;
 			}
 			set 
 			{
@@ -70,8 +69,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				GscEventTypeID tTemp = this.fEventTypeID;
-				return tTemp;
+				return this.fEventTypeID;
 			}
 			set 
 			{
@@ -83,8 +81,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fEventID;
-				return tTemp;
+				return this.fEventID;
 			}
 			set 
 			{
@@ -96,8 +93,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				GscResourceID tTemp = this.fDestination;
-				return tTemp;
+				return this.fDestination;
 			}
 			set 
 			{
@@ -109,8 +105,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fFileSizeLimit;
-				return tTemp;
+				return this.fFileSizeLimit;
 			}
 			set 
 			{
@@ -122,8 +117,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fBandWidthLimit;
-				return tTemp;
+				return this.fBandWidthLimit;
 			}
 			set 
 			{
@@ -135,8 +129,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{
@@ -148,8 +141,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				int tTemp = this.fFileIndex;
-				return tTemp;
+				return this.fFileIndex;
 			}
 			set 
 			{
@@ -161,8 +153,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				string tTemp = this.fFileName;
-				return tTemp;
+				return this.fFileName;
 			}
 			set 
 			{
@@ -174,8 +165,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fFileSize;
-				return tTemp;
+				return this.fFileSize;
 			}
 			set 
 			{

@@ -55,8 +55,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				System.Guid tTemp = this.fJobID;
-				return tTemp;
+				return this.fJobID;
 			}
 			set 
 			{
@@ -68,8 +67,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				GscEventTypeID tTemp = this.fEventTypeID;
-				return tTemp;
+				return this.fEventTypeID;
 			}
 			set 
 			{
@@ -81,8 +79,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fEventID;
-				return tTemp;
+				return this.fEventID;
 			}
 			set 
 			{
@@ -94,8 +91,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				GscResourceID tTemp = this.fDestination;
-				return tTemp;
+				return this.fDestination;
 			}
 			set 
 			{
@@ -107,8 +103,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fFileSizeLimit;
-				return tTemp;
+				return this.fFileSizeLimit;
 			}
 			set 
 			{
@@ -120,8 +115,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fBandWidthLimit;
-				return tTemp;
+				return this.fBandWidthLimit;
 			}
 			set 
 			{
@@ -133,8 +127,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{
@@ -146,8 +139,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				int tTemp = this.fFileIndex;
-				return tTemp;
+				return this.fFileIndex;
 			}
 			set 
 			{
@@ -159,8 +151,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				string tTemp = this.fFileName;
-				return tTemp;
+				return this.fFileName;
 			}
 			set 
 			{

@@ -49,8 +49,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				System.Guid tTemp = this.fJobID;
-				return tTemp;
+				return this.fJobID;
 			}
 			set 
 			{
@@ -62,8 +61,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				GscEventTypeID tTemp = this.fEventTypeID;
-				return tTemp;
+				return this.fEventTypeID;
 			}
 			set 
 			{
@@ -75,8 +73,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fEventID;
-				return tTemp;
+				return this.fEventID;
 			}
 			set 
 			{
@@ -89,8 +86,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				GscResourceID tTemp = this.fDestination;
-				return tTemp;
+				return this.fDestination;
 			}
 			set 
 			{
@@ -102,8 +98,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fFileSizeLimit;
-				return tTemp;
+				return this.fFileSizeLimit;
 			}
 			set 
 			{
@@ -115,8 +110,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				long tTemp = this.fBandWidthLimit;
-				return tTemp;
+				return this.fBandWidthLimit;
 			}
 			set 
 			{
@@ -127,8 +121,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{

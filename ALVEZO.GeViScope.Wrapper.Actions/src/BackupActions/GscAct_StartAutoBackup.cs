@@ -29,8 +29,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
 		{
 			get 
 			{
-				GscResourceID tTemp = this.fSchedule;
-				return tTemp;
+				return this.fSchedule;
 			}
 			set 
 			{
