@@ -66,8 +66,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fWorkingPlace;
-				return tTemp;
+				return this.fWorkingPlace;
 			}
 			set 
 			{
@@ -79,8 +78,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{
@@ -92,8 +90,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStopTime;
-				return tTemp;
+				return this.fStopTime;
 			}
 			set 
 			{
@@ -105,8 +102,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagNo;
-				return tTemp;
+				return this.fSafebagNo;
 			}
 			set 
 			{
@@ -118,8 +114,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagInfo;
-				return tTemp;
+				return this.fSafebagInfo;
 			}
 			set 
 			{
@@ -131,8 +126,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				GscSafebagStep tTemp = this.fStepID;
-				return tTemp;
+				return this.fStepID;
 			}
 			set 
 			{
@@ -144,8 +138,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<double> tTemp = this.fDebit;
-				return tTemp;
+				return this.fDebit;
 			}
 			set 
 			{
@@ -157,8 +150,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<double> tTemp = this.fTotal;
-				return tTemp;
+				return this.fTotal;
 			}
 			set 
 			{
@@ -170,8 +162,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<double> tTemp = this.fDifference;
-				return tTemp;
+				return this.fDifference;
 			}
 			set 
 			{
@@ -183,8 +174,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<bool> tTemp = this.fHasDifference;
-				return tTemp;
+				return this.fHasDifference;
 			}
 			set 
 			{
@@ -196,8 +186,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fNotes;
-				return tTemp;
+				return this.fNotes;
 			}
 			set 
 			{
@@ -209,8 +198,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fCoins;
-				return tTemp;
+				return this.fCoins;
 			}
 			set 
 			{
@@ -222,8 +210,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fCheques;
-				return tTemp;
+				return this.fCheques;
 			}
 			set 
 			{

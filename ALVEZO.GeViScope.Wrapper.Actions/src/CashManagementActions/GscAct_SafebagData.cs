@@ -63,8 +63,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fWorkingPlace;
-				return tTemp;
+				return this.fWorkingPlace;
 			}
 			set 
 			{
@@ -76,8 +75,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{
@@ -89,8 +87,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagNo;
-				return tTemp;
+				return this.fSafebagNo;
 			}
 			set 
 			{
@@ -102,8 +99,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagInfo;
-				return tTemp;
+				return this.fSafebagInfo;
 			}
 			set 
 			{
@@ -115,8 +111,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				GscSafebagStep tTemp = this.fStepID;
-				return tTemp;
+				return this.fStepID;
 			}
 			set 
 			{
@@ -128,8 +123,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<double> tTemp = this.fDebit;
-				return tTemp;
+				return this.fDebit;
 			}
 			set 
 			{
@@ -141,8 +135,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<double> tTemp = this.fTotal;
-				return tTemp;
+				return this.fTotal;
 			}
 			set 
 			{
@@ -154,8 +147,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<double> tTemp = this.fDifference;
-				return tTemp;
+				return this.fDifference;
 			}
 			set 
 			{
@@ -167,8 +159,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<bool> tTemp = this.fHasDifference;
-				return tTemp;
+				return this.fHasDifference;
 			}
 			set 
 			{
@@ -180,8 +171,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fNotes;
-				return tTemp;
+				return this.fNotes;
 			}
 			set 
 			{
@@ -193,8 +183,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fCoins;
-				return tTemp;
+				return this.fCoins;
 			}
 			set 
 			{
@@ -206,8 +195,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fCheques;
-				return tTemp;
+				return this.fCheques;
 			}
 			set 
 			{

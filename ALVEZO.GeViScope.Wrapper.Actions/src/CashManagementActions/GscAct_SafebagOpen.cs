@@ -43,8 +43,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fWorkingPlace;
-				return tTemp;
+				return this.fWorkingPlace;
 			}
 			set 
 			{
@@ -56,8 +55,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{
@@ -69,8 +67,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagNo;
-				return tTemp;
+				return this.fSafebagNo;
 			}
 			set 
 			{
@@ -82,8 +79,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagInfo;
-				return tTemp;
+				return this.fSafebagInfo;
 			}
 			set 
 			{
@@ -95,8 +91,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				GscSafebagStep tTemp = this.fStepID;
-				return tTemp;
+				return this.fStepID;
 			}
 			set 
 			{

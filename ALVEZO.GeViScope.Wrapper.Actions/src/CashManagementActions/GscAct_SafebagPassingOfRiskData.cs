@@ -57,8 +57,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fWorkingPlace;
-				return tTemp;
+				return this.fWorkingPlace;
 			}
 			set 
 			{
@@ -70,8 +69,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{
@@ -83,8 +81,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagNo;
-				return tTemp;
+				return this.fSafebagNo;
 			}
 			set 
 			{
@@ -96,8 +93,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagInfo;
-				return tTemp;
+				return this.fSafebagInfo;
 			}
 			set 
 			{
@@ -109,8 +105,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				GscSafebagStep tTemp = this.fStepID;
-				return tTemp;
+				return this.fStepID;
 			}
 			set 
 			{
@@ -122,8 +117,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fUserID1;
-				return tTemp;
+				return this.fUserID1;
 			}
 			set 
 			{
@@ -135,8 +129,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fUserID2;
-				return tTemp;
+				return this.fUserID2;
 			}
 			set 
 			{
@@ -148,8 +141,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<int> tTemp = this.fTourNumber;
-				return tTemp;
+				return this.fTourNumber;
 			}
 			set 
 			{
@@ -161,8 +153,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fTargetWorkingPlace;
-				return tTemp;
+				return this.fTargetWorkingPlace;
 			}
 			set 
 			{
@@ -174,8 +165,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fPassingOfRiskType;
-				return tTemp;
+				return this.fPassingOfRiskType;
 			}
 			set 
 			{

@@ -58,8 +58,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fWorkingPlace;
-				return tTemp;
+				return this.fWorkingPlace;
 			}
 			set 
 			{
@@ -71,8 +70,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.DateTimeOffset tTemp = this.fStartTime;
-				return tTemp;
+				return this.fStartTime;
 			}
 			set 
 			{
@@ -84,8 +82,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagNo;
-				return tTemp;
+				return this.fSafebagNo;
 			}
 			set 
 			{
@@ -97,8 +94,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fSafebagInfo;
-				return tTemp;
+				return this.fSafebagInfo;
 			}
 			set 
 			{
@@ -110,8 +106,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				GscSafebagStep tTemp = this.fStepID;
-				return tTemp;
+				return this.fStepID;
 			}
 			set 
 			{
@@ -123,8 +118,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fUserID1;
-				return tTemp;
+				return this.fUserID1;
 			}
 			set 
 			{
@@ -136,8 +130,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				int tTemp = this.fUserID2;
-				return tTemp;
+				return this.fUserID2;
 			}
 			set 
 			{
@@ -149,8 +142,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				System.Nullable<int> tTemp = this.fTourNumber;
-				return tTemp;
+				return this.fTourNumber;
 			}
 			set 
 			{
@@ -162,8 +154,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fTargetWorkingPlace;
-				return tTemp;
+				return this.fTargetWorkingPlace;
 			}
 			set 
 			{
@@ -175,8 +166,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.CashManagementActions
 		{
 			get 
 			{
-				string tTemp = this.fPassingOfRiskType;
-				return tTemp;
+				return this.fPassingOfRiskType;
 			}
 			set 
 			{
