@@ -38,8 +38,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var type = _type;
-                return type;
+                return _type;
             }
             set
             {
@@ -51,8 +50,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var name = _name;
-                return name;
+                return _name;
             }
             set
             {
@@ -64,8 +62,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var serial = _serial;
-                return serial;
+                return _serial;
             }
             set
             {
@@ -77,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var firmware = _firmware;
-                return firmware;
+                return _firmware;
             }
             set
             {

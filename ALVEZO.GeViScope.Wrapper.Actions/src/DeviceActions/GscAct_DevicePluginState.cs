@@ -50,8 +50,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var channel = _channel;
-                return channel;
+                return _channel;
             }
             set
             {
@@ -63,8 +62,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var type = _type;
-                return type;
+                return _type;
             }
             set
             {
@@ -76,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var subType = _subType;
-                return subType;
+                return _subType;
             }
             set
             {
@@ -89,8 +86,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var name = _name;
-                return name;
+                return _name;
             }
             set
             {
@@ -102,8 +98,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var serial = _serial;
-                return serial;
+                return _serial;
             }
             set
             {
@@ -115,8 +110,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var state = _state;
-                return state;
+                return _state;
             }
             set
             {
@@ -128,8 +122,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var internalState = _internalState;
-                return internalState;
+                return _internalState;
             }
             set
             {
@@ -141,8 +134,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var description = _description;
-                return description;
+                return _description;
             }
             set
             {

@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var type = _type;
-                return type;
+                return _type;
             }
             set
             {
@@ -48,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var name = _name;
-                return name;
+                return _name;
             }
             set
             {
@@ -61,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var serial = _serial;
-                return serial;
+                return _serial;
             }
             set
             {
