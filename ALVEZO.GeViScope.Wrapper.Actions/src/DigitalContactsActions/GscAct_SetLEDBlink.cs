@@ -36,8 +36,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
         {
             get
             {
-                var leD = _led;
-                return leD;
+                return _led;
             }
             set
             {
@@ -49,8 +48,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
         {
             get
             {
-                var ledTimeOnMs = _ledTimeOnMs;
-                return ledTimeOnMs;
+                return _ledTimeOnMs;
             }
             set
             {
@@ -62,8 +60,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
         {
             get
             {
-                var ledTimeOffMs = _ledTimeOffMs;
-                return ledTimeOffMs;
+                return _ledTimeOffMs;
             }
             set
             {

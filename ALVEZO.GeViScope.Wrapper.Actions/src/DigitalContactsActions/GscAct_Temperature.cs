@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
         {
             get
             {
-                var sourceType = _sourceType;
-                return sourceType;
+                return _sourceType;
             }
             set
             {
@@ -48,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
         {
             get
             {
-                var iD = _id;
-                return iD;
+                return _id;
             }
             set
             {
@@ -61,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
         {
             get
             {
-                var temperature = _temperature;
-                return temperature;
+                return _temperature;
             }
             set
             {
