@@ -53,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscABCapacityWarning aWarning {
       get {
-        GscABCapacityWarning value = this.fWarning;
-        return value;
+        return this.fWarning;
       }  // get
     
       set {
@@ -65,8 +64,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscResourceID aDestination {
       get {
-        GscResourceID value = this.fDestination;
-        return value;
+        return this.fDestination;
       }  // get
     
       set {
@@ -77,8 +75,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aTotalCapacity {
       get {
-        long value = this.fTotalCapacity;
-        return value;
+        return this.fTotalCapacity;
       }  // get
     
       set {
@@ -89,8 +86,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aFreeCapacity {
       get {
-        long value = this.fFreeCapacity;
-        return value;
+        return this.fFreeCapacity;
       }  // get
     
       set {
@@ -101,8 +97,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aAllocatedByImageFile {
       get {
-        long value = this.fAllocatedByImageFile;
-        return value;
+        return this.fAllocatedByImageFile;
       }  // get
     
       set {
@@ -113,8 +108,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public int aPercentFree {
       get {
-        int value = this.fPercentFree;
-        return value;
+        return this.fPercentFree;
       }  // get
     
       set {
@@ -125,8 +119,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public int aPercentAllocated {
       get {
-        int value = this.fPercentAllocated;
-        return value;
+        return this.fPercentAllocated;
       }  // get
     
       set {
@@ -137,8 +130,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public int aPercentAllocatedByImageFile {
       get {
-        int value = this.fPercentAllocatedByImageFile;
-        return value;
+        return this.fPercentAllocatedByImageFile;
       }  // get
     
       set {
@@ -149,8 +141,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aTotalFileSize {
       get {
-        long value = this.fTotalFileSize;
-        return value;
+        return this.fTotalFileSize;
       }  // get
     
       set {
@@ -161,8 +152,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public int aNumberOfFiles {
       get {
-        int value = this.fNumberOfFiles;
-        return value;
+        return this.fNumberOfFiles;
       }  // get
     
       set {

@@ -49,8 +49,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscABCapacityWarning aWarning {
       get {
-        GscABCapacityWarning value = this.fWarning;
-        return value;
+        return this.fWarning;
       }  // get
     
       set {
@@ -61,8 +60,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscResourceID aDestination {
       get {
-        GscResourceID value = this.fDestination;
-        return value;
+        return this.fDestination;
       }  // get
     
       set {
@@ -73,8 +71,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aTotalCapacity {
       get {
-        long value = this.fTotalCapacity;
-        return value;
+        return this.fTotalCapacity;
       }  // get
     
       set {
@@ -85,8 +82,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aFreeCapacity {
       get {
-        long value = this.fFreeCapacity;
-        return value;
+        return this.fFreeCapacity;
       }  // get
     
       set {
@@ -97,8 +93,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aAllocatedByImageFile {
       get {
-        long value = this.fAllocatedByImageFile;
-        return value;
+        return this.fAllocatedByImageFile;
       }  // get
     
       set {
@@ -109,8 +104,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public int aPercentFree {
       get {
-        int value = this.fPercentFree;
-        return value;
+        return this.fPercentFree;
       }  // get
     
       set {
@@ -121,8 +115,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public int aPercentAllocated {
       get {
-        int value = this.fPercentAllocated;
-        return value;
+        return this.fPercentAllocated;
       }  // get
     
       set {
@@ -133,8 +126,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public int aPercentAllocatedByImageFile {
       get {
-        int value = this.fPercentAllocatedByImageFile;
-        return value;
+        return this.fPercentAllocatedByImageFile;
       }  // get
     
       set {

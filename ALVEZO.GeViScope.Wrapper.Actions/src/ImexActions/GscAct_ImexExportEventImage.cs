@@ -41,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public long aEventID {
       get {
-        long value = this.fEventID;
-        return value;
+        return this.fEventID;
       }  // get
     
       set {
@@ -53,8 +52,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscEventTypeID aTypeID {
       get {
-        GscEventTypeID value = this.fTypeID;
-        return value;
+        return this.fTypeID;
       }  // get
     
       set {
@@ -65,8 +63,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscResourceID aDestination {
       get {
-        GscResourceID value = this.fDestination;
-        return value;
+        return this.fDestination;
       }  // get
     
       set {
@@ -77,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public string aFilePath {
       get {
-        string value = this.fFilePath;
-        return value;
+        return this.fFilePath;
       }  // get
     
       set {

@@ -41,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscMediaChannelID aChannel {
       get {
-        GscMediaChannelID value = this.fChannel;
-        return value;
+        return this.fChannel;
       }  // get
     
       set {
@@ -53,8 +52,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscResourceID aDestination {
       get {
-        GscResourceID value = this.fDestination;
-        return value;
+        return this.fDestination;
       }  // get
     
       set {
@@ -65,8 +63,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public string aFilePath {
       get {
-        string value = this.fFilePath;
-        return value;
+        return this.fFilePath;
       }  // get
     
       set {
@@ -77,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public DateTimeOffset? aPictureTime {
       get {
-        DateTimeOffset? value = this.fPictureTime;
-        return value;
+        return this.fPictureTime;
       }  // get
     
       set {

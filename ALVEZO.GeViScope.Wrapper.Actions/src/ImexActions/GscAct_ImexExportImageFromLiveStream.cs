@@ -39,8 +39,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscMediaChannelID aChannel {
       get {
-        GscMediaChannelID value = this.fChannel;
-        return value;
+        return this.fChannel;
       }  // get
     
       set {
@@ -51,8 +50,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public GscResourceID aDestination {
       get {
-        GscResourceID value = this.fDestination;
-        return value;
+        return this.fDestination;
       }  // get
     
       set {
@@ -63,8 +61,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ImexActions {
 
     public string aFilePath {
       get {
-        string value = this.fFilePath;
-        return value;
+        return this.fFilePath;
       }  // get
     
       set {
