@@ -61,8 +61,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public GscLenelEventID? aID {
       get {
-        GscLenelEventID? value = this.fID;
-        return value;
+        return this.fID;
       }  // get
     
       set {
@@ -73,8 +72,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public string aPanel {
       get {
-        string value = this.fPanel;
-        return value;
+        return this.fPanel;
       }  // get
     
       set {
@@ -85,8 +83,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public string aDevice {
       get {
-        string value = this.fDevice;
-        return value;
+        return this.fDevice;
       }  // get
     
       set {
@@ -97,8 +94,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public int? aSecondaryDevice {
       get {
-        int? value = this.fSecondaryDevice;
-        return value;
+        return this.fSecondaryDevice;
       }  // get
     
       set {
@@ -109,8 +105,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public int? aChannel {
       get {
-        int? value = this.fChannel;
-        return value;
+        return this.fChannel;
       }  // get
     
       set {
@@ -121,8 +116,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public GscLenelEventType? aType {
       get {
-        GscLenelEventType? value = this.fType;
-        return value;
+        return this.fType;
       }  // get
     
       set {
@@ -133,8 +127,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public int? aSubType {
       get {
-        int? value = this.fSubType;
-        return value;
+        return this.fSubType;
       }  // get
     
       set {
@@ -145,8 +138,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public string aDescription {
       get {
-        string value = this.fDescription;
-        return value;
+        return this.fDescription;
       }  // get
     
       set {
@@ -157,8 +149,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public int? aSerialNumber {
       get {
-        int? value = this.fSerialNumber;
-        return value;
+        return this.fSerialNumber;
       }  // get
     
       set {
@@ -169,8 +160,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public DateTimeOffset? aTimeStamp {
       get {
-        DateTimeOffset? value = this.fTimeStamp;
-        return value;
+        return this.fTimeStamp;
       }  // get
     
       set {
@@ -181,8 +171,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public DateTimeOffset? aStartTime {
       get {
-        DateTimeOffset? value = this.fStartTime;
-        return value;
+        return this.fStartTime;
       }  // get
     
       set {
@@ -193,8 +182,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public DateTimeOffset? aEndTime {
       get {
-        DateTimeOffset? value = this.fEndTime;
-        return value;
+        return this.fEndTime;
       }  // get
     
       set {
@@ -205,8 +193,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public string aCommServerHostName {
       get {
-        string value = this.fCommServerHostName;
-        return value;
+        return this.fCommServerHostName;
       }  // get
     
       set {
@@ -217,8 +204,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.LenelActions {
 
     public string aEventText {
       get {
-        string value = this.fEventText;
-        return value;
+        return this.fEventText;
       }  // get
     
       set {
