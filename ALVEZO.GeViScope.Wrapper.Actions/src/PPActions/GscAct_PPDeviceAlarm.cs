@@ -41,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public string aInterfaceID {
       get {
-        string value = this.fInterfaceID;
-        return value;
+        return this.fInterfaceID;
       }  // get
     
       set {
@@ -53,8 +52,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public int aDeviceAddress {
       get {
-        int value = this.fDeviceAddress;
-        return value;
+        return this.fDeviceAddress;
       }  // get
     
       set {
@@ -65,8 +63,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public GscPPSensorKind aSensor {
       get {
-        GscPPSensorKind value = this.fSensor;
-        return value;
+        return this.fSensor;
       }  // get
     
       set {
@@ -77,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public GscPPAlarmState aState {
       get {
-        GscPPAlarmState value = this.fState;
-        return value;
+        return this.fState;
       }  // get
     
       set {

@@ -37,8 +37,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public string aInterfaceID {
       get {
-        string value = this.fInterfaceID;
-        return value;
+        return this.fInterfaceID;
       }  // get
     
       set {
@@ -49,8 +48,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public int aDeviceAddress {
       get {
-        int value = this.fDeviceAddress;
-        return value;
+        return this.fDeviceAddress;
       }  // get
     
       set {

@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public string aInterfaceID {
       get {
-        string value = this.fInterfaceID;
-        return value;
+        return this.fInterfaceID;
       }  // get
     
       set {

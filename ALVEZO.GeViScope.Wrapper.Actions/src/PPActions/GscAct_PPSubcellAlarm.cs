@@ -43,8 +43,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public string aInterfaceID {
       get {
-        string value = this.fInterfaceID;
-        return value;
+        return this.fInterfaceID;
       }  // get
     
       set {
@@ -55,8 +54,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public int aDeviceAddress {
       get {
-        int value = this.fDeviceAddress;
-        return value;
+        return this.fDeviceAddress;
       }  // get
     
       set {
@@ -67,8 +65,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public GscPPCableKind aCable {
       get {
-        GscPPCableKind value = this.fCable;
-        return value;
+        return this.fCable;
       }  // get
     
       set {
@@ -79,8 +76,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public int aSubcell {
       get {
-        int value = this.fSubcell;
-        return value;
+        return this.fSubcell;
       }  // get
     
       set {
@@ -91,8 +87,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public GscPPAlarmState aState {
       get {
-        GscPPAlarmState value = this.fState;
-        return value;
+        return this.fState;
       }  // get
     
       set {

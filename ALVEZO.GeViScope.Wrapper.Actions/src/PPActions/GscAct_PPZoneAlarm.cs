@@ -45,8 +45,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public string aZoneID {
       get {
-        string value = this.fZoneID;
-        return value;
+        return this.fZoneID;
       }  // get
     
       set {
@@ -57,8 +56,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public string aInterfaceID {
       get {
-        string value = this.fInterfaceID;
-        return value;
+        return this.fInterfaceID;
       }  // get
     
       set {
@@ -69,8 +67,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public int aDeviceAddress {
       get {
-        int value = this.fDeviceAddress;
-        return value;
+        return this.fDeviceAddress;
       }  // get
     
       set {
@@ -81,8 +78,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public GscPPCableKind? aCable {
       get {
-        GscPPCableKind? value = this.fCable;
-        return value;
+        return this.fCable;
       }  // get
     
       set {
@@ -93,8 +89,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public int? aSubcell {
       get {
-        int? value = this.fSubcell;
-        return value;
+        return this.fSubcell;
       }  // get
     
       set {
@@ -105,8 +100,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.PPActions {
 
     public GscPPAlarmState aState {
       get {
-        GscPPAlarmState value = this.fState;
-        return value;
+        return this.fState;
       }  // get
     
       set {
