@@ -49,8 +49,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public GscSMSAccessResult aAccessResult {
       get {
-        GscSMSAccessResult value = this.fAccessResult;
-        return value;
+        return this.fAccessResult;
       }  // get
     
       set {
@@ -61,8 +60,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public GscSMSCardReaderError? aErrorCode {
       get {
-        GscSMSCardReaderError? value = this.fErrorCode;
-        return value;
+        return this.fErrorCode;
       }  // get
     
       set {
@@ -73,8 +71,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public long aCardNumber {
       get {
-        long value = this.fCardNumber;
-        return value;
+        return this.fCardNumber;
       }  // get
     
       set {
@@ -85,8 +82,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public string aDeviceName {
       get {
-        string value = this.fDeviceName;
-        return value;
+        return this.fDeviceName;
       }  // get
     
       set {
@@ -97,8 +93,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public int aDeviceID {
       get {
-        int value = this.fDeviceID;
-        return value;
+        return this.fDeviceID;
       }  // get
     
       set {
@@ -109,8 +104,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public DateTimeOffset aTime {
       get {
-        DateTimeOffset value = this.fTime;
-        return value;
+        return this.fTime;
       }  // get
     
       set {
@@ -121,8 +115,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public string aServerHost {
       get {
-        string value = this.fServerHost;
-        return value;
+        return this.fServerHost;
       }  // get
     
       set {
@@ -133,8 +126,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public int aActionID {
       get {
-        int value = this.fActionID;
-        return value;
+        return this.fActionID;
       }  // get
     
       set {

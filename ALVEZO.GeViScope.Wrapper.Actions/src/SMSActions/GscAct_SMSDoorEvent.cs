@@ -47,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public GscSMSDoorState aDoorState {
       get {
-        GscSMSDoorState value = this.fDoorState;
-        return value;
+        return this.fDoorState;
       }  // get
     
       set {
@@ -59,8 +58,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public GscSMSRequestType aRequestType {
       get {
-        GscSMSRequestType value = this.fRequestType;
-        return value;
+        return this.fRequestType;
       }  // get
     
       set {
@@ -71,8 +69,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public string aDeviceName {
       get {
-        string value = this.fDeviceName;
-        return value;
+        return this.fDeviceName;
       }  // get
     
       set {
@@ -83,8 +80,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public int aDeviceID {
       get {
-        int value = this.fDeviceID;
-        return value;
+        return this.fDeviceID;
       }  // get
     
       set {
@@ -95,8 +91,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public DateTimeOffset aTime {
       get {
-        DateTimeOffset value = this.fTime;
-        return value;
+        return this.fTime;
       }  // get
     
       set {
@@ -107,8 +102,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public string aServerHost {
       get {
-        string value = this.fServerHost;
-        return value;
+        return this.fServerHost;
       }  // get
     
       set {
@@ -119,8 +113,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SMSActions {
 
     public int aActionID {
       get {
-        int value = this.fActionID;
-        return value;
+        return this.fActionID;
       }  // get
     
       set {
