@@ -23,8 +23,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = filter;
-				return result;
+				return filter;
 			}
 			set
 			{

@@ -25,8 +25,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = intValue;
-				return result;
+				return intValue;
 			}
 			set
 			{
@@ -38,8 +37,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = stringValue;
-				return result;
+				return stringValue;
 			}
 			set
 			{

@@ -64,8 +64,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscPlcDatabaseRing result = databaseRing;
-				return result;
+				return databaseRing;
 			}
 			set
 			{
@@ -79,8 +78,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = noVideoRecording;
-				return result;
+				return noVideoRecording;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -95,8 +93,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = noAudioRecording;
-				return result;
+				return noAudioRecording;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -111,8 +108,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = noRecordingAtAll;
-				return result;
+				return noRecordingAtAll;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -125,8 +121,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = videoSamplesPerSecond;
-				return result;
+				return videoSamplesPerSecond;
 			}
 			set
 			{
@@ -138,8 +133,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = videoMBPerSecond;
-				return result;
+				return videoMBPerSecond;
 			}
 			set
 			{
@@ -151,8 +145,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = audioSamplesPerSecond;
-				return result;
+				return audioSamplesPerSecond;
 			}
 			set
 			{
@@ -164,8 +157,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = audioMBPerSecond;
-				return result;
+				return audioMBPerSecond;
 			}
 			set
 			{
@@ -177,8 +169,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = writeWaitTimesPercent;
-				return result;
+				return writeWaitTimesPercent;
 			}
 			set
 			{
@@ -190,8 +181,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = ringCapacity;
-				return result;
+				return ringCapacity;
 			}
 			set
 			{
@@ -203,8 +193,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				DateTimeOffset result = oldestItem;
-				return result;
+				return oldestItem;
 			}
 			set
 			{
@@ -216,8 +205,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = recordingDepth;
-				return result;
+				return recordingDepth;
 			}
 			set
 			{
@@ -229,8 +217,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = estimatedRequiredCapacity;
-				return result;
+				return estimatedRequiredCapacity;
 			}
 			set
 			{

@@ -74,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = noVideoRecording;
-				return result;
+				return noVideoRecording;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -90,8 +89,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = noAudioRecording;
-				return result;
+				return noAudioRecording;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -106,8 +104,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool result = noRecordingAtAll;
-				return result;
+				return noRecordingAtAll;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -120,8 +117,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = videoSamplesPerSecond;
-				return result;
+				return videoSamplesPerSecond;
 			}
 			set
 			{
@@ -133,8 +129,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = videoMBPerSecond;
-				return result;
+				return videoMBPerSecond;
 			}
 			set
 			{
@@ -146,8 +141,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = audioSamplesPerSecond;
-				return result;
+				return audioSamplesPerSecond;
 			}
 			set
 			{
@@ -159,8 +153,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = audioMBPerSecond;
-				return result;
+				return audioMBPerSecond;
 			}
 			set
 			{
@@ -172,8 +165,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				double result = writeWaitTimesPercent;
-				return result;
+				return writeWaitTimesPercent;
 			}
 			set
 			{
@@ -185,8 +177,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = totalCapacity;
-				return result;
+				return totalCapacity;
 			}
 			set
 			{
@@ -198,8 +189,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = freeCapacity;
-				return result;
+				return freeCapacity;
 			}
 			set
 			{
@@ -211,8 +201,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = allocatedCapacity;
-				return result;
+				return allocatedCapacity;
 			}
 			set
 			{
@@ -224,8 +213,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = oldestItem;
-				return result;
+				return oldestItem;
 			}
 			set
 			{
@@ -237,8 +225,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = recordingDepth;
-				return result;
+				return recordingDepth;
 			}
 			set
 			{
@@ -250,8 +237,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = estimatedRequiredCapacity;
-				return result;
+				return estimatedRequiredCapacity;
 			}
 			set
 			{
@@ -263,8 +249,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = requiredCapacityFactor;
-				return result;
+				return requiredCapacityFactor;
 			}
 			set
 			{
@@ -276,8 +261,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = requiredCapacityAvailable;
-				return result;
+				return requiredCapacityAvailable;
 			}
 			set
 			{

@@ -26,8 +26,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscPlcDatabaseStatus result = status;
-				return result;
+				return status;
 			}
 			set
 			{
@@ -39,8 +38,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = totalSize;
-				return result;
+				return totalSize;
 			}
 			set
 			{

@@ -26,8 +26,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = eventID;
-				return result;
+				return eventID;
 			}
 			set
 			{
@@ -39,8 +38,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscEventTypeID result = typeID;
-				return result;
+				return typeID;
 			}
 			set
 			{

@@ -29,8 +29,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = eventID;
-				return result;
+				return eventID;
 			}
 			set
 			{
@@ -42,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscEventTypeID result = typeID;
-				return result;
+				return typeID;
 			}
 			set
 			{
@@ -55,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = foreignKey;
-				return result;
+				return foreignKey;
 			}
 			set
 			{

@@ -32,8 +32,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscPlcFRCNotification result = notification;
-				return result;
+				return notification;
 			}
 			set
 			{
@@ -45,8 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				int? result = param;
-				return result;
+				return param;
 			}
 			set
 			{
@@ -58,8 +56,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = description;
-				return result;
+				return description;
 			}
 			set
 			{
@@ -71,8 +68,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = xmlInfo;
-				return result;
+				return xmlInfo;
 			}
 			set
 			{

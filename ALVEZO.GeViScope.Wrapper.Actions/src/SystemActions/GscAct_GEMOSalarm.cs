@@ -29,8 +29,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = gemosKey;
-				return result;
+				return gemosKey;
 			}
 			set
 			{
@@ -42,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				int result = gemosInt;
-				return result;
+				return gemosInt;
 			}
 			set
 			{
@@ -55,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = gemosStr;
-				return result;
+				return gemosStr;
 			}
 			set
 			{

@@ -29,8 +29,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscIPSwitchOps result = operation;
-				return result;
+				return operation;
 			}
 			set
 			{
@@ -42,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = port;
-				return result;
+				return port;
 			}
 			set
 			{
@@ -55,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				int? result = param;
-				return result;
+				return param;
 			}
 			set
 			{

@@ -32,8 +32,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = eventID;
-				return result;
+				return eventID;
 			}
 			set
 			{
@@ -45,8 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = status;
-				return result;
+				return status;
 			}
 			set
 			{
@@ -58,8 +56,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = foreignKey;
-				return result;
+				return foreignKey;
 			}
 			set
 			{
@@ -71,8 +68,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = note;
-				return result;
+				return note;
 			}
 			set
 			{

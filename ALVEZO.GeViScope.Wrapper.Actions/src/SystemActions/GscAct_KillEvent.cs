@@ -23,8 +23,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscEventTypeID result = typeID;
-				return result;
+				return typeID;
 			}
 			set
 			{

@@ -23,8 +23,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				long result = eventID;
-				return result;
+				return eventID;
 			}
 			set
 			{

@@ -29,8 +29,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = counter;
-				return result;
+				return counter;
 			}
 			set
 			{
@@ -42,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = date;
-				return result;
+				return date;
 			}
 			set
 			{

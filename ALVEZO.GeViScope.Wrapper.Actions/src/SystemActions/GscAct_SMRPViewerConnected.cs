@@ -26,8 +26,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = server;
-				return result;
+				return server;
 			}
 			set
 			{
@@ -39,8 +38,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscMediaChannelID result = channel;
-				return result;
+				return channel;
 			}
 			set
 			{

@@ -37,8 +37,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = subject;
-				return result;
+				return subject;
 			}
 			set
 			{
@@ -50,8 +49,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = to;
-				return result;
+				return to;
 			}
 			set
 			{
@@ -63,8 +61,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = cc;
-				return result;
+				return cc;
 			}
 			set
 			{
@@ -76,8 +73,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = body;
-				return result;
+				return body;
 			}
 			set
 			{
@@ -89,8 +85,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscMediaChannelID result = channel;
-				return result;
+				return channel;
 			}
 			set
 			{

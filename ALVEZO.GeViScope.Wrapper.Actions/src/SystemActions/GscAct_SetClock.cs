@@ -26,8 +26,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				DateTimeOffset result = date;
-				return result;
+				return date;
 			}
 			set
 			{

@@ -25,8 +25,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				int result = timeout;
-				return result;
+				return timeout;
 			}
 			set
 			{

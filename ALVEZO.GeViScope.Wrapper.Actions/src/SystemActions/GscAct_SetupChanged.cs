@@ -53,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = user;
-				return result;
+				return user;
 			}
 			set
 			{
@@ -66,8 +65,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = host;
-				return result;
+				return host;
 			}
 			set
 			{
@@ -79,8 +77,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				DateTimeOffset result = date;
-				return result;
+				return date;
 			}
 			set
 			{
@@ -92,8 +89,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscPlcResourceKind result = resourceKind;
-				return result;
+				return resourceKind;
 			}
 			set
 			{
@@ -105,8 +101,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscEventTypeID result = resourceID;
-				return result;
+				return resourceID;
 			}
 			set
 			{
@@ -118,8 +113,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscPlcResourceChangeKind result = changeKind;
-				return result;
+				return changeKind;
 			}
 			set
 			{
@@ -131,8 +125,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = details;
-				return result;
+				return details;
 			}
 			set
 			{
@@ -144,8 +137,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = clientHost;
-				return result;
+				return clientHost;
 			}
 			set
 			{
@@ -157,8 +149,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscPlcClientType? result = clientType;
-				return result;
+				return clientType;
 			}
 			set
 			{
@@ -170,8 +161,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = clientAccount;
-				return result;
+				return clientAccount;
 			}
 			set
 			{

@@ -38,8 +38,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = user1;
-				return result;
+				return user1;
 			}
 			set
 			{
@@ -51,8 +50,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = user2;
-				return result;
+				return user2;
 			}
 			set
 			{
@@ -64,8 +62,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				string result = host;
-				return result;
+				return host;
 			}
 			set
 			{
@@ -77,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				int result = progress;
-				return result;
+				return progress;
 			}
 			set
 			{
@@ -90,8 +86,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				DateTimeOffset result = date;
-				return result;
+				return date;
 			}
 			set
 			{

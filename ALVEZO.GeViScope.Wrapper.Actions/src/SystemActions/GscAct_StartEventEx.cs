@@ -26,8 +26,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				GscEventTypeID result = typeID;
-				return result;
+				return typeID;
 			}
 			set
 			{
@@ -39,8 +38,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.SystemActions
 		{
 			get
 			{
-				var result = foreignKey;
-				return result;
+				return foreignKey;
 			}
 			set
 			{
