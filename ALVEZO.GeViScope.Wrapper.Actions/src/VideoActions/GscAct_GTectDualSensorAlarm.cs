@@ -37,8 +37,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -47,8 +46,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<int> aSterileZoneNumber {
 			get {
-				Nullable<int> result = this.sterileZoneNumber;
-				return result;
+				return this.sterileZoneNumber;
 			}
 			set {
 				this.sterileZoneNumber = value;
@@ -57,8 +55,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<int> aVirtualFenceNumber {
 			get {
-				Nullable<int> result = this.virtualFenceNumber;
-				return result;
+				return this.virtualFenceNumber;
 			}
 			set {
 				this.virtualFenceNumber = value;
@@ -67,8 +64,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<GscVMDGroup> aVMDGroup {
 			get {
-				Nullable<GscVMDGroup> result = this.vmdGroup;
-				return result;
+				return this.vmdGroup;
 			}
 			set {
 				this.vmdGroup = value;
@@ -77,8 +73,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<int> aVMDZone {
 			get {
-				Nullable<int> result = this.vmdZone;
-				return result;
+				return this.vmdZone;
 			}
 			set {
 				this.vmdZone = value;
@@ -87,8 +82,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<GscVMDCycle> aVMDCycle {
 			get {
-				Nullable<GscVMDCycle> result = this.vmdCycle;
-				return result;
+				return this.vmdCycle;
 			}
 			set {
 				this.vmdCycle = value;
@@ -97,8 +91,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscRect aAlarmArea {
 			get {
-				GscRect result = this.alarmArea;
-				return result;
+				return this.alarmArea;
 			}
 			set {
 				this.alarmArea = value;

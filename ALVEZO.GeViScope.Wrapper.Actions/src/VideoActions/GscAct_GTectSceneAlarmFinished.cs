@@ -26,8 +26,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -36,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscGTectSceneAlarmReason aAlarmReason {
 			get {
-				GscGTectSceneAlarmReason result = this.alarmReason;
-				return result;
+				return this.alarmReason;
 			}
 			set {
 				this.alarmReason = value;

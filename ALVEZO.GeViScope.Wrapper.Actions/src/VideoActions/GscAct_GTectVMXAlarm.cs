@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -45,8 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<int> aSterileZoneNumber {
 			get {
-				Nullable<int> result = this.sterileZoneNumber;
-				return result;
+				return this.sterileZoneNumber;
 			}
 			set {
 				this.sterileZoneNumber = value;
@@ -55,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<int> aVirtualFenceNumber {
 			get {
-				Nullable<int> result = this.virtualFenceNumber;
-				return result;
+				return this.virtualFenceNumber;
 			}
 			set {
 				this.virtualFenceNumber = value;
@@ -65,8 +62,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<int> aAlarmGroup {
 			get {
-				Nullable<int> result = this.alarmGroup;
-				return result;
+				return this.alarmGroup;
 			}
 			set {
 				this.alarmGroup = value;
@@ -75,8 +71,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<int> aTrackID {
 			get {
-				Nullable<int> result = this.trackID;
-				return result;
+				return this.trackID;
 			}
 			set {
 				this.trackID = value;
@@ -85,8 +80,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscRect aAlarmArea {
 			get {
-				GscRect result = this.alarmArea;
-				return result;
+				return this.alarmArea;
 			}
 			set {
 				this.alarmArea = value;

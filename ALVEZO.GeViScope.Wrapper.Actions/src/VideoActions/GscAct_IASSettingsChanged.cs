@@ -26,8 +26,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -36,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscVideoSensorKind aSensorType {
 			get {
-				GscVideoSensorKind result = this.sensorType;
-				return result;
+				return this.sensorType;
 			}
 			set {
 				this.sensorType = value;

@@ -32,8 +32,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aPrimaryServer {
 			get {
-				string result = this.primaryServer;
-				return result;
+				return this.primaryServer;
 			}
 			set {
 				this.primaryServer = value;
@@ -42,8 +41,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aSecondaryServer {
 			get {
-				string result = this.secondaryServer;
-				return result;
+				return this.secondaryServer;
 			}
 			set {
 				this.secondaryServer = value;
@@ -52,8 +50,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aPrimaryChannel {
 			get {
-				GscMediaChannelID result = this.primaryChannel;
-				return result;
+				return this.primaryChannel;
 			}
 			set {
 				this.primaryChannel = value;
@@ -62,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aSecondaryChannel {
 			get {
-				GscMediaChannelID result = this.secondaryChannel;
-				return result;
+				return this.secondaryChannel;
 			}
 			set {
 				this.secondaryChannel = value;
@@ -72,8 +68,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aCameraParameters {
 			get {
-				string result = this.cameraParameters;
-				return result;
+				return this.cameraParameters;
 			}
 			set {
 				this.cameraParameters = value;

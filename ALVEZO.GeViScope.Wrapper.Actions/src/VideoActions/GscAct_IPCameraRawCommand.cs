@@ -30,8 +30,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aURL {
 			get {
-				string result = this.url;
-				return result;
+				return this.url;
 			}
 			set {
 				this.url = value;
@@ -40,8 +39,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aUser {
 			get {
-				string result = this.user;
-				return result;
+				return this.user;
 			}
 			set {
 				this.user = value;
@@ -50,8 +48,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aPassword {
 			get {
-				string result = this.password;
-				return result;
+				return this.password;
 			}
 			set {
 				this.password = value;
@@ -60,8 +57,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aPOST {
 			get {
-				string result = this.post;
-				return result;
+				return this.post;
 			}
 			set {
 				this.post = value;

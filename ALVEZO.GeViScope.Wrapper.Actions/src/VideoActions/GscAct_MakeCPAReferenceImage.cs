@@ -24,8 +24,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;

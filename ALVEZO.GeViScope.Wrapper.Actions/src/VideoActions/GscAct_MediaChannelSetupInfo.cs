@@ -29,8 +29,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -39,8 +38,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;
@@ -49,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aParameter {
 			get {
-				string result = this.parameter;
-				return result;
+				return this.parameter;
 			}
 			set {
 				this.parameter = value;

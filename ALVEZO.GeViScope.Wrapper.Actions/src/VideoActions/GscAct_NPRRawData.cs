@@ -58,8 +58,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aPlateNo {
 			get {
-				string result = this.plateNo;
-				return result;
+				return this.plateNo;
 			}
 			set {
 				this.plateNo = value;
@@ -68,8 +67,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aCountry {
 			get {
-				string result = this.country;
-				return result;
+				return this.country;
 			}
 			set {
 				this.country = value;
@@ -78,8 +76,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -88,8 +85,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;
@@ -98,8 +94,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscRect aZoneRect {
 			get {
-				GscRect result = this.zoneRect;
-				return result;
+				return this.zoneRect;
 			}
 			set {
 				this.zoneRect = value;
@@ -108,8 +103,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aWeight {
 			get {
-				int result = this.weight;
-				return result;
+				return this.weight;
 			}
 			set {
 				this.weight = value;
@@ -118,8 +112,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aZoneState {
 			get {
-				int result = this.zoneState;
-				return result;
+				return this.zoneState;
 			}
 			set {
 				this.zoneState = value;
@@ -128,8 +121,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aZonePlace {
 			get {
-				int result = this.zonePlace;
-				return result;
+				return this.zonePlace;
 			}
 			set {
 				this.zonePlace = value;
@@ -138,8 +130,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aSpeed {
 			get {
-				int result = this.speed;
-				return result;
+				return this.speed;
 			}
 			set {
 				this.speed = value;
@@ -148,8 +139,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aDirection {
 			get {
-				int result = this.direction;
-				return result;
+				return this.direction;
 			}
 			set {
 				this.direction = value;
@@ -158,8 +148,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aZoneIndex {
 			get {
-				int result = this.zoneIndex;
-				return result;
+				return this.zoneIndex;
 			}
 			set {
 				this.zoneIndex = value;
@@ -169,8 +158,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		public bool aCurBest {
 			[return: MarshalAs(UnmanagedType.U1)]
 			get {
-				bool result = this.curBest;
-				return result;
+				return this.curBest;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set {
@@ -180,8 +168,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aPlateWidth {
 			get {
-				int result = this.plateWidth;
-				return result;
+				return this.plateWidth;
 			}
 			set {
 				this.plateWidth = value;
@@ -190,8 +177,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aPlateHeight {
 			get {
-				int result = this.plateHeight;
-				return result;
+				return this.plateHeight;
 			}
 			set {
 				this.plateHeight = value;
@@ -200,8 +186,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aPlateAngle {
 			get {
-				int result = this.plateAngle;
-				return result;
+				return this.plateAngle;
 			}
 			set {
 				this.plateAngle = value;
@@ -210,8 +195,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aSymHeight {
 			get {
-				int result = this.symHeight;
-				return result;
+				return this.symHeight;
 			}
 			set {
 				this.symHeight = value;
@@ -220,8 +204,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aType {
 			get {
-				string result = this.type;
-				return result;
+				return this.type;
 			}
 			set {
 				this.type = value;

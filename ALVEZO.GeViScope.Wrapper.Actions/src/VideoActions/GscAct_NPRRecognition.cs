@@ -47,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aPlateNo {
 			get {
-				string result = this.plateNo;
-				return result;
+				return this.plateNo;
 			}
 			set {
 				this.plateNo = value;
@@ -57,8 +56,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aCountry {
 			get {
-				string result = this.country;
-				return result;
+				return this.country;
 			}
 			set {
 				this.country = value;
@@ -67,8 +65,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -77,8 +74,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;
@@ -87,8 +83,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscRect aZoneRect {
 			get {
-				GscRect result = this.zoneRect;
-				return result;
+				return this.zoneRect;
 			}
 			set {
 				this.zoneRect = value;
@@ -97,8 +92,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcNPRRestriction aRestriction {
 			get {
-				GscPlcNPRRestriction result = this.restriction;
-				return result;
+				return this.restriction;
 			}
 			set {
 				this.restriction = value;
@@ -107,8 +101,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aCategory {
 			get {
-				string result = this.category;
-				return result;
+				return this.category;
 			}
 			set {
 				this.category = value;
@@ -117,8 +110,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aSpeed {
 			get {
-				int result = this.speed;
-				return result;
+				return this.speed;
 			}
 			set {
 				this.speed = value;
@@ -127,8 +119,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aDirection {
 			get {
-				int result = this.direction;
-				return result;
+				return this.direction;
 			}
 			set {
 				this.direction = value;
@@ -137,8 +128,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aZoneIndex {
 			get {
-				int result = this.zoneIndex;
-				return result;
+				return this.zoneIndex;
 			}
 			set {
 				this.zoneIndex = value;
@@ -147,8 +137,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aType {
 			get {
-				string result = this.type;
-				return result;
+				return this.type;
 			}
 			set {
 				this.type = value;
@@ -157,8 +146,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aWeight {
 			get {
-				int result = this.weight;
-				return result;
+				return this.weight;
 			}
 			set {
 				this.weight = value;

@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -45,8 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcObtrackCounterType aCounterType {
 			get {
-				GscPlcObtrackCounterType result = this.counterType;
-				return result;
+				return this.counterType;
 			}
 			set {
 				this.counterType = value;
@@ -55,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public long aCounterValue {
 			get {
-				long result = this.counterValue;
-				return result;
+				return this.counterValue;
 			}
 			set {
 				this.counterValue = value;
@@ -65,8 +62,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aObjectDirection {
 			get {
-				int result = this.objectDirection;
-				return result;
+				return this.objectDirection;
 			}
 			set {
 				this.objectDirection = value;
@@ -75,8 +71,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;
@@ -85,8 +80,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<DateTimeOffset> aResetTimeStamp {
 			get {
-				Nullable<DateTimeOffset> result = this.resetTimeStamp;
-				return result;
+				return this.resetTimeStamp;
 			}
 			set {
 				this.resetTimeStamp = value;

@@ -33,8 +33,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -43,8 +42,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcObtrackCounterType aCounterType {
 			get {
-				GscPlcObtrackCounterType result = this.counterType;
-				return result;
+				return this.counterType;
 			}
 			set {
 				this.counterType = value;
@@ -53,8 +51,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public long aCounterValue {
 			get {
-				long result = this.counterValue;
-				return result;
+				return this.counterValue;
 			}
 			set {
 				this.counterValue = value;
@@ -63,8 +60,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcObtrackExceedingDirection aExceedingDirection {
 			get {
-				GscPlcObtrackExceedingDirection result = this.exceedingDirection;
-				return result;
+				return this.exceedingDirection;
 			}
 			set {
 				this.exceedingDirection = value;
@@ -73,8 +69,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;

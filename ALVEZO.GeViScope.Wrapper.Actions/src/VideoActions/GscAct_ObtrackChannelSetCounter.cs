@@ -31,8 +31,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -41,8 +40,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcObtrackCounterType aCounterType {
 			get {
-				GscPlcObtrackCounterType result = this.counterType;
-				return result;
+				return this.counterType;
 			}
 			set {
 				this.counterType = value;
@@ -51,8 +49,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public long aCounterValue {
 			get {
-				long result = this.counterValue;
-				return result;
+				return this.counterValue;
 			}
 			set {
 				this.counterValue = value;
@@ -61,8 +58,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;

@@ -31,8 +31,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;
@@ -41,8 +40,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscMediaChannelID aChannel {
 			get {
-				GscMediaChannelID result = this.channel;
-				return result;
+				return this.channel;
 			}
 			set {
 				this.channel = value;
@@ -51,8 +49,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aBrightness {
 			get {
-				int result = this.brightness;
-				return result;
+				return this.brightness;
 			}
 			set {
 				this.brightness = value;
@@ -61,8 +58,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aContrast {
 			get {
-				int result = this.contrast;
-				return result;
+				return this.contrast;
 			}
 			set {
 				this.contrast = value;

@@ -37,8 +37,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aGroupId {
 			get {
-				int result = this.groupId;
-				return result;
+				return this.groupId;
 			}
 			set {
 				this.groupId = value;
@@ -47,8 +46,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcObtrackCounterType aCounterType {
 			get {
-				GscPlcObtrackCounterType result = this.counterType;
-				return result;
+				return this.counterType;
 			}
 			set {
 				this.counterType = value;
@@ -57,8 +55,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public long aCounterValue {
 			get {
-				long result = this.counterValue;
-				return result;
+				return this.counterValue;
 			}
 			set {
 				this.counterValue = value;
@@ -67,8 +64,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aObjectDirection {
 			get {
-				int result = this.objectDirection;
-				return result;
+				return this.objectDirection;
 			}
 			set {
 				this.objectDirection = value;
@@ -77,8 +73,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;
@@ -87,8 +82,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public Nullable<DateTimeOffset> aResetTimeStamp {
 			get {
-				Nullable<DateTimeOffset> result = this.resetTimeStamp;
-				return result;
+				return this.resetTimeStamp;
 			}
 			set {
 				this.resetTimeStamp = value;
@@ -97,8 +91,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aGroupName {
 			get {
-				string result = this.groupName;
-				return result;
+				return this.groupName;
 			}
 			set {
 				this.groupName = value;

@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public int aGroupId {
 			get {
-				int result = this.groupId;
-				return result;
+				return this.groupId;
 			}
 			set {
 				this.groupId = value;
@@ -45,8 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcObtrackCounterType aCounterType {
 			get {
-				GscPlcObtrackCounterType result = this.counterType;
-				return result;
+				return this.counterType;
 			}
 			set {
 				this.counterType = value;
@@ -55,8 +53,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public long aCounterValue {
 			get {
-				long result = this.counterValue;
-				return result;
+				return this.counterValue;
 			}
 			set {
 				this.counterValue = value;
@@ -65,8 +62,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public GscPlcObtrackExceedingDirection aExceedingDirection {
 			get {
-				GscPlcObtrackExceedingDirection result = this.exceedingDirection;
-				return result;
+				return this.exceedingDirection;
 			}
 			set {
 				this.exceedingDirection = value;
@@ -75,8 +71,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public DateTimeOffset aTimeStamp {
 			get {
-				DateTimeOffset result = this.timeStamp;
-				return result;
+				return this.timeStamp;
 			}
 			set {
 				this.timeStamp = value;
@@ -85,8 +80,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.VideoActions
 		
 		public string aGroupName {
 			get {
-				string result = this.groupName;
-				return result;
+				return this.groupName;
 			}
 			set {
 				this.groupName = value;
