@@ -31,8 +31,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscMediaChannelID tTemp = this.fViewer;
-				return tTemp;
+				return this.fViewer;
 			}
 			set 
 			{
@@ -44,8 +43,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscPlcViewerAlarmQueueSelection tTemp = this.fSelectionMode;
-				return tTemp;
+				return this.fSelectionMode;
 			}
 			set 
 			{

@@ -21,8 +21,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscMediaChannelID tTemp = this.fViewer;
-				return tTemp;
+				return this.fViewer;
 			}
 			set 
 			{
@@ -34,8 +33,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscPlcViewerAlarmQueueSelection tTemp = this.fSelectionMode;
-				return tTemp;
+				return this.fSelectionMode;
 			}
 			set 
 			{

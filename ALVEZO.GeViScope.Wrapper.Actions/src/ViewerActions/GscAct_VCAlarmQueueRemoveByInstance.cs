@@ -32,8 +32,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscMediaChannelID tTemp = this.fViewer;
-				return tTemp;
+				return this.fViewer;
 			}
 			set 
 			{
@@ -44,8 +43,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				long tTemp = this.fAlarmID;
-				return tTemp;
+				return this.fAlarmID;
 			}
 			set 
 			{

@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscMediaChannelID tTemp = this.fViewer;
-				return tTemp;
+				return this.fViewer;
 			}
 			set 
 			{
@@ -48,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscEventTypeID tTemp = this.fTypeID;
-				return tTemp;
+				return this.fTypeID;
 			}
 			set 
 			{
@@ -61,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ViewerActions
 		{
 			get 
 			{
-				GscPlcViewerAlarmQueueSelection tTemp = this.fSelectionMode;
-				return tTemp;
+				return this.fSelectionMode;
 			}
 			set 
 			{
