@@ -869,8 +869,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                     {
                         num = 0;
                     }
-                    var value = num != 0;
-                    return value;
+                    return num != 0;
                 }
                 finally
                 {
@@ -912,24 +911,21 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
             {
                 _Properties = GetPropertiesFromNativeAction(m_NativeActionHandle);
             }
-            var result = _Properties;
-            return result;
+            return _Properties;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetActionEventData(ref GscPlcActionEventDataRecord EventRecord)
         {
             bool value;
-            var result = GetActionEventData(out EventRecord, out value);
-            return result;
+            return GetActionEventData(out EventRecord, out value);
         }
 
         
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetActionEventDescription(GscPlcActionEventDataRecord EventRecord, out bool DataComplete)
         {
-            var result = DoGetActionEventDescription(EventRecord, out DataComplete, false);
-            return result;
+            return DoGetActionEventDescription(EventRecord, out DataComplete, false);
         }
 
 
