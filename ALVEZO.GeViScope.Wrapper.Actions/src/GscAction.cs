@@ -744,16 +744,16 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
         {
 
             XmlReader reader = null;
-            string name;
             string value;
-            Dictionary<string, string> m_Properties = null;
+            string name;
+            Dictionary<string, string> properties = null;
             string xmlString = null;
 
             reader = null;
-            value = null;
             name = null;
+            value = null;
 
-            m_Properties = new Dictionary<string, string>();
+            properties = new Dictionary<string, string>();
 
             if (nativeAction != null)
             {
@@ -761,29 +761,29 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                  xmlString = new string(str);
                 reader = XmlReader.Create(new StringReader(xmlString));
 
-                value = null;
                 name = null;
+                value = null;
 
                 while (reader.Read())
                 {
                     if (reader.NodeType == XmlNodeType.Element)
                         if (reader.Name == "name")
                             if (reader.MoveToContent() != XmlNodeType.None)
-                                value = reader.ReadString();
+                                name = reader.ReadString();
                     if (reader.NodeType == XmlNodeType.Element)
                         if (reader.Name == "value")
                             if (reader.MoveToContent() != XmlNodeType.None)
-                                name = reader.ReadString();
+                                value = reader.ReadString();
 
-                    if ((value != null) && (name != null))
+                    if ((name != null) && (value != null))
                     {
-                        m_Properties.Add(value, name);
-                        value = null;
+                        properties.Add(name, value);
                         name = null;
+                        value = null;
                     }
                 }
             }
-            return m_Properties;
+            return properties;
         }  
 
         private GscActionCode _ActionCode;
@@ -811,10 +811,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                 if (m_NativeActionHandle == null)
                     m_NativeActionHandle = ToNativeAction();
                 
-                nint value;
-                nint result = new IntPtr((void*)m_NativeActionHandle);
-                value = result;
-                return value;
+                return new IntPtr((void*)m_NativeActionHandle);
             }
         }
      
@@ -860,16 +857,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
                 {
                     ey* cppBuffer = (ey*)buffer.ToPointer();
                     bufferSize = Module1.aql(cppBuffer, (CGscMessage*)(nativeAction), bufferSize);
-                    int num;
-                    if (bufferSize > 0u)
-                    {
-                        num = 1;
-                    }
-                    else
-                    {
-                        num = 0;
-                    }
-                    return num != 0;
+                    return bufferSize > 0u;
                 }
                 finally
                 {
@@ -901,24 +889,24 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
 
         public unsafe Dictionary<string, string> GetProperties()
         {
-            Dictionary <string, string> _Properties =  null;
-            _Properties = new Dictionary<string, string>();
+            Dictionary <string, string> properties =  null;
+            properties = new Dictionary<string, string>();
             if (m_NativeActionHandle == null)
             {
-                _Properties = this._Properties;
+                properties = this._Properties;
             }
             else
             {
-                _Properties = GetPropertiesFromNativeAction(m_NativeActionHandle);
+                properties = GetPropertiesFromNativeAction(m_NativeActionHandle);
             }
-            return _Properties;
+            return properties;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetActionEventData(ref GscPlcActionEventDataRecord EventRecord)
         {
-            bool value;
-            return GetActionEventData(out EventRecord, out value);
+            bool dataComplete;
+            return GetActionEventData(out EventRecord, out dataComplete);
         }
 
         
@@ -932,39 +920,30 @@ namespace ALVEZO.GeViScope.Wrapper.Actions
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetActionEventDescriptionList(GscPlcActionEventDataRecord EventRecord, out List<KeyValuePair<string, string>> EventDescriptionList)
         {
-            bool value;
-            var result = GetActionEventDescriptionList(EventRecord, out EventDescriptionList, out var actionName, out var actionString);
-            value = result;
-            return value;
+            return GetActionEventDescriptionList(EventRecord, out EventDescriptionList, out var actionName, out var actionString);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetActionEventDescriptionList(out List<KeyValuePair<string, string>> EventDescriptionList)
         {
-            bool result;
-            bool value;
-            bool value2 = true;
-            var value3 = new GscPlcActionEventDataRecord();
-            GetActionEventData(ref value3);
-            value = DoGetActionEventDescription(value3, out value2, true);
+            bool dataComplete = true;
+            var eventRecord = new GscPlcActionEventDataRecord();
+            GetActionEventData(ref eventRecord);
+            bool result = DoGetActionEventDescription(eventRecord, out dataComplete, true);
             EventDescriptionList = _EventDescriptionList;
-            result = value;
             return result;
         }
   
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetActionEventDescriptionList(out List<KeyValuePair<string, string>> EventDescriptionList, out string ActionName, out string ActionString)
         {
-            bool result;
-            bool value;
-            bool value2 = true;
-            var value3 = new GscPlcActionEventDataRecord();
-            GetActionEventData(ref value3);
-            value = DoGetActionEventDescription(value3, out value2, true);
+            bool dataComplete = true;
+            var eventRecord = new GscPlcActionEventDataRecord();
+            GetActionEventData(ref eventRecord);
+            bool result = DoGetActionEventDescription(eventRecord, out dataComplete, true);
             EventDescriptionList = _EventDescriptionList;
             ActionName = _ActionName;
             ActionString = _ActionString;
-            result = value;
             return result;
         }
       
