@@ -19,7 +19,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
             String initCardNo,
             Nullable<DateTimeOffset> initTimeStamp)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_ACSAccessGranted;
@@ -29,11 +29,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
                 aBancCode = initBancCode;
                 aCardNo = initCardNo;
                 aTimeStamp = initTimeStamp;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

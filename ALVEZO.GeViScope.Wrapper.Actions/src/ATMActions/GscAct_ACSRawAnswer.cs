@@ -13,18 +13,18 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
             DateTimeOffset initTimeStamp,
             String initACSData)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_ACSRawAnswer;
                 aACSName = initACSName;
                 aTimeStamp = initTimeStamp;
                 aACSData = initACSData;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

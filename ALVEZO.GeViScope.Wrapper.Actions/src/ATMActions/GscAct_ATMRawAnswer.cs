@@ -13,18 +13,18 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
             DateTimeOffset initTimeStamp,
             String initATMData)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_ATMRawAnswer;
                 aATMName = initATMName;
                 aTimeStamp = initTimeStamp;
                 aATMData = initATMData;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

@@ -34,7 +34,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
             Nullable<Double> initAmount,
             String initCurrency)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_ATMTransaction;
@@ -51,11 +51,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
                 aTimeStamp2 = initTimeStamp2;
                 aAmount = initAmount;
                 aCurrency = initCurrency;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }
