@@ -7,16 +7,16 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
         public GscAct_AbortAutoBackup(
             GscResourceID initSchedule)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_AbortAutoBackup;
                 aSchedule = initSchedule;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

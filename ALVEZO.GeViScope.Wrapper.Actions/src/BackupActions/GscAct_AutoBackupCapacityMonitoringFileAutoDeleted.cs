@@ -27,7 +27,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
             Int64 initFileSize,
             String initFileName)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_AutoBackupCapacityMonitoringFileAutoDeleted;
@@ -41,11 +41,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
                 aPercentAllocatedByGbf = initPercentAllocatedByGbf;
                 aFileSize = initFileSize;
                 aFileName = initFileName;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

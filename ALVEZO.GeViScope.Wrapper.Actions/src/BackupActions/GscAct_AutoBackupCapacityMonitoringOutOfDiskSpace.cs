@@ -23,7 +23,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
             Int32 initPercentAllocated,
             Int32 initPercentAllocatedByGbf)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_AutoBackupCapacityMonitoringOutOfDiskSpace;
@@ -35,11 +35,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.BackupActions
                 aPercentFree = initPercentFree;
                 aPercentAllocated = initPercentAllocated;
                 aPercentAllocatedByGbf = initPercentAllocatedByGbf;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }
