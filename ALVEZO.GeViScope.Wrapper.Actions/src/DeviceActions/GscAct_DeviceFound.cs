@@ -13,18 +13,18 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
             String initName,
             String initSerial)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_DeviceFound;
                 aType = initType;
                 aName = initName;
                 aSerial = initSerial;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

@@ -15,7 +15,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
             String initSerial,
             String initFirmware)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_DeviceNewFirmware;
@@ -23,11 +23,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
                 aName = initName;
                 aSerial = initSerial;
                 aFirmware = initFirmware;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

@@ -23,7 +23,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
             Nullable<Int32> initErrorCode,
             String initDescription)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_DevicePluginError;
@@ -35,11 +35,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
                 aErrorClass = initErrorClass;
                 aErrorCode = initErrorCode;
                 aDescription = initDescription;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }

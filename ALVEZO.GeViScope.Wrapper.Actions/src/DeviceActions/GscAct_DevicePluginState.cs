@@ -23,7 +23,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
             Nullable<Int32> initInternalState,
             String initDescription)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_DevicePluginState;
@@ -35,11 +35,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
                 aState = initState;
                 aInternalState = initInternalState;
                 aDescription = initDescription;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }
