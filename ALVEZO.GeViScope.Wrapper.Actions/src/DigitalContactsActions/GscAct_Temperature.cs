@@ -13,18 +13,18 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DigitalContactsActions
             String initID,
             Int32 initTemperature)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_Temperature;
                 aSourceType = initSourceType;
                 aID = initID;
                 aTemperature = initTemperature;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }
