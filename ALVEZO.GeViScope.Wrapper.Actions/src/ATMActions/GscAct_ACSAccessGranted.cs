@@ -19,7 +19,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
             String initCardNo,
             Nullable<DateTimeOffset> initTimeStamp)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_ACSAccessGranted;
@@ -29,11 +29,11 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
                 aBancCode = initBancCode;
                 aCardNo = initCardNo;
                 aTimeStamp = initTimeStamp;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }
@@ -44,8 +44,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSName = _acsName;
-                return aCSName;
+                return _acsName;
             }
             set
             {
@@ -57,8 +56,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSNo = _acsNo;
-                return aCSNo;
+                return _acsNo;
             }
             set
             {
@@ -70,8 +68,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var account = _account;
-                return account;
+                return _account;
             }
             set
             {
@@ -83,8 +80,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var bancCode = _bancCode;
-                return bancCode;
+                return _bancCode;
             }
             set
             {
@@ -96,8 +92,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var cardNo = _cardNo;
-                return cardNo;
+                return _cardNo;
             }
             set
             {
@@ -109,8 +104,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var timeStamp = _timeStamp;
-                return timeStamp;
+                return _timeStamp;
             }
             set
             {

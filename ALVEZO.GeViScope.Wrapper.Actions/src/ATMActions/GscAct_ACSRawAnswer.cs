@@ -13,18 +13,18 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
             DateTimeOffset initTimeStamp,
             String initACSData)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_ACSRawAnswer;
                 aACSName = initACSName;
                 aTimeStamp = initTimeStamp;
                 aACSData = initACSData;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }
@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSName = _acsName;
-                return aCSName;
+                return _acsName;
             }
             set
             {
@@ -48,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var timeStamp = _timeStamp;
-                return timeStamp;
+                return _timeStamp;
             }
             set
             {
@@ -61,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.ATMActions
         {
             get
             {
-                var aCSData = _acsData;
-                return aCSData;
+                return _acsData;
             }
             set
             {

@@ -13,18 +13,18 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
             String initName,
             String initSerial)
         {
-            var flag = true;
+            var failed = true;
             try
             {
                 ActionCode = GscActionCode.ac_DeviceReattached;
                 aType = initType;
                 aName = initName;
                 aSerial = initSerial;
-                flag = false;
+                failed = false;
             }
             finally
             {
-                if (flag)
+                if (failed)
                 {
                     Dispose(true);
                 }
@@ -35,8 +35,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var type = _type;
-                return type;
+                return _type;
             }
             set
             {
@@ -48,8 +47,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var name = _name;
-                return name;
+                return _name;
             }
             set
             {
@@ -61,8 +59,7 @@ namespace ALVEZO.GeViScope.Wrapper.Actions.DeviceActions
         {
             get
             {
-                var serial = _serial;
-                return serial;
+                return _serial;
             }
             set
             {
