@@ -149,6 +149,7 @@ public class DbiTests
         Assert.Equal((352, 288, 80), (video.HSize, video.VSize, (int)video.QualityLevel));
         Assert.True(second.MediaDesc.SubHdr.VideoHdr.TimeStamp > video.TimeStamp);
         Assert.Equal(first.BlockCounter + 1, second.BlockCounter);
+        Assert.True(new GscLiveStreamData().op_Equality(new GscLiveStreamData()));
         stream.DoneData(first);
         stream.DoneData(second);
         stream.Stop();

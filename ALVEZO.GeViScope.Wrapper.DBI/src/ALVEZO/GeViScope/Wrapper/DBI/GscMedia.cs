@@ -1230,9 +1230,7 @@ namespace ALVEZO.GeViScope.Wrapper.DBI
 
         public bool op_Equality(GscLiveStreamData orig)
         {
-            // Notification and MediaDesc are compared with ==, which for these classes is
-            // reference equality rather than the field-wise op_Equality methods.
-            return ((this._StructSize == orig.StructSize) && ((this._TaskMode == orig.TaskMode) && ((this._MediaChannelID == orig.MediaChannelID) && ((this._BlockCounter == orig.BlockCounter) && ((this._Notification == orig.Notification) && (this._MediaDesc == orig.MediaDesc))))));
+            return ((this._StructSize == orig.StructSize) && ((this._TaskMode == orig.TaskMode) && ((this._MediaChannelID == orig.MediaChannelID) && ((this._BlockCounter == orig.BlockCounter) && (this._Notification.op_Equality(orig.Notification) && this._MediaDesc.op_Equality(orig.MediaDesc))))));
         }
 
         /// <summary>
